@@ -1,0 +1,795 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TeldeNix
+{
+    public partial class SheetKShiroFudosan02_hikae : Form
+    {
+        private void InitializeComponentPart2()
+        {
+			// 
+			// tbsSKShiroFd02_zeirishi_jusyo_r01
+			// 
+			this.tbsSKShiroFd02_zeirishi_jusyo_r01.Name = "tbsSKShiroFd02_zeirishi_jusyo_r01";
+			this.tbsSKShiroFd02_zeirishi_jusyo_r01.Size = new System.Drawing.Size(153, 7);
+			this.tbsSKShiroFd02_zeirishi_jusyo_r01.TabIndex = 178;
+			// 
+			// tbiSKShiroFd02_zeirishi_kehi_r02
+			// 
+			this.tbiSKShiroFd02_zeirishi_kehi_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_zeirishi_kehi_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_zeirishi_kehi_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_zeirishi_kehi_r02.Location = new System.Drawing.Point(666, 400);
+			this.tbiSKShiroFd02_zeirishi_kehi_r02.Name = "tbiSKShiroFd02_zeirishi_kehi_r02";
+			this.tbiSKShiroFd02_zeirishi_kehi_r02.Size = new System.Drawing.Size(60, 8);
+			this.tbiSKShiroFd02_zeirishi_kehi_r02.TabIndex = 194;
+			this.tbiSKShiroFd02_zeirishi_kehi_r02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_zeirishi_gensen_r01
+			// 
+			this.tbiSKShiroFd02_zeirishi_gensen_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_zeirishi_gensen_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_zeirishi_gensen_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_zeirishi_gensen_r01.Location = new System.Drawing.Point(739, 383);
+			this.tbiSKShiroFd02_zeirishi_gensen_r01.Name = "tbiSKShiroFd02_zeirishi_gensen_r01";
+			this.tbiSKShiroFd02_zeirishi_gensen_r01.Size = new System.Drawing.Size(60, 8);
+			this.tbiSKShiroFd02_zeirishi_gensen_r01.TabIndex = 182;
+			this.tbiSKShiroFd02_zeirishi_gensen_r01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_zeirishi_hosyo_r02
+			// 
+			this.tbiSKShiroFd02_zeirishi_hosyo_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_zeirishi_hosyo_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_zeirishi_hosyo_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_zeirishi_hosyo_r02.Location = new System.Drawing.Point(596, 400);
+			this.tbiSKShiroFd02_zeirishi_hosyo_r02.Name = "tbiSKShiroFd02_zeirishi_hosyo_r02";
+			this.tbiSKShiroFd02_zeirishi_hosyo_r02.Size = new System.Drawing.Size(60, 8);
+			this.tbiSKShiroFd02_zeirishi_hosyo_r02.TabIndex = 192;
+			this.tbiSKShiroFd02_zeirishi_hosyo_r02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_zeirishi_kehi_r01
+			// 
+			this.tbiSKShiroFd02_zeirishi_kehi_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_zeirishi_kehi_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_zeirishi_kehi_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_zeirishi_kehi_r01.Location = new System.Drawing.Point(666, 383);
+			this.tbiSKShiroFd02_zeirishi_kehi_r01.Name = "tbiSKShiroFd02_zeirishi_kehi_r01";
+			this.tbiSKShiroFd02_zeirishi_kehi_r01.Size = new System.Drawing.Size(60, 8);
+			this.tbiSKShiroFd02_zeirishi_kehi_r01.TabIndex = 181;
+			this.tbiSKShiroFd02_zeirishi_kehi_r01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_zeirishi_hosyo_r01
+			// 
+			this.tbiSKShiroFd02_zeirishi_hosyo_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_zeirishi_hosyo_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_zeirishi_hosyo_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_zeirishi_hosyo_r01.Location = new System.Drawing.Point(596, 383);
+			this.tbiSKShiroFd02_zeirishi_hosyo_r01.Name = "tbiSKShiroFd02_zeirishi_hosyo_r01";
+			this.tbiSKShiroFd02_zeirishi_hosyo_r01.Size = new System.Drawing.Size(60, 8);
+			this.tbiSKShiroFd02_zeirishi_hosyo_r01.TabIndex = 179;
+			this.tbiSKShiroFd02_zeirishi_hosyo_r01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// mpnlSKShiroFd02_yachin_koshinryo_r02
+			// 
+			this.mpnlSKShiroFd02_yachin_koshinryo_r02.BackColor = System.Drawing.Color.Transparent;
+			this.mpnlSKShiroFd02_yachin_koshinryo_r02.Location = new System.Drawing.Point(666, 319);
+			this.mpnlSKShiroFd02_yachin_koshinryo_r02.Name = "mpnlSKShiroFd02_yachin_koshinryo_r02";
+			this.mpnlSKShiroFd02_yachin_koshinryo_r02.Size = new System.Drawing.Size(8, 8);
+			this.mpnlSKShiroFd02_yachin_koshinryo_r02.TabIndex = 165;
+			// 
+			// mpnlSKShiroFd02_yachin_koshinryo_r01
+			// 
+			this.mpnlSKShiroFd02_yachin_koshinryo_r01.BackColor = System.Drawing.Color.Transparent;
+			this.mpnlSKShiroFd02_yachin_koshinryo_r01.Location = new System.Drawing.Point(666, 292);
+			this.mpnlSKShiroFd02_yachin_koshinryo_r01.Name = "mpnlSKShiroFd02_yachin_koshinryo_r01";
+			this.mpnlSKShiroFd02_yachin_koshinryo_r01.Size = new System.Drawing.Size(8, 8);
+			this.mpnlSKShiroFd02_yachin_koshinryo_r01.TabIndex = 147;
+			// 
+			// mpnlSKShiroFd02_yachin_kenrikin_r02
+			// 
+			this.mpnlSKShiroFd02_yachin_kenrikin_r02.BackColor = System.Drawing.Color.Transparent;
+			this.mpnlSKShiroFd02_yachin_kenrikin_r02.Location = new System.Drawing.Point(666, 312);
+			this.mpnlSKShiroFd02_yachin_kenrikin_r02.Name = "mpnlSKShiroFd02_yachin_kenrikin_r02";
+			this.mpnlSKShiroFd02_yachin_kenrikin_r02.Size = new System.Drawing.Size(8, 8);
+			this.mpnlSKShiroFd02_yachin_kenrikin_r02.TabIndex = 160;
+			// 
+			// mpnlSKShiroFd02_yachin_kenrikin_r01
+			// 
+			this.mpnlSKShiroFd02_yachin_kenrikin_r01.BackColor = System.Drawing.Color.Transparent;
+			this.mpnlSKShiroFd02_yachin_kenrikin_r01.Location = new System.Drawing.Point(666, 285);
+			this.mpnlSKShiroFd02_yachin_kenrikin_r01.Name = "mpnlSKShiroFd02_yachin_kenrikin_r01";
+			this.mpnlSKShiroFd02_yachin_kenrikin_r01.Size = new System.Drawing.Size(8, 8);
+			this.mpnlSKShiroFd02_yachin_kenrikin_r01.TabIndex = 142;
+			// 
+			// tbmsSKShiroFd02_yachin_name_r02
+			// 
+			this.tbmsSKShiroFd02_yachin_name_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbmsSKShiroFd02_yachin_name_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbmsSKShiroFd02_yachin_name_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbmsSKShiroFd02_yachin_name_r02.Location = new System.Drawing.Point(440, 329);
+			this.tbmsSKShiroFd02_yachin_name_r02.Name = "tbmsSKShiroFd02_yachin_name_r02";
+			this.tbmsSKShiroFd02_yachin_name_r02.Size = new System.Drawing.Size(153, 8);
+			this.tbmsSKShiroFd02_yachin_name_r02.TabIndex = 168;
+			// 
+			// tbsSKShiroFd02_syuzenhi_name_r03
+			// 
+			this.tbsSKShiroFd02_syuzenhi_name_r03.BackColor = System.Drawing.Color.LightPink;
+			this.tbsSKShiroFd02_syuzenhi_name_r03.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbsSKShiroFd02_syuzenhi_name_r03.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbsSKShiroFd02_syuzenhi_name_r03.Location = new System.Drawing.Point(43, 427);
+			this.tbsSKShiroFd02_syuzenhi_name_r03.Name = "tbsSKShiroFd02_syuzenhi_name_r03";
+			this.tbsSKShiroFd02_syuzenhi_name_r03.Size = new System.Drawing.Size(146, 8);
+			this.tbsSKShiroFd02_syuzenhi_name_r03.TabIndex = 201;
+			// 
+			// tbsSKShiroFd02_syuzenhi_name_r02
+			// 
+			this.tbsSKShiroFd02_syuzenhi_name_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbsSKShiroFd02_syuzenhi_name_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbsSKShiroFd02_syuzenhi_name_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbsSKShiroFd02_syuzenhi_name_r02.Location = new System.Drawing.Point(43, 400);
+			this.tbsSKShiroFd02_syuzenhi_name_r02.Name = "tbsSKShiroFd02_syuzenhi_name_r02";
+			this.tbsSKShiroFd02_syuzenhi_name_r02.Size = new System.Drawing.Size(146, 8);
+			this.tbsSKShiroFd02_syuzenhi_name_r02.TabIndex = 189;
+			// 
+			// tbsSKShiroFd02_syuzenhi_name_r01
+			// 
+			this.tbsSKShiroFd02_syuzenhi_name_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbsSKShiroFd02_syuzenhi_name_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbsSKShiroFd02_syuzenhi_name_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbsSKShiroFd02_syuzenhi_name_r01.Location = new System.Drawing.Point(43, 373);
+			this.tbsSKShiroFd02_syuzenhi_name_r01.Name = "tbsSKShiroFd02_syuzenhi_name_r01";
+			this.tbsSKShiroFd02_syuzenhi_name_r01.Size = new System.Drawing.Size(146, 8);
+			this.tbsSKShiroFd02_syuzenhi_name_r01.TabIndex = 175;
+			// 
+			// tbsSKShiroFd02_yachin_name_r01
+			// 
+			this.tbsSKShiroFd02_yachin_name_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbsSKShiroFd02_yachin_name_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbsSKShiroFd02_yachin_name_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbsSKShiroFd02_yachin_name_r01.Location = new System.Drawing.Point(440, 302);
+			this.tbsSKShiroFd02_yachin_name_r01.Name = "tbsSKShiroFd02_yachin_name_r01";
+			this.tbsSKShiroFd02_yachin_name_r01.Size = new System.Drawing.Size(153, 8);
+			this.tbsSKShiroFd02_yachin_name_r01.TabIndex = 154;
+			// 
+			// tbmsSKShiroFd02_yachin_bukken_r02
+			// 
+			this.tbmsSKShiroFd02_yachin_bukken_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbmsSKShiroFd02_yachin_bukken_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbmsSKShiroFd02_yachin_bukken_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbmsSKShiroFd02_yachin_bukken_r02.Location = new System.Drawing.Point(595, 314);
+			this.tbmsSKShiroFd02_yachin_bukken_r02.Multiline = true;
+			this.tbmsSKShiroFd02_yachin_bukken_r02.Name = "tbmsSKShiroFd02_yachin_bukken_r02";
+			this.tbmsSKShiroFd02_yachin_bukken_r02.Size = new System.Drawing.Size(66, 24);
+			this.tbmsSKShiroFd02_yachin_bukken_r02.TabIndex = 163;
+			// 
+			// tbmsSKShiroFd02_syuzenhi_kojimei_r03
+			// 
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r03.BackColor = System.Drawing.Color.LightPink;
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r03.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r03.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r03.Location = new System.Drawing.Point(193, 412);
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r03.Multiline = true;
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r03.Name = "tbmsSKShiroFd02_syuzenhi_kojimei_r03";
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r03.Size = new System.Drawing.Size(74, 24);
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r03.TabIndex = 196;
+			// 
+			// tbmsSKShiroFd02_syuzenhi_kojimei_r02
+			// 
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r02.Location = new System.Drawing.Point(193, 385);
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r02.Multiline = true;
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r02.Name = "tbmsSKShiroFd02_syuzenhi_kojimei_r02";
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r02.Size = new System.Drawing.Size(74, 24);
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r02.TabIndex = 183;
+			// 
+			// tbmsSKShiroFd02_syuzenhi_kojimei_r01
+			// 
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r01.Location = new System.Drawing.Point(193, 358);
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r01.Multiline = true;
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r01.Name = "tbmsSKShiroFd02_syuzenhi_kojimei_r01";
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r01.Size = new System.Drawing.Size(74, 24);
+			this.tbmsSKShiroFd02_syuzenhi_kojimei_r01.TabIndex = 170;
+			// 
+			// tbmsSKShiroFd02_yachin_bukken_r01
+			// 
+			this.tbmsSKShiroFd02_yachin_bukken_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbmsSKShiroFd02_yachin_bukken_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbmsSKShiroFd02_yachin_bukken_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbmsSKShiroFd02_yachin_bukken_r01.Location = new System.Drawing.Point(595, 287);
+			this.tbmsSKShiroFd02_yachin_bukken_r01.Multiline = true;
+			this.tbmsSKShiroFd02_yachin_bukken_r01.Name = "tbmsSKShiroFd02_yachin_bukken_r01";
+			this.tbmsSKShiroFd02_yachin_bukken_r01.Size = new System.Drawing.Size(66, 24);
+			this.tbmsSKShiroFd02_yachin_bukken_r01.TabIndex = 145;
+			// 
+			// tbmsSKShiroFd02_yachin_jusyo_r02
+			// 
+			this.tbmsSKShiroFd02_yachin_jusyo_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbmsSKShiroFd02_yachin_jusyo_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbmsSKShiroFd02_yachin_jusyo_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbmsSKShiroFd02_yachin_jusyo_r02.Location = new System.Drawing.Point(440, 317);
+			this.tbmsSKShiroFd02_yachin_jusyo_r02.Name = "tbmsSKShiroFd02_yachin_jusyo_r02";
+			this.tbmsSKShiroFd02_yachin_jusyo_r02.Size = new System.Drawing.Size(153, 8);
+			this.tbmsSKShiroFd02_yachin_jusyo_r02.TabIndex = 164;
+			// 
+			// tbsSKShiroFd02_syuzenhi_jusyo_r03
+			// 
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r03.BackColor = System.Drawing.Color.LightPink;
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r03.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r03.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r03.Location = new System.Drawing.Point(43, 415);
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r03.Name = "tbsSKShiroFd02_syuzenhi_jusyo_r03";
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r03.Size = new System.Drawing.Size(146, 8);
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r03.TabIndex = 200;
+			// 
+			// tbsSKShiroFd02_syuzenhi_jusyo_r02
+			// 
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r02.Location = new System.Drawing.Point(43, 388);
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r02.Name = "tbsSKShiroFd02_syuzenhi_jusyo_r02";
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r02.Size = new System.Drawing.Size(146, 8);
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r02.TabIndex = 187;
+			// 
+			// tbrsSKShiroFd02_kashifudosan_08
+			// 
+			this.tbrsSKShiroFd02_kashifudosan_08.BackColor = System.Drawing.Color.LightPink;
+			this.tbrsSKShiroFd02_kashifudosan_08.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbrsSKShiroFd02_kashifudosan_08.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbrsSKShiroFd02_kashifudosan_08.Location = new System.Drawing.Point(295, 532);
+			this.tbrsSKShiroFd02_kashifudosan_08.Name = "tbrsSKShiroFd02_kashifudosan_08";
+			this.tbrsSKShiroFd02_kashifudosan_08.Size = new System.Drawing.Size(22, 8);
+			this.tbrsSKShiroFd02_kashifudosan_08.TabIndex = 214;
+			this.tbrsSKShiroFd02_kashifudosan_08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbrsSKShiroFd02_kashifudosan_04
+			// 
+			this.tbrsSKShiroFd02_kashifudosan_04.BackColor = System.Drawing.Color.LightPink;
+			this.tbrsSKShiroFd02_kashifudosan_04.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbrsSKShiroFd02_kashifudosan_04.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbrsSKShiroFd02_kashifudosan_04.Location = new System.Drawing.Point(157, 532);
+			this.tbrsSKShiroFd02_kashifudosan_04.Name = "tbrsSKShiroFd02_kashifudosan_04";
+			this.tbrsSKShiroFd02_kashifudosan_04.Size = new System.Drawing.Size(22, 8);
+			this.tbrsSKShiroFd02_kashifudosan_04.TabIndex = 213;
+			this.tbrsSKShiroFd02_kashifudosan_04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbrsSKShiroFd02_kashifudosan_06
+			// 
+			this.tbrsSKShiroFd02_kashifudosan_06.BackColor = System.Drawing.Color.LightPink;
+			this.tbrsSKShiroFd02_kashifudosan_06.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbrsSKShiroFd02_kashifudosan_06.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbrsSKShiroFd02_kashifudosan_06.Location = new System.Drawing.Point(295, 496);
+			this.tbrsSKShiroFd02_kashifudosan_06.Name = "tbrsSKShiroFd02_kashifudosan_06";
+			this.tbrsSKShiroFd02_kashifudosan_06.Size = new System.Drawing.Size(22, 8);
+			this.tbrsSKShiroFd02_kashifudosan_06.TabIndex = 209;
+			this.tbrsSKShiroFd02_kashifudosan_06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbrsSKShiroFd02_kashifudosan_02
+			// 
+			this.tbrsSKShiroFd02_kashifudosan_02.BackColor = System.Drawing.Color.LightPink;
+			this.tbrsSKShiroFd02_kashifudosan_02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbrsSKShiroFd02_kashifudosan_02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbrsSKShiroFd02_kashifudosan_02.Location = new System.Drawing.Point(157, 496);
+			this.tbrsSKShiroFd02_kashifudosan_02.Name = "tbrsSKShiroFd02_kashifudosan_02";
+			this.tbrsSKShiroFd02_kashifudosan_02.Size = new System.Drawing.Size(22, 8);
+			this.tbrsSKShiroFd02_kashifudosan_02.TabIndex = 208;
+			this.tbrsSKShiroFd02_kashifudosan_02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbrsSKShiroFd02_kashifudosan_10
+			// 
+			this.tbrsSKShiroFd02_kashifudosan_10.BackColor = System.Drawing.Color.LightPink;
+			this.tbrsSKShiroFd02_kashifudosan_10.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbrsSKShiroFd02_kashifudosan_10.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbrsSKShiroFd02_kashifudosan_10.Location = new System.Drawing.Point(400, 518);
+			this.tbrsSKShiroFd02_kashifudosan_10.Name = "tbrsSKShiroFd02_kashifudosan_10";
+			this.tbrsSKShiroFd02_kashifudosan_10.Size = new System.Drawing.Size(22, 8);
+			this.tbrsSKShiroFd02_kashifudosan_10.TabIndex = 212;
+			this.tbrsSKShiroFd02_kashifudosan_10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbrsSKShiroFd02_kashifudosan_07
+			// 
+			this.tbrsSKShiroFd02_kashifudosan_07.BackColor = System.Drawing.Color.LightPink;
+			this.tbrsSKShiroFd02_kashifudosan_07.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbrsSKShiroFd02_kashifudosan_07.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbrsSKShiroFd02_kashifudosan_07.Location = new System.Drawing.Point(295, 514);
+			this.tbrsSKShiroFd02_kashifudosan_07.Name = "tbrsSKShiroFd02_kashifudosan_07";
+			this.tbrsSKShiroFd02_kashifudosan_07.Size = new System.Drawing.Size(22, 8);
+			this.tbrsSKShiroFd02_kashifudosan_07.TabIndex = 211;
+			this.tbrsSKShiroFd02_kashifudosan_07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbrsSKShiroFd02_kashifudosan_09
+			// 
+			this.tbrsSKShiroFd02_kashifudosan_09.BackColor = System.Drawing.Color.LightPink;
+			this.tbrsSKShiroFd02_kashifudosan_09.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbrsSKShiroFd02_kashifudosan_09.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbrsSKShiroFd02_kashifudosan_09.Location = new System.Drawing.Point(400, 484);
+			this.tbrsSKShiroFd02_kashifudosan_09.Name = "tbrsSKShiroFd02_kashifudosan_09";
+			this.tbrsSKShiroFd02_kashifudosan_09.Size = new System.Drawing.Size(22, 8);
+			this.tbrsSKShiroFd02_kashifudosan_09.TabIndex = 207;
+			this.tbrsSKShiroFd02_kashifudosan_09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbrsSKShiroFd02_kashifudosan_03
+			// 
+			this.tbrsSKShiroFd02_kashifudosan_03.BackColor = System.Drawing.Color.LightPink;
+			this.tbrsSKShiroFd02_kashifudosan_03.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbrsSKShiroFd02_kashifudosan_03.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbrsSKShiroFd02_kashifudosan_03.Location = new System.Drawing.Point(157, 514);
+			this.tbrsSKShiroFd02_kashifudosan_03.Name = "tbrsSKShiroFd02_kashifudosan_03";
+			this.tbrsSKShiroFd02_kashifudosan_03.Size = new System.Drawing.Size(22, 8);
+			this.tbrsSKShiroFd02_kashifudosan_03.TabIndex = 210;
+			this.tbrsSKShiroFd02_kashifudosan_03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbrsSKShiroFd02_kashifudosan_05
+			// 
+			this.tbrsSKShiroFd02_kashifudosan_05.BackColor = System.Drawing.Color.LightPink;
+			this.tbrsSKShiroFd02_kashifudosan_05.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbrsSKShiroFd02_kashifudosan_05.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbrsSKShiroFd02_kashifudosan_05.Location = new System.Drawing.Point(295, 479);
+			this.tbrsSKShiroFd02_kashifudosan_05.Name = "tbrsSKShiroFd02_kashifudosan_05";
+			this.tbrsSKShiroFd02_kashifudosan_05.Size = new System.Drawing.Size(22, 8);
+			this.tbrsSKShiroFd02_kashifudosan_05.TabIndex = 206;
+			this.tbrsSKShiroFd02_kashifudosan_05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbrsSKShiroFd02_kashifudosan_01
+			// 
+			this.tbrsSKShiroFd02_kashifudosan_01.BackColor = System.Drawing.Color.LightPink;
+			this.tbrsSKShiroFd02_kashifudosan_01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbrsSKShiroFd02_kashifudosan_01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbrsSKShiroFd02_kashifudosan_01.Location = new System.Drawing.Point(157, 479);
+			this.tbrsSKShiroFd02_kashifudosan_01.Name = "tbrsSKShiroFd02_kashifudosan_01";
+			this.tbrsSKShiroFd02_kashifudosan_01.Size = new System.Drawing.Size(22, 8);
+			this.tbrsSKShiroFd02_kashifudosan_01.TabIndex = 205;
+			this.tbrsSKShiroFd02_kashifudosan_01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbsSKShiroFd02_syuzenhi_jusyo_r01
+			// 
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r01.Location = new System.Drawing.Point(43, 361);
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r01.Name = "tbsSKShiroFd02_syuzenhi_jusyo_r01";
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r01.Size = new System.Drawing.Size(146, 8);
+			this.tbsSKShiroFd02_syuzenhi_jusyo_r01.TabIndex = 174;
+			// 
+			// tbiSKShiroFd02_yachin_kehi_r02
+			// 
+			this.tbiSKShiroFd02_yachin_kehi_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_yachin_kehi_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_yachin_kehi_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_yachin_kehi_r02.Location = new System.Drawing.Point(747, 323);
+			this.tbiSKShiroFd02_yachin_kehi_r02.Name = "tbiSKShiroFd02_yachin_kehi_r02";
+			this.tbiSKShiroFd02_yachin_kehi_r02.Size = new System.Drawing.Size(46, 8);
+			this.tbiSKShiroFd02_yachin_kehi_r02.TabIndex = 167;
+			this.tbiSKShiroFd02_yachin_kehi_r02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbsSKShiroFd02_yachin_jusyo_r01
+			// 
+			this.tbsSKShiroFd02_yachin_jusyo_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbsSKShiroFd02_yachin_jusyo_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbsSKShiroFd02_yachin_jusyo_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbsSKShiroFd02_yachin_jusyo_r01.Location = new System.Drawing.Point(440, 290);
+			this.tbsSKShiroFd02_yachin_jusyo_r01.Name = "tbsSKShiroFd02_yachin_jusyo_r01";
+			this.tbsSKShiroFd02_yachin_jusyo_r01.Size = new System.Drawing.Size(153, 8);
+			this.tbsSKShiroFd02_yachin_jusyo_r01.TabIndex = 146;
+			// 
+			// tbiSKShiroFd02_yachin_chinryo_r02
+			// 
+			this.tbiSKShiroFd02_yachin_chinryo_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_yachin_chinryo_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_yachin_chinryo_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_yachin_chinryo_r02.Location = new System.Drawing.Point(678, 330);
+			this.tbiSKShiroFd02_yachin_chinryo_r02.Name = "tbiSKShiroFd02_yachin_chinryo_r02";
+			this.tbiSKShiroFd02_yachin_chinryo_r02.Size = new System.Drawing.Size(46, 8);
+			this.tbiSKShiroFd02_yachin_chinryo_r02.TabIndex = 169;
+			this.tbiSKShiroFd02_yachin_chinryo_r02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_yachin_kehi_r01
+			// 
+			this.tbiSKShiroFd02_yachin_kehi_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_yachin_kehi_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_yachin_kehi_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_yachin_kehi_r01.Location = new System.Drawing.Point(747, 296);
+			this.tbiSKShiroFd02_yachin_kehi_r01.Name = "tbiSKShiroFd02_yachin_kehi_r01";
+			this.tbiSKShiroFd02_yachin_kehi_r01.Size = new System.Drawing.Size(46, 8);
+			this.tbiSKShiroFd02_yachin_kehi_r01.TabIndex = 153;
+			this.tbiSKShiroFd02_yachin_kehi_r01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_yachin_koshinryo_r02
+			// 
+			this.tbiSKShiroFd02_yachin_koshinryo_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_yachin_koshinryo_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_yachin_koshinryo_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_yachin_koshinryo_r02.Location = new System.Drawing.Point(678, 320);
+			this.tbiSKShiroFd02_yachin_koshinryo_r02.Name = "tbiSKShiroFd02_yachin_koshinryo_r02";
+			this.tbiSKShiroFd02_yachin_koshinryo_r02.Size = new System.Drawing.Size(46, 8);
+			this.tbiSKShiroFd02_yachin_koshinryo_r02.TabIndex = 166;
+			this.tbiSKShiroFd02_yachin_koshinryo_r02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_yachin_chinryo_r01
+			// 
+			this.tbiSKShiroFd02_yachin_chinryo_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_yachin_chinryo_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_yachin_chinryo_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_yachin_chinryo_r01.Location = new System.Drawing.Point(678, 303);
+			this.tbiSKShiroFd02_yachin_chinryo_r01.Name = "tbiSKShiroFd02_yachin_chinryo_r01";
+			this.tbiSKShiroFd02_yachin_chinryo_r01.Size = new System.Drawing.Size(46, 8);
+			this.tbiSKShiroFd02_yachin_chinryo_r01.TabIndex = 155;
+			this.tbiSKShiroFd02_yachin_chinryo_r01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_yachin_kenrikin_r02
+			// 
+			this.tbiSKShiroFd02_yachin_kenrikin_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_yachin_kenrikin_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_yachin_kenrikin_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_yachin_kenrikin_r02.Location = new System.Drawing.Point(678, 313);
+			this.tbiSKShiroFd02_yachin_kenrikin_r02.Name = "tbiSKShiroFd02_yachin_kenrikin_r02";
+			this.tbiSKShiroFd02_yachin_kenrikin_r02.Size = new System.Drawing.Size(46, 8);
+			this.tbiSKShiroFd02_yachin_kenrikin_r02.TabIndex = 162;
+			this.tbiSKShiroFd02_yachin_kenrikin_r02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_yachin_koshinryo_r01
+			// 
+			this.tbiSKShiroFd02_yachin_koshinryo_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_yachin_koshinryo_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_yachin_koshinryo_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_yachin_koshinryo_r01.Location = new System.Drawing.Point(678, 293);
+			this.tbiSKShiroFd02_yachin_koshinryo_r01.Name = "tbiSKShiroFd02_yachin_koshinryo_r01";
+			this.tbiSKShiroFd02_yachin_koshinryo_r01.Size = new System.Drawing.Size(46, 8);
+			this.tbiSKShiroFd02_yachin_koshinryo_r01.TabIndex = 148;
+			this.tbiSKShiroFd02_yachin_koshinryo_r01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_yachin_kenrikin_r01
+			// 
+			this.tbiSKShiroFd02_yachin_kenrikin_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_yachin_kenrikin_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_yachin_kenrikin_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_yachin_kenrikin_r01.Location = new System.Drawing.Point(678, 286);
+			this.tbiSKShiroFd02_yachin_kenrikin_r01.Name = "tbiSKShiroFd02_yachin_kenrikin_r01";
+			this.tbiSKShiroFd02_yachin_kenrikin_r01.Size = new System.Drawing.Size(46, 8);
+			this.tbiSKShiroFd02_yachin_kenrikin_r01.TabIndex = 143;
+			this.tbiSKShiroFd02_yachin_kenrikin_r01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbsSKShiroFd02_syakunyu_name_r02
+			// 
+			this.tbsSKShiroFd02_syakunyu_name_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbsSKShiroFd02_syakunyu_name_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbsSKShiroFd02_syakunyu_name_r02.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbsSKShiroFd02_syakunyu_name_r02.Location = new System.Drawing.Point(46, 314);
+			this.tbsSKShiroFd02_syakunyu_name_r02.Name = "tbsSKShiroFd02_syakunyu_name_r02";
+			this.tbsSKShiroFd02_syakunyu_name_r02.Size = new System.Drawing.Size(146, 7);
+			this.tbsSKShiroFd02_syakunyu_name_r02.TabIndex = 161;
+			// 
+			// tbsSKShiroFd02_syakunyu_name_r01
+			// 
+			this.tbsSKShiroFd02_syakunyu_name_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbsSKShiroFd02_syakunyu_name_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbsSKShiroFd02_syakunyu_name_r01.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbsSKShiroFd02_syakunyu_name_r01.Location = new System.Drawing.Point(46, 296);
+			this.tbsSKShiroFd02_syakunyu_name_r01.Name = "tbsSKShiroFd02_syakunyu_name_r01";
+			this.tbsSKShiroFd02_syakunyu_name_r01.Size = new System.Drawing.Size(146, 7);
+			this.tbsSKShiroFd02_syakunyu_name_r01.TabIndex = 152;
+			// 
+			// tbsSKShiroFd02_syakunyu_jusyo_r02
+			// 
+			this.tbsSKShiroFd02_syakunyu_jusyo_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbsSKShiroFd02_syakunyu_jusyo_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbsSKShiroFd02_syakunyu_jusyo_r02.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbsSKShiroFd02_syakunyu_jusyo_r02.Location = new System.Drawing.Point(46, 306);
+			this.tbsSKShiroFd02_syakunyu_jusyo_r02.Name = "tbsSKShiroFd02_syakunyu_jusyo_r02";
+			this.tbsSKShiroFd02_syakunyu_jusyo_r02.Size = new System.Drawing.Size(146, 7);
+			this.tbsSKShiroFd02_syakunyu_jusyo_r02.TabIndex = 156;
+			// 
+			// tbiSKShiroFd02_syakunyu_kehi_r02
+			// 
+			this.tbiSKShiroFd02_syakunyu_kehi_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_syakunyu_kehi_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_syakunyu_kehi_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_syakunyu_kehi_r02.Location = new System.Drawing.Point(349, 312);
+			this.tbiSKShiroFd02_syakunyu_kehi_r02.Name = "tbiSKShiroFd02_syakunyu_kehi_r02";
+			this.tbiSKShiroFd02_syakunyu_kehi_r02.Size = new System.Drawing.Size(60, 8);
+			this.tbiSKShiroFd02_syakunyu_kehi_r02.TabIndex = 159;
+			this.tbiSKShiroFd02_syakunyu_kehi_r02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbsSKShiroFd02_syakunyu_jusyo_r01
+			// 
+			this.tbsSKShiroFd02_syakunyu_jusyo_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbsSKShiroFd02_syakunyu_jusyo_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbsSKShiroFd02_syakunyu_jusyo_r01.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbsSKShiroFd02_syakunyu_jusyo_r01.Location = new System.Drawing.Point(46, 288);
+			this.tbsSKShiroFd02_syakunyu_jusyo_r01.Name = "tbsSKShiroFd02_syakunyu_jusyo_r01";
+			this.tbsSKShiroFd02_syakunyu_jusyo_r01.Size = new System.Drawing.Size(146, 7);
+			this.tbsSKShiroFd02_syakunyu_jusyo_r01.TabIndex = 144;
+			// 
+			// tbiSKShiroFd02_syakunyu_rishi_r02
+			// 
+			this.tbiSKShiroFd02_syakunyu_rishi_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_syakunyu_rishi_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_syakunyu_rishi_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_syakunyu_rishi_r02.Location = new System.Drawing.Point(272, 312);
+			this.tbiSKShiroFd02_syakunyu_rishi_r02.Name = "tbiSKShiroFd02_syakunyu_rishi_r02";
+			this.tbiSKShiroFd02_syakunyu_rishi_r02.Size = new System.Drawing.Size(60, 8);
+			this.tbiSKShiroFd02_syakunyu_rishi_r02.TabIndex = 158;
+			this.tbiSKShiroFd02_syakunyu_rishi_r02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_syakunyu_kehi_r01
+			// 
+			this.tbiSKShiroFd02_syakunyu_kehi_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_syakunyu_kehi_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_syakunyu_kehi_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_syakunyu_kehi_r01.Location = new System.Drawing.Point(349, 295);
+			this.tbiSKShiroFd02_syakunyu_kehi_r01.Name = "tbiSKShiroFd02_syakunyu_kehi_r01";
+			this.tbiSKShiroFd02_syakunyu_kehi_r01.Size = new System.Drawing.Size(60, 8);
+			this.tbiSKShiroFd02_syakunyu_kehi_r01.TabIndex = 151;
+			this.tbiSKShiroFd02_syakunyu_kehi_r01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_syakunyu_syakunyukin_r02
+			// 
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r02.Location = new System.Drawing.Point(201, 312);
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r02.Name = "tbiSKShiroFd02_syakunyu_syakunyukin_r02";
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r02.Size = new System.Drawing.Size(60, 8);
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r02.TabIndex = 157;
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_syakunyu_rishi_r01
+			// 
+			this.tbiSKShiroFd02_syakunyu_rishi_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_syakunyu_rishi_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_syakunyu_rishi_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_syakunyu_rishi_r01.Location = new System.Drawing.Point(272, 295);
+			this.tbiSKShiroFd02_syakunyu_rishi_r01.Name = "tbiSKShiroFd02_syakunyu_rishi_r01";
+			this.tbiSKShiroFd02_syakunyu_rishi_r01.Size = new System.Drawing.Size(60, 8);
+			this.tbiSKShiroFd02_syakunyu_rishi_r01.TabIndex = 150;
+			this.tbiSKShiroFd02_syakunyu_rishi_r01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_syakunyu_syakunyukin_r01
+			// 
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r01.Location = new System.Drawing.Point(201, 295);
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r01.Name = "tbiSKShiroFd02_syakunyu_syakunyukin_r01";
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r01.Size = new System.Drawing.Size(60, 8);
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r01.TabIndex = 149;
+			this.tbiSKShiroFd02_syakunyu_syakunyukin_r01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_hosyogaku_r07
+			// 
+			this.tbiSKShiroFd02_genka_hosyogaku_r07.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_hosyogaku_r07.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_hosyogaku_r07.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_hosyogaku_r07.Location = new System.Drawing.Point(188, 219);
+			this.tbiSKShiroFd02_genka_hosyogaku_r07.Name = "tbiSKShiroFd02_genka_hosyogaku_r07";
+			this.tbiSKShiroFd02_genka_hosyogaku_r07.Size = new System.Drawing.Size(44, 7);
+			this.tbiSKShiroFd02_genka_hosyogaku_r07.TabIndex = 135;
+			this.tbiSKShiroFd02_genka_hosyogaku_r07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_hosyogaku_r04
+			// 
+			this.tbiSKShiroFd02_genka_hosyogaku_r04.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_hosyogaku_r04.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_hosyogaku_r04.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_hosyogaku_r04.Location = new System.Drawing.Point(188, 165);
+			this.tbiSKShiroFd02_genka_hosyogaku_r04.Name = "tbiSKShiroFd02_genka_hosyogaku_r04";
+			this.tbiSKShiroFd02_genka_hosyogaku_r04.Size = new System.Drawing.Size(44, 7);
+			this.tbiSKShiroFd02_genka_hosyogaku_r04.TabIndex = 81;
+			this.tbiSKShiroFd02_genka_hosyogaku_r04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_hosyogaku_r05
+			// 
+			this.tbiSKShiroFd02_genka_hosyogaku_r05.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_hosyogaku_r05.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_hosyogaku_r05.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_hosyogaku_r05.Location = new System.Drawing.Point(188, 183);
+			this.tbiSKShiroFd02_genka_hosyogaku_r05.Name = "tbiSKShiroFd02_genka_hosyogaku_r05";
+			this.tbiSKShiroFd02_genka_hosyogaku_r05.Size = new System.Drawing.Size(44, 7);
+			this.tbiSKShiroFd02_genka_hosyogaku_r05.TabIndex = 99;
+			this.tbiSKShiroFd02_genka_hosyogaku_r05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_hosyogaku_r02
+			// 
+			this.tbiSKShiroFd02_genka_hosyogaku_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_hosyogaku_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_hosyogaku_r02.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_hosyogaku_r02.Location = new System.Drawing.Point(188, 130);
+			this.tbiSKShiroFd02_genka_hosyogaku_r02.Name = "tbiSKShiroFd02_genka_hosyogaku_r02";
+			this.tbiSKShiroFd02_genka_hosyogaku_r02.Size = new System.Drawing.Size(44, 7);
+			this.tbiSKShiroFd02_genka_hosyogaku_r02.TabIndex = 45;
+			this.tbiSKShiroFd02_genka_hosyogaku_r02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_hosyogaku_r06
+			// 
+			this.tbiSKShiroFd02_genka_hosyogaku_r06.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_hosyogaku_r06.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_hosyogaku_r06.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_hosyogaku_r06.Location = new System.Drawing.Point(188, 201);
+			this.tbiSKShiroFd02_genka_hosyogaku_r06.Name = "tbiSKShiroFd02_genka_hosyogaku_r06";
+			this.tbiSKShiroFd02_genka_hosyogaku_r06.Size = new System.Drawing.Size(44, 7);
+			this.tbiSKShiroFd02_genka_hosyogaku_r06.TabIndex = 117;
+			this.tbiSKShiroFd02_genka_hosyogaku_r06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_hosyogaku_r03
+			// 
+			this.tbiSKShiroFd02_genka_hosyogaku_r03.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_hosyogaku_r03.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_hosyogaku_r03.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_hosyogaku_r03.Location = new System.Drawing.Point(188, 148);
+			this.tbiSKShiroFd02_genka_hosyogaku_r03.Name = "tbiSKShiroFd02_genka_hosyogaku_r03";
+			this.tbiSKShiroFd02_genka_hosyogaku_r03.Size = new System.Drawing.Size(44, 7);
+			this.tbiSKShiroFd02_genka_hosyogaku_r03.TabIndex = 63;
+			this.tbiSKShiroFd02_genka_hosyogaku_r03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_hosyogaku_r01
+			// 
+			this.tbiSKShiroFd02_genka_hosyogaku_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_hosyogaku_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_hosyogaku_r01.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_hosyogaku_r01.Location = new System.Drawing.Point(188, 112);
+			this.tbiSKShiroFd02_genka_hosyogaku_r01.Name = "tbiSKShiroFd02_genka_hosyogaku_r01";
+			this.tbiSKShiroFd02_genka_hosyogaku_r01.Size = new System.Drawing.Size(44, 7);
+			this.tbiSKShiroFd02_genka_hosyogaku_r01.TabIndex = 27;
+			this.tbiSKShiroFd02_genka_hosyogaku_r01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_kashirate_r07
+			// 
+			this.tbiSKShiroFd02_genka_kashirate_r07.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_kashirate_r07.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_kashirate_r07.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_kashirate_r07.Location = new System.Drawing.Point(587, 215);
+			this.tbiSKShiroFd02_genka_kashirate_r07.Name = "tbiSKShiroFd02_genka_kashirate_r07";
+			this.tbiSKShiroFd02_genka_kashirate_r07.Size = new System.Drawing.Size(26, 8);
+			this.tbiSKShiroFd02_genka_kashirate_r07.TabIndex = 130;
+			this.tbiSKShiroFd02_genka_kashirate_r07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_kashirate_r04
+			// 
+			this.tbiSKShiroFd02_genka_kashirate_r04.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_kashirate_r04.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_kashirate_r04.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_kashirate_r04.Location = new System.Drawing.Point(587, 163);
+			this.tbiSKShiroFd02_genka_kashirate_r04.Name = "tbiSKShiroFd02_genka_kashirate_r04";
+			this.tbiSKShiroFd02_genka_kashirate_r04.Size = new System.Drawing.Size(26, 8);
+			this.tbiSKShiroFd02_genka_kashirate_r04.TabIndex = 77;
+			this.tbiSKShiroFd02_genka_kashirate_r04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_kashirate_r05
+			// 
+			this.tbiSKShiroFd02_genka_kashirate_r05.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_kashirate_r05.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_kashirate_r05.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_kashirate_r05.Location = new System.Drawing.Point(587, 181);
+			this.tbiSKShiroFd02_genka_kashirate_r05.Name = "tbiSKShiroFd02_genka_kashirate_r05";
+			this.tbiSKShiroFd02_genka_kashirate_r05.Size = new System.Drawing.Size(26, 8);
+			this.tbiSKShiroFd02_genka_kashirate_r05.TabIndex = 95;
+			this.tbiSKShiroFd02_genka_kashirate_r05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_kashirate_r02
+			// 
+			this.tbiSKShiroFd02_genka_kashirate_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_kashirate_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_kashirate_r02.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_kashirate_r02.Location = new System.Drawing.Point(587, 127);
+			this.tbiSKShiroFd02_genka_kashirate_r02.Name = "tbiSKShiroFd02_genka_kashirate_r02";
+			this.tbiSKShiroFd02_genka_kashirate_r02.Size = new System.Drawing.Size(26, 8);
+			this.tbiSKShiroFd02_genka_kashirate_r02.TabIndex = 41;
+			this.tbiSKShiroFd02_genka_kashirate_r02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_kashirate_r06
+			// 
+			this.tbiSKShiroFd02_genka_kashirate_r06.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_kashirate_r06.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_kashirate_r06.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_kashirate_r06.Location = new System.Drawing.Point(587, 198);
+			this.tbiSKShiroFd02_genka_kashirate_r06.Name = "tbiSKShiroFd02_genka_kashirate_r06";
+			this.tbiSKShiroFd02_genka_kashirate_r06.Size = new System.Drawing.Size(26, 8);
+			this.tbiSKShiroFd02_genka_kashirate_r06.TabIndex = 113;
+			this.tbiSKShiroFd02_genka_kashirate_r06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_kashirate_r03
+			// 
+			this.tbiSKShiroFd02_genka_kashirate_r03.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_kashirate_r03.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_kashirate_r03.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_kashirate_r03.Location = new System.Drawing.Point(587, 145);
+			this.tbiSKShiroFd02_genka_kashirate_r03.Name = "tbiSKShiroFd02_genka_kashirate_r03";
+			this.tbiSKShiroFd02_genka_kashirate_r03.Size = new System.Drawing.Size(26, 8);
+			this.tbiSKShiroFd02_genka_kashirate_r03.TabIndex = 59;
+			this.tbiSKShiroFd02_genka_kashirate_r03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbiSKShiroFd02_genka_kashirate_r01
+			// 
+			this.tbiSKShiroFd02_genka_kashirate_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbiSKShiroFd02_genka_kashirate_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbiSKShiroFd02_genka_kashirate_r01.Font = new System.Drawing.Font("MS UI Gothic", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbiSKShiroFd02_genka_kashirate_r01.Location = new System.Drawing.Point(587, 109);
+			this.tbiSKShiroFd02_genka_kashirate_r01.Name = "tbiSKShiroFd02_genka_kashirate_r01";
+			this.tbiSKShiroFd02_genka_kashirate_r01.Size = new System.Drawing.Size(26, 8);
+			this.tbiSKShiroFd02_genka_kashirate_r01.TabIndex = 21;
+			this.tbiSKShiroFd02_genka_kashirate_r01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbdSKShiroFd02_genka_syokyakuritsu_r07
+			// 
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r07.BackColor = System.Drawing.Color.LightPink;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r07.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r07.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r07.Location = new System.Drawing.Point(362, 217);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r07.Name = "tbdSKShiroFd02_genka_syokyakuritsu_r07";
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r07.Size = new System.Drawing.Size(26, 7);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r07.TabIndex = 134;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbdSKShiroFd02_genka_syokyakuritsu_r04
+			// 
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r04.BackColor = System.Drawing.Color.LightPink;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r04.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r04.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r04.Location = new System.Drawing.Point(362, 164);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r04.Name = "tbdSKShiroFd02_genka_syokyakuritsu_r04";
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r04.Size = new System.Drawing.Size(26, 7);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r04.TabIndex = 80;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbdSKShiroFd02_genka_syokyakuritsu_r05
+			// 
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r05.BackColor = System.Drawing.Color.LightPink;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r05.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r05.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r05.Location = new System.Drawing.Point(362, 182);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r05.Name = "tbdSKShiroFd02_genka_syokyakuritsu_r05";
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r05.Size = new System.Drawing.Size(26, 7);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r05.TabIndex = 98;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbdSKShiroFd02_genka_syokyakuritsu_r02
+			// 
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r02.BackColor = System.Drawing.Color.LightPink;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r02.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r02.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r02.Location = new System.Drawing.Point(362, 129);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r02.Name = "tbdSKShiroFd02_genka_syokyakuritsu_r02";
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r02.Size = new System.Drawing.Size(26, 7);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r02.TabIndex = 44;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbdSKShiroFd02_genka_syokyakuritsu_r06
+			// 
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r06.BackColor = System.Drawing.Color.LightPink;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r06.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r06.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r06.Location = new System.Drawing.Point(362, 199);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r06.Name = "tbdSKShiroFd02_genka_syokyakuritsu_r06";
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r06.Size = new System.Drawing.Size(26, 7);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r06.TabIndex = 116;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbdSKShiroFd02_genka_syokyakuritsu_r03
+			// 
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r03.BackColor = System.Drawing.Color.LightPink;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r03.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r03.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r03.Location = new System.Drawing.Point(362, 148);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r03.Name = "tbdSKShiroFd02_genka_syokyakuritsu_r03";
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r03.Size = new System.Drawing.Size(26, 7);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r03.TabIndex = 62;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			// 
+			// tbdSKShiroFd02_genka_syokyakuritsu_r01
+			// 
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r01.BackColor = System.Drawing.Color.LightPink;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r01.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r01.Font = new System.Drawing.Font("MS UI Gothic", 5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r01.Location = new System.Drawing.Point(362, 113);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r01.Name = "tbdSKShiroFd02_genka_syokyakuritsu_r01";
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r01.Size = new System.Drawing.Size(26, 7);
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r01.TabIndex = 26;
+			this.tbdSKShiroFd02_genka_syokyakuritsu_r01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+		}
+    }
+}
