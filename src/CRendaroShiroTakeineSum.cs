@@ -2,13 +2,6 @@ using System.IO;
 using System.Windows.Forms;
 
 using System.Runtime.Serialization;
-using static TeldeNix.Utility;
-using static TeldeNix.CCsvData;
-using static TeldeNix.CPrefecture;
-using static TeldeNix.CPrefJoken;
-using static TeldeNix.CalcTotal;
-using static TeldeNix.CalcSyuukei;
-using static TeldeNix.CInitPrefecture;
 using static TeldeNix.SheetKShiroNogyo01_hikae;
 using static TeldeNix.SheetKShiroNogyo02_hikae;
 using static TeldeNix.SheetKShiroNogyo07_hikae;

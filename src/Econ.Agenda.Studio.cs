@@ -7,7 +7,7 @@ namespace TeldeNix
 	/// <summary>
 	/// 所得申告書（Ｂ）第二表
 	/// </summary>
-	public class SheetB02 : Form
+	public partial class SheetB02 : Form
 	{
 		/// <summary>
 		/// シートに記載された内容から、XMLデータを作成 （所得申告書（Ｂ）第二表）

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using edProcessCtrl;
-using ExcelInformationKernel;
 
 namespace TeldeNix
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using F1FileUtil;
 
 namespace TeldeNix {
     public partial class MainForm : Form {
@@ -8,7 +7,6 @@ namespace TeldeNix {
         /// Shared by every calculation method in the form. It must be assigned before any of them
         /// runs, or the first member access throws NullReferenceException.
         /// </summary>
-        public static SheetDataGroup shdts;
 
         /// <summary>
         /// Fills the balance sheet on schedule 04 from the totals already stored on schedules 01 to

@@ -13,7 +13,6 @@ namespace TeldeNix
         /// Shared by every calculation method. Each calc method reads its inputs from this object
         /// and writes its totals back into it, so results persist between calls.
         /// </summary>
-        public static SheetDataGroup shdts = new SheetDataGroup();
 
         #region EventCalc
         //SKShiroNogyo02

@@ -5,8 +5,6 @@ namespace TeldeNix
 {
     public partial class MainForm : Form
     {
-        private System.ComponentModel.IContainer components = null;
-        public static SheetDataGroup shdts = new SheetDataGroup();
 
         /// <summary>
         /// XMLファイルを作成するためのルーチン

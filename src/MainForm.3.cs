@@ -9,7 +9,7 @@ namespace TeldeNix
     /// <summary>
     /// Main window form. This part renders one filing sheet at a time into a PNG file.
     /// </summary>
-    public class MainForm : Form
+    public partial class MainForm : Form
     {
         /// <summary>
         /// Renders sheet i into dir_path as "HH_IMG" + three-digit (i + 1) + ".png". Valid i runs

@@ -1,4 +1,3 @@
-using TeldeNix.Models;
 using TeldeNix.Properties;
 using System;
 using System.Windows.Forms;
@@ -13,7 +12,6 @@ namespace TeldeNix
         /// <summary>
         /// 申告データグループ
         /// </summary>
-        public static SheetDataGroup shdts = null;
 
         /// <summary>
         /// 控除額を申告書へ転記する（初期化してから設定する）

@@ -7,7 +7,6 @@ namespace TeldeNix
 {
     public partial class MainForm : Form
     {
-        public static SheetDataGroup shdts = new SheetDataGroup();
 
         /// <summary>
         /// Copies the separately taxed amounts into SD03 and appends the dividend and both

@@ -1,12 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using WinFormLib;
 using System.Windows.Forms;
-using XMLsign050203;
 using System.Security.Cryptography;
 using System.Xml.XPath;
 using Microsoft.Win32;
-using TeldeNix.common;
 using System.Net.Sockets;
 
 namespace TeldeNix

@@ -8,7 +8,6 @@ namespace TeldeNix
         /// This is static, so every form instance shares one set of sheets. It must be assigned
         /// before either method runs.
         /// </summary>
-        public static SheetDataGroup shdts;
 
         #region "連動計算 青色０１"
         /// <summary>

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Global.Moji;
 namespace TeldeNix
 {
 	public partial class SheetA02 : System.Windows.Forms.Form

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 
 namespace TeldeNix
 {
-    using static Log;
-    using static Config;
-    using static FileFunc;
 
     public partial class SheetB01 : Form
     {

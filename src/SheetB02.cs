@@ -1,7 +1,5 @@
-using TeldeNix.contract;
 using System;
 using System.Windows.Forms;
-using static TeldeNix.GentenChoshuGaku;
 
 namespace TeldeNix
 {

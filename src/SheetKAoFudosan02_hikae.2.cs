@@ -4,7 +4,6 @@ namespace TeldeNix
 {
     public partial class SheetKAoFudosan02_hikae : Form
     {
-        MainForm main_form;
         public SheetKAoFudosan02_hikae(MainForm f)
         {
             // Designer controls must exist before anything else runs.

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Compression;
-using static TeldeNix.FormUtils;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
 using System.Security.Cryptography;
 using Microsoft.Win32;

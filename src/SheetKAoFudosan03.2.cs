@@ -1,4 +1,3 @@
-using NKF;
 using System;
 using System.IO.Compression;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using TeldeNix.TabelogKanriData;
 using System.IO.Compression;
 
 namespace TeldeNix {

@@ -2,7 +2,6 @@ using System;
 using System.IO.Compression;
 using System.Windows.Forms;
 
-using static TeldeNix.SheetK104_1StockOption;
 
 namespace TeldeNix
 {

@@ -11,11 +11,6 @@ namespace TeldeNix
         /// </summary>
         private MainForm main_form;
 
-        /// <summary>
-        /// This stays null unless InitializeComponent assigns it. Nothing in this constructor
-        /// creates it.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
         private Panel pnlSKAoIppan04;
         /// <summary>
         /// The filing date is typed into three separate boxes, so no single control checks that the

@@ -1,4 +1,3 @@
-using CKSearchLib;
 using System;
 
 namespace TeldeNix

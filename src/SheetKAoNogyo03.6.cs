@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TeldeNix
 {
 	// 青色申告決算書（農業所得用）
-	public class SheetKAoNogyo03 : Form
+	public partial class SheetKAoNogyo03 : Form
 	{
 		//帳票種類に対応させたxmlに情報を設定する
 		public bool setXmlData(string sheet_tag_name)

@@ -229,23 +229,6 @@ namespace TeldeNix
         #endregion コントロール定義メソッド
 
         #region "申込に係る農用地区域_テキストボックス定義"
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_menseki_r02;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_menseki_r10;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_menseki_r07;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_menseki_r03;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_menseki_r05;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_menseki_r01;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_name_r11;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_name_r08;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_name_r04;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_name_r09;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_name_r06;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_name_r10;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_name_r02;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_name_r07;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_name_r03;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_name_r05;
-        private System.Windows.Forms.TextBox tbmsSKAoNg03_shisan_name_r01;
         #endregion "申込に係る農用地区域_テキストボックス定義"
 
 

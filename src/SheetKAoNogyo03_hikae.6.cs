@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static TeldeNix.StyleHandler;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace TeldeNix
 {

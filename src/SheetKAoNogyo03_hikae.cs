@@ -1,6 +1,5 @@
 namespace TeldeNix
 {
-    using PDFDCompression02;
     using System.ComponentModel;
     using System.Windows.Forms;
 

@@ -1,4 +1,3 @@
-using Livet;
 using System;
 using System.Windows.Forms;
 

@@ -12,11 +12,6 @@ namespace TeldeNix
         MainForm main_form;
 
         /// <summary>
-        /// Windows Forms designer container for components that are not controls, kept apart from
-        /// the Controls collection.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
-        /// <summary>
         /// None of these control fields has an initializer. Each stays null until
         /// InitializeComponent creates it, so nothing may touch them before that call.
         /// </summary>

@@ -5,13 +5,11 @@ namespace TeldeNix
     using System.Windows.Forms;
 
 
-    using RuleSample;
     using Microsoft.CSharp;
     #endregion
 
 
     #region Excel Namespace
-    using TeldeNix.Excel;
     #endregion
 
     /// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using static TeldeNix.CCsvData;
-using static TeldeNix.Utility;
 using static TeldeNix.SheetKShiroNogyo01_hikae;
 
 namespace TeldeNix

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace TeldeNix
+{
+    public class AskMessageDlg : Form
+    {
+    }
+}

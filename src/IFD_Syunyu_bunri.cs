@@ -1,0 +1,6 @@
+namespace TeldeNix
+{
+    public class IFD_Syunyu_bunri : SheetData
+    {
+    }
+}
