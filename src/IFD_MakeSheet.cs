@@ -1,5 +1,8 @@
 namespace TeldeNix
 {
+    /// <summary>
+    /// 申告書更新のデータ（入力項目なし）
+    /// </summary>
     public class IFD_MakeSheet : SheetData
     {
     }

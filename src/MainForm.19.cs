@@ -40,9 +40,9 @@ namespace TeldeNix {
 
 
             // st and ed are reused, first for the asset totals and then for the liability totals,
-            // so each is reset to zero before its second use. All the sums are plain int
-            // additions; in the default unchecked context an overflow wraps instead of throwing.
-            int st, ed;
+            // so each is reset to zero before its second use. They are long like the fields they
+            // add up.
+            long st, ed;
 
             st = 0;
             st += shdts.datSKAoNogyo04.iSKAoNg04_shisan_st_genkin;   //　現金
@@ -175,12 +175,12 @@ namespace TeldeNix {
             shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_ikusei = shdts.datSKShiroNogyo02.iSKShiroNg02_ikusei_syokei_kei;        //　育成費
 
 
-            int syunyu_syokei = 0;
-            int syunyu_gokei = 0;
-            int kehi_sonota_syokei = 0;
-            int kehi_gokei = 0;
-            int senjumae_syotoku = 0;
-            int syotoku = 0;
+            long syunyu_syokei = 0;
+            long syunyu_gokei = 0;
+            long kehi_sonota_syokei = 0;
+            long kehi_gokei = 0;
+            long senjumae_syotoku = 0;
+            long syotoku = 0;
 
 
             syunyu_syokei = shdts.datSKShiroNogyo01.iSKShiroNg01_syunyu_hanbai                    //　販売金額
@@ -226,30 +226,6 @@ namespace TeldeNix {
             // Stored before the expense total is formed, because that total reads this field
             // rather than the local variable.
             shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_sonota_syokei = kehi_sonota_syokei;
-
-
-            kehi_gokei = shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_yatoinin       //　農業労務費
-                            + shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_kosaku        //　雇用労賃費
-                            + shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_genka         //　売上原価
-                            + shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_kashidaore    //　貸倒金
-                            + shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_rishiwari     //　利子割引料
-                            + shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_sonota_syokei;     //　その他の経費の
-            shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_gokei = kehi_gokei;
-
-
-            // Can be negative when expenses exceed income; int keeps the sign. For example,
-            // 1,120,000 − 800,000 = 320,000.
-            senjumae_syotoku
-                = syunyu_gokei              //　①収入金額
-                - kehi_gokei;             //　②必要経費額
-            shdts.datSKShiroNogyo01.iSKShiroNg01_senjumae_syotoku = senjumae_syotoku;
-
-
-            // For example, 320,000 minus a deduction of 100,000 gives 220,000. A zero deduction
-            // leaves the amount unchanged.
-            syotoku = senjumae_syotoku - shdts.datSKShiroNogyo01.iSKShiroNg01_senjukojo;           //　⑨農業所得の合計金額(Ⅲの㉞から千円未満を切捨てて記入)　（⑧－⑲）　①－②－（⑤の㉞）+（⑥）+（⑦)
-
-            shdts.datSKShiroNogyo01.iSKShiroNg01_syotoku = syotoku;
 
 
             //　　表面
@@ -324,6 +300,30 @@ namespace TeldeNix {
             shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_kosaku                                                        //　⑯雇用労賃費　（「⑰雇用労賃費の計算　ア　③」欄の計の「計」欄の金額）
                     = shdts.datSKShiroNogyo01.iSKShiroNg01_kosaku_shiharaigaku_r01      //　賃借料等
                     + shdts.datSKShiroNogyo01.iSKShiroNg01_kosaku_shiharaigaku_r02;
+
+
+            kehi_gokei = shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_yatoinin       //　農業労務費
+                            + shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_kosaku        //　雇用労賃費
+                            + shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_genka         //　売上原価
+                            + shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_kashidaore    //　貸倒金
+                            + shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_rishiwari     //　利子割引料
+                            + shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_sonota_syokei;     //　その他の経費の
+            shdts.datSKShiroNogyo01.iSKShiroNg01_kehi_gokei = kehi_gokei;
+
+
+            // Can be negative when expenses exceed income; long keeps the sign. For example,
+            // 1,120,000 − 800,000 = 320,000.
+            senjumae_syotoku
+                = syunyu_gokei              //　①収入金額
+                - kehi_gokei;             //　②必要経費額
+            shdts.datSKShiroNogyo01.iSKShiroNg01_senjumae_syotoku = senjumae_syotoku;
+
+
+            // For example, 320,000 minus a deduction of 100,000 gives 220,000. A zero deduction
+            // leaves the amount unchanged.
+            syotoku = senjumae_syotoku - shdts.datSKShiroNogyo01.iSKShiroNg01_senjukojo;           //　⑨農業所得の合計金額(Ⅲの㉞から千円未満を切捨てて記入)　（⑧－⑲）　①－②－（⑤の㉞）+（⑥）+（⑦)
+
+            shdts.datSKShiroNogyo01.iSKShiroNg01_syotoku = syotoku;
 
         }
 

@@ -6,6 +6,15 @@ namespace TeldeNix
     public partial class SheetKAoFudosan02 : Form
     {
         /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public SheetKAoFudosan02(MainForm f)
+        {
+            InitializeComponent();
+            main_form = f;
+        }
+
+        /// <summary>
         /// Fills every box of this sheet from one SD_SKAoFudosan02 and reads nothing back. The
         /// sections are the filer and fiscal years, the fifteen rental rows, the rental totals, the
         /// wage rows and their totals, the extra title/amount pairs of each rental row, and the

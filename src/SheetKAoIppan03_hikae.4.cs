@@ -94,7 +94,7 @@ namespace TeldeNix
 				yLendge.Add(14);
 
 				//DataBind用データテーブル個別クラスを作成
-				DataTable datTable = MainForm.shdts.datSKAoIppan03;
+				SD_SKAoIppan03 datTable = MainForm.shdts.datSKAoIppan03;
 
 				//-(-・・・本則課税純損失金額(当期控除未済額)
 				CtrlFunc.drawStringForTbPrint(g, tbiSKAoIp03_shisan_hosyogaku_r04, PnlWidth, PnlHeight, iCellX, iCellY);
@@ -706,7 +706,7 @@ namespace TeldeNix
 			Graphics g = e.Graphics;
 			// The same table, MainForm.shdts.datSKAoIppan03, is read by printPage and by the click
 			// handler, so the screen and the print read from one source.
-			DataTable datTable = MainForm.shdts.datSKAoIppan03;
+			SD_SKAoIppan03 datTable = MainForm.shdts.datSKAoIppan03;
 
 		}
 
@@ -723,7 +723,7 @@ namespace TeldeNix
 			Panel mpnl = (Panel)sender;
 
 			//表データクラスの作成
-			DataTable datTable = MainForm.shdts.datSKAoIppan03;
+			SD_SKAoIppan03 datTable = MainForm.shdts.datSKAoIppan03;
 
 			//パネルの再描画
 			pnlSKAoIppan03_hikae.Refresh();

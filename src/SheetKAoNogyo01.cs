@@ -666,6 +666,7 @@ namespace TeldeNix
 			if (XmlFunc.isEnableRefID(hyo_node)) { XmlFunc.setRefIdXmlNode("APB00000 APB00020 APB00040", hyo_node); }
 			hyo_node = "SHOKUGYO";
 			if (XmlFunc.isEnableRefID(hyo_node)) { XmlFunc.setRefIdXmlNode("APB00000 APB00050", hyo_node); }
+			hyo_node = "";
 			if(hyo_node.Length > 0) { XmlFunc.setXmlNode(hyo_node, "APB00000 APB00060"); }
 			hyo_node = "NOZEISHA_TEL";
 			if (XmlFunc.isEnableRefID(hyo_node)) { XmlFunc.setRefIdXmlNode("APB00000 APB00070", hyo_node); }

@@ -39,7 +39,7 @@ namespace TeldeNix
                 // with the form. Any text later drawn at the same spot covers it.
                 CtrlFunc.drawFreeVersionImage(g, lm, tm);
 
-                DataSKAoNogyo03 datSKAoNogyo03 = MainForm.shdts.datSKAoNogyo03;
+                SD_SKAoNogyo03 datSKAoNogyo03 = MainForm.shdts.datSKAoNogyo03;
 
                 //資産内訳表
                 CtrlFunc.drawStringForTbPrint(g,tbdSKAoNg03_shisan_ritsu_r01, w, h, lm, tm);

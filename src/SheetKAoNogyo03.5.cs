@@ -10,13 +10,13 @@ namespace TeldeNix
         private void pnlSA01_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            TRendaroTable tbl = MainForm.shdts.datSKAoNogyo03;
+            SD_SKAoNogyo03 tbl = MainForm.shdts.datSKAoNogyo03;
         }
 
         private void mpnl_Click(object sender, EventArgs e)
         {
             Panel p = (Panel)sender;
-			TRendaroTable tbl = MainForm.shdts.datSKAoNogyo03;
+			SD_SKAoNogyo03 tbl = MainForm.shdts.datSKAoNogyo03;
 			pnlSKAoNogyo03.Refresh();
         }
 

@@ -8,12 +8,12 @@ namespace TeldeNix
     {
         private void pnlSA01_Paint(object sender, PaintEventArgs e) {
             Graphics g = e.Graphics;
-            MainForm.KAoNogyo03Dts dtKAoNogyo03 = MainForm.shdts.datSKAoNogyo03;
+            SD_SKAoNogyo03 dtKAoNogyo03 = MainForm.shdts.datSKAoNogyo03;
         }
 
         private void mpnl_Click(object sender, EventArgs e) {
             Panel panel = (Panel)sender;
-            MainForm.KAoNogyo03Dts dtKAoNogyo03 = MainForm.shdts.datSKAoNogyo03;
+            SD_SKAoNogyo03 dtKAoNogyo03 = MainForm.shdts.datSKAoNogyo03;
 
             this.pnlSKAoNogyo03_hikae.Refresh();
         }
@@ -38,7 +38,7 @@ namespace TeldeNix
             if (!XmlFunc.setXmlInfo(sheet_tag_name, spc, 0)) {
                 return false ;
             }
-            MainForm.KAoNogyo03Dts dtKAoNogyo03 = MainForm.shdts.datSKAoNogyo03;
+            SD_SKAoNogyo03 dtKAoNogyo03 = MainForm.shdts.datSKAoNogyo03;
             return true;
         }
         protected override void Dispose(bool disposing) {

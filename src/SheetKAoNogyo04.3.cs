@@ -60,7 +60,7 @@ namespace TeldeNix
 
 				// The sheet's data table is taken from MainForm.shdts, which is shared across the
 				// program, not held by this form.
-				Hashtable dataSheet = MainForm.shdts.datSKAoNogyo04;
+				SD_SKAoNogyo04 dataSheet = MainForm.shdts.datSKAoNogyo04;
 				// Each box is drawn straight from its own control with the same size and offsets.
 				// A new box on the sheet appears on the printout only if a matching call is added
 				// here, because nothing loops over the panel's controls.
@@ -248,7 +248,7 @@ namespace TeldeNix
 			
 			Graphics g = e.Graphics;
 
-			Hashtable dataSheet = MainForm.shdts.datSKAoNogyo04;
+			SD_SKAoNogyo04 dataSheet = MainForm.shdts.datSKAoNogyo04;
 
 		}
 
@@ -262,7 +262,7 @@ namespace TeldeNix
 			// than a Panel. It should be wired only to Panel controls.
 			Panel dispPanel = (Panel)sender;
 
-			Hashtable dataSheet = MainForm.shdts.datSKAoNogyo04;
+			SD_SKAoNogyo04 dataSheet = MainForm.shdts.datSKAoNogyo04;
 
 			// Control.Refresh invalidates the panel and repaints it at once, so the redraw happens
 			// before this handler returns rather than at the next idle paint.

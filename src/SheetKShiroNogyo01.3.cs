@@ -39,7 +39,7 @@ namespace TeldeNix
                 CtrlFunc.drawFreeVersionImage(g, offsetx, offsety);
                 //1行の文字数リスト
                 List<int> juSrokusuFrom2gyome = new List<int>() { 0, 14, 14, 14, 14, 14, 14, 14, 14, 14, 14, 14, 14 };
-                DATA_SKShiroNogyo01 shdt1 = MainForm.shdts.datSKShiroNogyo01;
+                SD_SKShiroNogyo01 shdt1 = MainForm.shdts.datSKShiroNogyo01;
                 //文字と数字
                 CtrlFunc.drawKetagotoStringForTbPrint(g, tbkiSKShiroNg01_syunyu_hanbai,   panel_width, panel_height, offsetx, offsety, juSrokusuFrom2gyome);
                 // The tbrs and tbi fields use the default for the last argument. Every tbs and
@@ -201,7 +201,7 @@ namespace TeldeNix
         {
             Graphics g = e.Graphics;
 
-            DATA_SKShiroNogyo01 _data = MainForm.shdts.datSKShiroNogyo01;
+            SD_SKShiroNogyo01 _data = MainForm.shdts.datSKShiroNogyo01;
         }
         #endregion
 
@@ -212,7 +212,7 @@ namespace TeldeNix
             // than a Panel.
             Panel work = (Panel)sender;
 
-            DATA_SKShiroNogyo01 _data = MainForm.shdts.datSKShiroNogyo01;
+            SD_SKShiroNogyo01 _data = MainForm.shdts.datSKShiroNogyo01;
 
             // Control.Refresh invalidates the panel and repaints it at once, so the sheet is
             // redrawn before this handler returns.

@@ -44,7 +44,7 @@ namespace TeldeNix
                     { 0, 14, 14, 14, 14, 14, 14, 14, 14, 14, 14, 14, 14 } );
 
                 // 白色申告 専従者給与（事業専従者に関する事項） 控え
-                KKH87514sy_2023 ddat = MainForm.shdts.datSKShiroNogyo01;
+                SD_SKShiroNogyo01 ddat = MainForm.shdts.datSKShiroNogyo01;
 
                 CtrlFunc.drawStringForTbPrint( g, tbiSKShiroNg01_senju_tsukisu_r04, page_w, page_h, img_x, img_y );
                 CtrlFunc.drawStringForTbPrint( g, tbiSKShiroNg01_senju_tsukisu_r02, page_w, page_h, img_x, img_y );
@@ -194,7 +194,7 @@ namespace TeldeNix
         {
             Graphics g = e.Graphics;
 
-            KKH87514sy_2023 ddat = MainForm.shdts.datSKShiroNogyo01;
+            SD_SKShiroNogyo01 ddat = MainForm.shdts.datSKShiroNogyo01;
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace TeldeNix
             // The sender must be a Panel; any other sender throws InvalidCastException here.
             Panel mpnl = (Panel) sender;
 
-            KKH87514sy_2023 ddat = MainForm.shdts.datSKShiroNogyo01;
+            SD_SKShiroNogyo01 ddat = MainForm.shdts.datSKShiroNogyo01;
             // Repaints the form panel immediately instead of waiting for the next invalidation.
             pnlSKShiroNogyo01_hikae.Refresh();
         }
@@ -253,7 +253,7 @@ namespace TeldeNix
                 return false;
             }
 
-            KKH87514sy_2023 ddat = MainForm.shdts.datSKShiroNogyo01;
+            SD_SKShiroNogyo01 ddat = MainForm.shdts.datSKShiroNogyo01;
 
             return true;
         }

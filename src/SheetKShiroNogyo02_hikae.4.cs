@@ -10,14 +10,14 @@ namespace TeldeNix
         private void pnlSA01_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            SheetKShiroNogyo02_DataSet datSKShiroNogyo02 = MainForm.shdts.datSKShiroNogyo02;
+            SD_SKShiroNogyo02 datSKShiroNogyo02 = MainForm.shdts.datSKShiroNogyo02;
 
         }
 
         private void mpnl_Click(object sender, EventArgs e)
         {
             Panel mpnl = (Panel)sender;
-            SheetKShiroNogyo02_DataSet datSKShiroNogyo02 = MainForm.shdts.datSKShiroNogyo02;
+            SD_SKShiroNogyo02 datSKShiroNogyo02 = MainForm.shdts.datSKShiroNogyo02;
             pnlSKShiroNogyo02_hikae.Refresh();
         }
 
@@ -47,7 +47,7 @@ namespace TeldeNix
                 return false;
             }
 
-            SheetKShiroNogyo02_DataSet datSKShiroNogyo02 = MainForm.shdts.datSKShiroNogyo02;
+            SD_SKShiroNogyo02 datSKShiroNogyo02 = MainForm.shdts.datSKShiroNogyo02;
 
             return true;
         }
