@@ -64,5 +64,39 @@ namespace TeldeNix
                     "白農業1(控)",
                     "白農業2(控)"
                     };
+
+        /// <summary>
+        /// nameList の位置（(int) でそのまま nameList の添字になる）
+        /// </summary>
+        public enum listEB
+        {
+            SA01 = 0,
+            SA02 = 1,
+            SB01 = 2,
+            SB02 = 3,
+            SD03 = 4,
+            Meisai1 = 12,           // 医療費1
+            Meisai2 = 13,           // 医療費次葉
+            Meisai3 = 15,           // 医療費セ1
+            Meisai4 = 16,           // 医療費セ次葉
+            KAoIppan01 = 17,
+            KAoIppan02 = 18,
+            KAoIppan03 = 19,
+            KAoIppan04 = 20,
+            KShiroIppan01 = 25,
+            KShiroIppan02 = 26,
+            KAoFudosan01 = 29,
+            KAoFudosan02 = 30,
+            KAoFudosan03 = 31,
+            KAoFudosan04 = 32,
+            KShiroFudosan01 = 37,
+            KShiroFudosan02 = 38,
+            KAoNougyo01 = 41,
+            KAoNougyo02 = 42,
+            KAoNougyo03 = 43,
+            KAoNougyo04 = 44,
+            KShiroNougyo01 = 49,
+            KShiroNougyo02 = 50,
+        }
     }
 }

@@ -400,6 +400,7 @@ namespace TeldeNix
             this.chkKojo_nenmatsucyosei_igai.TabIndex = 60;
             this.chkKojo_nenmatsucyosei_igai.Text = "上記、個別入力した控除額は「うち年末調整等以外」に該当する";
             this.chkKojo_nenmatsucyosei_igai.UseVisualStyleBackColor = true;
+            this.chkKojo_nenmatsucyosei_igai.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // label24
             // 
@@ -711,6 +712,7 @@ namespace TeldeNix
             this.cmbKojo_Kinrogakusei_type.Name = "cmbKojo_Kinrogakusei_type";
             this.cmbKojo_Kinrogakusei_type.Size = new System.Drawing.Size(80, 20);
             this.cmbKojo_Kinrogakusei_type.TabIndex = 1;
+            this.cmbKojo_Kinrogakusei_type.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Syogaisya_dokyotokubetsu_ninzu
             // 

@@ -217,7 +217,7 @@ namespace TeldeNix
             }
 
             //株式など取引報告書の枚数
-            if ((shdts.datSD03.iSD03_Syotoku_joto_kabu_ippan > 0) || (shdts.datSD03.iSD03_Syotoku_joto_kabu_ippan > 0))
+            if ((shdts.datSD03.iSD03_Syotoku_joto_kabu_ippan > 0) || (shdts.datSD03.iSD03_Syotoku_joto_kabu_jojo > 0))
             {
                 docListLines = docListLines + "(" +
                                index++ + ") 株式などに係る計算明細書・取引報告書など" + nl;

@@ -220,6 +220,7 @@ namespace TeldeNix
             sum2 += shdts.datSMeisaiIryohi01.iSMeisaiIryo01_hoten_r16;
 
             //1レコード合計
+            sum4 += shdts.datSMeisaiIryohi02.iSMeisaiIryo02_hoten_r01;
             sum4 += shdts.datSMeisaiIryohi02.iSMeisaiIryo02_hoten_r02;
             sum4 += shdts.datSMeisaiIryohi02.iSMeisaiIryo02_hoten_r03;
             sum4 += shdts.datSMeisaiIryohi02.iSMeisaiIryo02_hoten_r04;

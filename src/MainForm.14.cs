@@ -183,6 +183,29 @@ namespace TeldeNix {
             // ========== 専従者給与
             shdts.datSKAoFudosan01.iSKAoFd01_senjusyakyuyo =
                 shdts.datSKAoFudosan02.iSKAoFd02_senju_gokei;
+            // ========== 収入金額①家賃収入（下宿の食事代を含みます。）
+            shdts.datSKAoFudosan01.iSKAoFd01_syunyu_chinryo = shdts.datSKAoFudosan02.iSKAoFd02_fd_nengaku_kei;
+            // ========== 収入金額②礼金・更新料など
+            shdts.datSKAoFudosan01.iSKAoFd01_syunyu_koshinryo = shdts.datSKAoFudosan02.iSKAoFd02_fd_koshinryo_kei;
+            // ========== 減価償却費（本年中の必要経費算入額）
+            shdts.datSKAoFudosan01.iSKAoFd01_kehi_genkasyokyaku = shdts.datSKAoFudosan03.iSKAoFd03_genka_kehigaku_kei;
+            // ========== 利子割引料
+            shdts.datSKAoFudosan01.iSKAoFd01_kehi_rishi = shdts.datSKAoFudosan03.iSKAoFd03_syakunyu_kehi_r01
+                + shdts.datSKAoFudosan03.iSKAoFd03_syakunyu_kehi_r02
+                + shdts.datSKAoFudosan03.iSKAoFd03_syakunyu_kehi_r03;
+            // ========== 地代家賃
+            shdts.datSKAoFudosan01.iSKAoFd01_kehi_yachin = shdts.datSKAoFudosan03.iSKAoFd03_yachin_kehi_r01
+                + shdts.datSKAoFudosan03.iSKAoFd03_yachin_kehi_r02;
+            // ========== 給料賃金
+            shdts.datSKAoFudosan01.iSKAoFd01_kehi_kyuryo = shdts.datSKAoFudosan02.iSKAoFd02_kyuryo_gokei_kei;
+            // ========== 支払手数料・報酬
+            shdts.datSKAoFudosan01.strSKAoFd01_kehi_free01_kamoku = "支払報酬";
+            // The free expense slot 01 is always relabelled 支払報酬 on every run. Its amount is the
+            // sum of rows 1 and 2 of the tax-accountant fees on statement (3), so anything typed
+            // into this slot is replaced.
+            shdts.datSKAoFudosan01.iSKAoFd01_kehi_free01 =
+                shdts.datSKAoFudosan03.iSKAoFd03_zeirishi_kehi_r01 +
+                shdts.datSKAoFudosan03.iSKAoFd03_zeirishi_kehi_r02;
 
             // ========== 収入合計
             shdts.datSKAoFudosan01.iSKAoFd01_syunyu_kei =
@@ -253,30 +276,6 @@ namespace TeldeNix {
             if(shdts.datSKAoFudosan01.iSKAoFd01_syotoku < 0) {
                 shdts.datSKAoFudosan01.iSKAoFd01_syotoku = 0;
             }
-
-            // ========== 収入金額①家賃収入（下宿の食事代を含みます。）
-            shdts.datSKAoFudosan01.iSKAoFd01_syunyu_chinryo = shdts.datSKAoFudosan02.iSKAoFd02_fd_nengaku_kei;
-            // ========== 収入金額②礼金・更新料など
-            shdts.datSKAoFudosan01.iSKAoFd01_syunyu_koshinryo = shdts.datSKAoFudosan02.iSKAoFd02_fd_koshinryo_kei;
-            // ========== 減価償却費（本年中の必要経費算入額）
-            shdts.datSKAoFudosan01.iSKAoFd01_kehi_genkasyokyaku = shdts.datSKAoFudosan03.iSKAoFd03_genka_kehigaku_kei;
-            // ========== 利子割引料
-            shdts.datSKAoFudosan01.iSKAoFd01_kehi_rishi = shdts.datSKAoFudosan03.iSKAoFd03_syakunyu_kehi_r01
-                + shdts.datSKAoFudosan03.iSKAoFd03_syakunyu_kehi_r02
-                + shdts.datSKAoFudosan03.iSKAoFd03_syakunyu_kehi_r03;
-            // ========== 地代家賃
-            shdts.datSKAoFudosan01.iSKAoFd01_kehi_yachin = shdts.datSKAoFudosan03.iSKAoFd03_yachin_kehi_r01
-                + shdts.datSKAoFudosan03.iSKAoFd03_yachin_kehi_r02;
-            // ========== 給料賃金
-            shdts.datSKAoFudosan01.iSKAoFd01_kehi_kyuryo = shdts.datSKAoFudosan02.iSKAoFd02_kyuryo_gokei_kei;
-            // ========== 支払手数料・報酬
-            shdts.datSKAoFudosan01.strSKAoFd01_kehi_free01_kamoku = "支払報酬";
-            // The free expense slot 01 is always relabelled 支払報酬 on every run. Its amount is the
-            // sum of rows 1 and 2 of the tax-accountant fees on statement (3), so anything typed
-            // into this slot is replaced.
-            shdts.datSKAoFudosan01.iSKAoFd01_kehi_free01 =
-                shdts.datSKAoFudosan03.iSKAoFd03_zeirishi_kehi_r01 +
-                shdts.datSKAoFudosan03.iSKAoFd03_zeirishi_kehi_r02;
         }
 
         /// <summary>

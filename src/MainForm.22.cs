@@ -5,6 +5,7 @@ namespace TeldeNix
 {
     public partial class MainForm : Form
     {
+        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// XMLファイルを作成するためのルーチン

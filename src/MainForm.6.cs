@@ -280,23 +280,23 @@ namespace TeldeNix
                 }
                 else if (shdts.datIFD_Kojogaku1.iKojo_Kafu_kubun == 1)
                 {
-                    shdts.datSA02.bSA02_Kojo_kafu_shibetsu = false;;;
-                    shdts.datSB02.bSB02_Kojo_kafu_shibetsu = false;;;
+                    shdts.datSA02.bSA02_Kojo_kafu_shibetsu = true;
+                    shdts.datSB02.bSB02_Kojo_kafu_shibetsu = true;
                 }
                 else if (shdts.datIFD_Kojogaku1.iKojo_Kafu_kubun == 2)
                 {
-                    shdts.datSA02.bSA02_Kojo_kafu_seishifumei = false;;
-                    shdts.datSB02.bSB02_Kojo_kafu_seishifumei = false;;
+                    shdts.datSA02.bSA02_Kojo_kafu_seishifumei = true;
+                    shdts.datSB02.bSB02_Kojo_kafu_seishifumei = true;
                 }
                 else if (shdts.datIFD_Kojogaku1.iKojo_Kafu_kubun == 3)
                 {
-                    shdts.datSA02.bSA02_Kojo_kafu_rikon = false;;;
-                    shdts.datSB02.bSB02_Kojo_kafu_rikon = false;;;
+                    shdts.datSA02.bSA02_Kojo_kafu_rikon = true;
+                    shdts.datSB02.bSB02_Kojo_kafu_rikon = true;
                 }
                 else if (shdts.datIFD_Kojogaku1.iKojo_Kafu_kubun == 4)
                 {
-                    shdts.datSA02.bSA02_Kojo_kafu_mikikan = false;;;
-                    shdts.datSB02.bSB02_Kojo_kafu_mikikan = false;;;
+                    shdts.datSA02.bSA02_Kojo_kafu_mikikan = true;
+                    shdts.datSB02.bSB02_Kojo_kafu_mikikan = true;
                 }
 
                 // 寡婦（寡夫）控除額と区分

@@ -163,13 +163,14 @@ namespace TeldeNix
             {
                 FolderBrowserDialog fbd = new FolderBrowserDialog();
                 fbd.Description = "画像ファイル(.png)を出力するフォルダを選択してください。";
-                fbd.SelectedPath = System.IO.Path.GetDirectoryName(this.CurSheetDataFilepath) + @"\";
+                fbd.SelectedPath = System.IO.Path.GetDirectoryName(this.CurSheetDataFilepath) + System.IO.Path.DirectorySeparatorChar;
                 fbd.ShowNewFolderButton = true;
 
                 if (fbd.ShowDialog() == DialogResult.OK)
                 {
-                    // The chosen folder is passed with a trailing backslash appended.
-                    string folderPath = fbd.SelectedPath + @"\";
+                    // The chosen folder is passed with a trailing separator appended (Bitmap.Save under Mono
+                    // takes the path as it is, so a backslash would become part of the file name).
+                    string folderPath = fbd.SelectedPath + System.IO.Path.DirectorySeparatorChar;
                     this.printImageFile_200618(folderPath);
 
                     // A new dialog is created for each export and shown modally, so doPrintOut

@@ -6,6 +6,11 @@ namespace TeldeNix
         //コンポーネント デザイナの作成に必要です。
         private System.ComponentModel.IContainer components = null;
 
+        public SheetB02()
+        {
+            InitializeComponent();
+        }
+
         //メモ : 以下のプロシージャはコンポーネント デザイナで必要です。
         //修正するには、コンポーネント デザイナを使用してください。
         //コード エディタ内では修正しないでください。

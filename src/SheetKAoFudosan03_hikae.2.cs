@@ -286,6 +286,30 @@ namespace TeldeNix
             this.tbiSKAoFd03_zeirishi_kehi_r01.Text = CtrlFunc.getValuString(data.iSKAoFd03_zeirishi_kehi_r01);
             this.tbiSKAoFd03_zeirishi_hosyo_r02.Text = CtrlFunc.getValuString(data.iSKAoFd03_zeirishi_hosyo_r02);
             this.tbiSKAoFd03_zeirishi_hosyo_r01.Text = CtrlFunc.getValuString(data.iSKAoFd03_zeirishi_hosyo_r01);
+            this.tbdSKAoFd03_genka_syokyakuritsu_r12.Text = CtrlFunc.getValuStringForF3(data.dSKAoFd03_genka_syokyakuritsu_r12);
+            this.tbdSKAoFd03_genka_syokyakuritsu_r08.Text = CtrlFunc.getValuStringForF3(data.dSKAoFd03_genka_syokyakuritsu_r08);
+            this.tbdSKAoFd03_genka_syokyakuritsu_r04.Text = CtrlFunc.getValuStringForF3(data.dSKAoFd03_genka_syokyakuritsu_r04);
+            this.tbdSKAoFd03_genka_syokyakuritsu_r10.Text = CtrlFunc.getValuStringForF3(data.dSKAoFd03_genka_syokyakuritsu_r10);
+            this.tbdSKAoFd03_genka_syokyakuritsu_r06.Text = CtrlFunc.getValuStringForF3(data.dSKAoFd03_genka_syokyakuritsu_r06);
+            this.tbdSKAoFd03_genka_syokyakuritsu_r02.Text = CtrlFunc.getValuStringForF3(data.dSKAoFd03_genka_syokyakuritsu_r02);
+            this.tbdSKAoFd03_genka_syokyakuritsu_r11.Text = CtrlFunc.getValuStringForF3(data.dSKAoFd03_genka_syokyakuritsu_r11);
+            this.tbdSKAoFd03_genka_syokyakuritsu_r07.Text = CtrlFunc.getValuStringForF3(data.dSKAoFd03_genka_syokyakuritsu_r07);
+            this.tbdSKAoFd03_genka_syokyakuritsu_r03.Text = CtrlFunc.getValuStringForF3(data.dSKAoFd03_genka_syokyakuritsu_r03);
+            this.tbdSKAoFd03_genka_syokyakuritsu_r09.Text = CtrlFunc.getValuStringForF3(data.dSKAoFd03_genka_syokyakuritsu_r09);
+            this.tbdSKAoFd03_genka_syokyakuritsu_r05.Text = CtrlFunc.getValuStringForF3(data.dSKAoFd03_genka_syokyakuritsu_r05);
+            this.tbdSKAoFd03_genka_syokyakuritsu_r01.Text = CtrlFunc.getValuStringForF3(data.dSKAoFd03_genka_syokyakuritsu_r01);
+            this.tbiSKAoFd03_genka_kashirate_r12.Text = CtrlFunc.getValuString(data.iSKAoFd03_genka_kashirate_r12);
+            this.tbiSKAoFd03_genka_kashirate_r08.Text = CtrlFunc.getValuString(data.iSKAoFd03_genka_kashirate_r08);
+            this.tbiSKAoFd03_genka_kashirate_r04.Text = CtrlFunc.getValuString(data.iSKAoFd03_genka_kashirate_r04);
+            this.tbiSKAoFd03_genka_kashirate_r10.Text = CtrlFunc.getValuString(data.iSKAoFd03_genka_kashirate_r10);
+            this.tbiSKAoFd03_genka_kashirate_r06.Text = CtrlFunc.getValuString(data.iSKAoFd03_genka_kashirate_r06);
+            this.tbiSKAoFd03_genka_kashirate_r02.Text = CtrlFunc.getValuString(data.iSKAoFd03_genka_kashirate_r02);
+            this.tbiSKAoFd03_genka_kashirate_r11.Text = CtrlFunc.getValuString(data.iSKAoFd03_genka_kashirate_r11);
+            this.tbiSKAoFd03_genka_kashirate_r07.Text = CtrlFunc.getValuString(data.iSKAoFd03_genka_kashirate_r07);
+            this.tbiSKAoFd03_genka_kashirate_r03.Text = CtrlFunc.getValuString(data.iSKAoFd03_genka_kashirate_r03);
+            this.tbiSKAoFd03_genka_kashirate_r09.Text = CtrlFunc.getValuString(data.iSKAoFd03_genka_kashirate_r09);
+            this.tbiSKAoFd03_genka_kashirate_r05.Text = CtrlFunc.getValuString(data.iSKAoFd03_genka_kashirate_r05);
+            this.tbiSKAoFd03_genka_kashirate_r01.Text = CtrlFunc.getValuString(data.iSKAoFd03_genka_kashirate_r01);
             // Reference numbers 01 to 08 are copied exactly as stored, with no numeric formatting.
             // Leading zeros or spaces in the data appear on screen unchanged, and null shows as
             // empty.

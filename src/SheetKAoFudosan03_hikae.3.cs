@@ -343,6 +343,30 @@ namespace TeldeNix
                 CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_zeirishi_kehi_r01, sw, sh, offw, offh);
                 CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_zeirishi_hosyo_r02, sw, sh, offw, offh);
                 CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_zeirishi_hosyo_r01, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbdSKAoFd03_genka_syokyakuritsu_r12, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbdSKAoFd03_genka_syokyakuritsu_r08, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbdSKAoFd03_genka_syokyakuritsu_r04, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbdSKAoFd03_genka_syokyakuritsu_r10, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbdSKAoFd03_genka_syokyakuritsu_r06, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbdSKAoFd03_genka_syokyakuritsu_r02, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbdSKAoFd03_genka_syokyakuritsu_r11, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbdSKAoFd03_genka_syokyakuritsu_r07, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbdSKAoFd03_genka_syokyakuritsu_r03, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbdSKAoFd03_genka_syokyakuritsu_r09, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbdSKAoFd03_genka_syokyakuritsu_r05, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbdSKAoFd03_genka_syokyakuritsu_r01, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_genka_kashirate_r12, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_genka_kashirate_r08, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_genka_kashirate_r04, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_genka_kashirate_r10, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_genka_kashirate_r06, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_genka_kashirate_r02, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_genka_kashirate_r11, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_genka_kashirate_r07, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_genka_kashirate_r03, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_genka_kashirate_r09, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_genka_kashirate_r05, sw, sh, offw, offh);
+                CtrlFunc.drawStringForTbPrint(g, tbiSKAoFd03_genka_kashirate_r01, sw, sh, offw, offh);
 
                 // All eight reference number boxes are drawn as text, with false, like the other
                 // tbs boxes. Each one prints on its own, so an empty box leaves its cell blank

@@ -473,6 +473,30 @@ namespace TeldeNix
              data.iSKAoFd03_zeirishi_kehi_r01 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_zeirishi_kehi_r01);
              data.iSKAoFd03_zeirishi_hosyo_r02 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_zeirishi_hosyo_r02);
              data.iSKAoFd03_zeirishi_hosyo_r01 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_zeirishi_hosyo_r01);
+            data.dSKAoFd03_genka_syokyakuritsu_r12 = CtrlFunc.getDoubleTbValueForSheet(tbdSKAoFd03_genka_syokyakuritsu_r12);
+            data.dSKAoFd03_genka_syokyakuritsu_r08 = CtrlFunc.getDoubleTbValueForSheet(tbdSKAoFd03_genka_syokyakuritsu_r08);
+            data.dSKAoFd03_genka_syokyakuritsu_r04 = CtrlFunc.getDoubleTbValueForSheet(tbdSKAoFd03_genka_syokyakuritsu_r04);
+            data.dSKAoFd03_genka_syokyakuritsu_r10 = CtrlFunc.getDoubleTbValueForSheet(tbdSKAoFd03_genka_syokyakuritsu_r10);
+            data.dSKAoFd03_genka_syokyakuritsu_r06 = CtrlFunc.getDoubleTbValueForSheet(tbdSKAoFd03_genka_syokyakuritsu_r06);
+            data.dSKAoFd03_genka_syokyakuritsu_r02 = CtrlFunc.getDoubleTbValueForSheet(tbdSKAoFd03_genka_syokyakuritsu_r02);
+            data.dSKAoFd03_genka_syokyakuritsu_r11 = CtrlFunc.getDoubleTbValueForSheet(tbdSKAoFd03_genka_syokyakuritsu_r11);
+            data.dSKAoFd03_genka_syokyakuritsu_r07 = CtrlFunc.getDoubleTbValueForSheet(tbdSKAoFd03_genka_syokyakuritsu_r07);
+            data.dSKAoFd03_genka_syokyakuritsu_r03 = CtrlFunc.getDoubleTbValueForSheet(tbdSKAoFd03_genka_syokyakuritsu_r03);
+            data.dSKAoFd03_genka_syokyakuritsu_r09 = CtrlFunc.getDoubleTbValueForSheet(tbdSKAoFd03_genka_syokyakuritsu_r09);
+            data.dSKAoFd03_genka_syokyakuritsu_r05 = CtrlFunc.getDoubleTbValueForSheet(tbdSKAoFd03_genka_syokyakuritsu_r05);
+            data.dSKAoFd03_genka_syokyakuritsu_r01 = CtrlFunc.getDoubleTbValueForSheet(tbdSKAoFd03_genka_syokyakuritsu_r01);
+            data.iSKAoFd03_genka_kashirate_r12 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_genka_kashirate_r12);
+            data.iSKAoFd03_genka_kashirate_r08 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_genka_kashirate_r08);
+            data.iSKAoFd03_genka_kashirate_r04 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_genka_kashirate_r04);
+            data.iSKAoFd03_genka_kashirate_r10 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_genka_kashirate_r10);
+            data.iSKAoFd03_genka_kashirate_r06 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_genka_kashirate_r06);
+            data.iSKAoFd03_genka_kashirate_r02 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_genka_kashirate_r02);
+            data.iSKAoFd03_genka_kashirate_r11 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_genka_kashirate_r11);
+            data.iSKAoFd03_genka_kashirate_r07 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_genka_kashirate_r07);
+            data.iSKAoFd03_genka_kashirate_r03 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_genka_kashirate_r03);
+            data.iSKAoFd03_genka_kashirate_r09 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_genka_kashirate_r09);
+            data.iSKAoFd03_genka_kashirate_r05 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_genka_kashirate_r05);
+            data.iSKAoFd03_genka_kashirate_r01 = CtrlFunc.getTbValueForSheet(tbiSKAoFd03_genka_kashirate_r01);
              //整理番号
              data.strSKAoFd03_SeiriBango01 = tbsSKAoFd03_SeiriBango01.Text;
              //整理番号

@@ -225,6 +225,14 @@ namespace TeldeNix
                 // fields.
                 CtrlFunc.drawStringForTbPrint(g, tbmsSKAoIp02_Yachin_bukken_r02, iImgW, iImgH, iSC_X, iSC_Y, false);
                 CtrlFunc.drawStringForTbPrint(g, tbmsSKAoIp02_Yachin_bukken_r01, iImgW, iImgH, iSC_X, iSC_Y, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSKAoIp02_SeiriBango01, iImgW, iImgH, iSC_X, iSC_Y, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSKAoIp02_SeiriBango02, iImgW, iImgH, iSC_X, iSC_Y, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSKAoIp02_SeiriBango03, iImgW, iImgH, iSC_X, iSC_Y, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSKAoIp02_SeiriBango04, iImgW, iImgH, iSC_X, iSC_Y, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSKAoIp02_SeiriBango05, iImgW, iImgH, iSC_X, iSC_Y, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSKAoIp02_SeiriBango06, iImgW, iImgH, iSC_X, iSC_Y, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSKAoIp02_SeiriBango07, iImgW, iImgH, iSC_X, iSC_Y, false);
+                CtrlFunc.drawStringForTbPrint(g, tbsSKAoIp02_SeiriBango08, iImgW, iImgH, iSC_X, iSC_Y, false);
 
                 // The print image is only needed while drawing, so it is disposed after its last
                 // use.

@@ -76,6 +76,7 @@ namespace TeldeNix
 			this.mpnlSKShiroFd02_yachin_koshinryo_r02.Name = "mpnlSKShiroFd02_yachin_koshinryo_r02";
 			this.mpnlSKShiroFd02_yachin_koshinryo_r02.Size = new System.Drawing.Size(8, 8);
 			this.mpnlSKShiroFd02_yachin_koshinryo_r02.TabIndex = 165;
+			this.mpnlSKShiroFd02_yachin_koshinryo_r02.Click += new System.EventHandler(this.mpnl_Click);
 			// 
 			// mpnlSKShiroFd02_yachin_koshinryo_r01
 			// 
@@ -84,6 +85,7 @@ namespace TeldeNix
 			this.mpnlSKShiroFd02_yachin_koshinryo_r01.Name = "mpnlSKShiroFd02_yachin_koshinryo_r01";
 			this.mpnlSKShiroFd02_yachin_koshinryo_r01.Size = new System.Drawing.Size(8, 8);
 			this.mpnlSKShiroFd02_yachin_koshinryo_r01.TabIndex = 147;
+			this.mpnlSKShiroFd02_yachin_koshinryo_r01.Click += new System.EventHandler(this.mpnl_Click);
 			// 
 			// mpnlSKShiroFd02_yachin_kenrikin_r02
 			// 
@@ -92,6 +94,7 @@ namespace TeldeNix
 			this.mpnlSKShiroFd02_yachin_kenrikin_r02.Name = "mpnlSKShiroFd02_yachin_kenrikin_r02";
 			this.mpnlSKShiroFd02_yachin_kenrikin_r02.Size = new System.Drawing.Size(8, 8);
 			this.mpnlSKShiroFd02_yachin_kenrikin_r02.TabIndex = 160;
+			this.mpnlSKShiroFd02_yachin_kenrikin_r02.Click += new System.EventHandler(this.mpnl_Click);
 			// 
 			// mpnlSKShiroFd02_yachin_kenrikin_r01
 			// 
@@ -100,6 +103,7 @@ namespace TeldeNix
 			this.mpnlSKShiroFd02_yachin_kenrikin_r01.Name = "mpnlSKShiroFd02_yachin_kenrikin_r01";
 			this.mpnlSKShiroFd02_yachin_kenrikin_r01.Size = new System.Drawing.Size(8, 8);
 			this.mpnlSKShiroFd02_yachin_kenrikin_r01.TabIndex = 142;
+			this.mpnlSKShiroFd02_yachin_kenrikin_r01.Click += new System.EventHandler(this.mpnl_Click);
 			// 
 			// tbmsSKShiroFd02_yachin_name_r02
 			// 

@@ -1,0 +1,239 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using TeldeNix;
+using Xunit;
+
+namespace TeldeNix.Tests
+{
+    // 本体ウインドウ: MainForm の起動・スタートメニュー・申告書ファイル・申告書更新
+    [Collection("MainForm.shdts")]
+    public class MainWindowTests
+    {
+        // Closes every modal dialog (start menu, message box) as soon as it opens and records
+        // the captions; runs on the UI thread inside the dialog's own message loop.
+        static System.Windows.Forms.Timer AutoClose(List<string> closed)
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in ToList())
+                {
+                    if (f is MainForm) continue;
+                    if (!f.Modal) continue;
+                    closed.Add(f.GetType().Name + ":" + f.Text);
+                    f.Close();
+                }
+            };
+            t.Start();
+            return t;
+        }
+
+        static List<Form> ToList()
+        {
+            var l = new List<Form>();
+            foreach (Form f in Application.OpenForms) l.Add(f);
+            return l;
+        }
+
+        static void RunSta(Action a)
+        {
+            Exception err = null;
+            var th = new Thread(() => { try { a(); } catch (Exception e) { err = e; } });
+            th.SetApartmentState(ApartmentState.STA);
+            th.Start();
+            Assert.True(th.Join(60000), "UI thread did not finish");
+            if (err != null) throw new Exception("UI thread failed", err);
+        }
+
+        static string TempFile()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "teldenix-mw-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return Path.Combine(dir, "test.nkdf");
+        }
+
+        static MainForm NewMainForm()
+        {
+            MainForm.shdts = new SheetDataGroup();
+            var mf = new MainForm();
+            mf.CreateControl();
+            return mf;
+        }
+
+        // Start: the real MainForm comes up, shows the start menu; with no file chosen the
+        // program closes and writes its settings file.
+        [Fact]
+        public void StartShowsStartMenuAndClosesWithoutFile()
+        {
+            var closed = new List<string>();
+            RunSta(() =>
+            {
+                string setting = Path.Combine(CtrlFunc.GetSettingFileDir(), "AppSetting.xml");
+                if (File.Exists(setting)) File.Delete(setting);
+                MainForm.shdts = new SheetDataGroup();
+                var mf = new MainForm();
+                var t = AutoClose(closed);
+                Application.Run(mf);
+                t.Stop();
+                Assert.True(mf.IsDisposed);
+                Assert.True(File.Exists(setting));      // settings are written at close
+            });
+            Assert.Contains(closed, c => c.StartsWith("StartMenuDlg:"));
+        }
+
+        // Save and open: a value typed into the personal-info form comes back from the file.
+        [Fact]
+        public void TypedValueSurvivesSaveAndOpen()
+        {
+            string path = TempFile();
+            var mf = NewMainForm();
+            Assert.True(mf.loadSheetDataFile(path));        // creates the new file
+            Assert.True(File.Exists(path));
+            mf.Controls.Find("tbsKojin_NameSei", true)[0].Text = "山田";
+            Assert.True(mf.saveCurSheetData());
+            mf.Dispose();
+
+            var mf2 = NewMainForm();
+            Assert.True(mf2.loadSheetDataFile(path));
+            Assert.Equal("山田", MainForm.shdts.datIFD_KojinInfo.strKojin_NameSei);
+            Assert.Equal("山田", mf2.Controls.Find("tbsKojin_NameSei", true)[0].Text);
+            mf2.Dispose();
+        }
+
+        // 申告書更新: a salary typed into the income form gives the salary income after the
+        // employment-income deduction (5,000,000 -> 1,250,000 x 3.2 - 440,000).
+        [Fact]
+        public void RecalculationFillsSalaryIncome()
+        {
+            var mf = NewMainForm();
+            Assert.True(mf.loadSheetDataFile(TempFile()));
+            mf.setMainWindowForm(1004);
+            mf.Controls.Find("tbiSyunyu_syunyugaku_r01", true)[0].Text = "5,000,000";
+            mf.doInputDataCalcSheets();
+            Assert.Equal(5000000, MainForm.shdts.datSB01.iSB01_Syunyu_kyuyo);
+            Assert.Equal(3560000, MainForm.shdts.datSB01.iSB01_Syotoku_kyuyo);
+            mf.Dispose();
+        }
+
+        static void Click(MainForm mf, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(mf.Controls.Find(button, true)[0], new object[] { EventArgs.Empty });
+        }
+
+        static Control Hosted(MainForm mf, string panel)
+        {
+            return mf.Controls.Find(panel, true)[0].Controls[0];
+        }
+
+        // Main menu, back/next and zoom: each menu button brings its panel and first screen; the
+        // check-sheet menu opens the first sheet the recalculation enabled (第1表).
+        [Fact]
+        public void MenuPanelsBackNextAndZoom()
+        {
+            var mf = NewMainForm();
+            Assert.True(mf.loadSheetDataFile(TempFile()));
+            Click(mf, "btnMM_kessaninfo");
+            Assert.IsType<OppnlKessaninfo>(Hosted(mf, "pnlViewButtons"));
+            Assert.IsType<InFormDocumentInfo>(Hosted(mf, "pnlMainWindow"));
+            Click(mf, "btnNextForm");
+            Assert.IsType<InFormSyunyu_kyuyo>(Hosted(mf, "pnlMainWindow"));
+            Click(mf, "btnBackForm");
+            Assert.IsType<InFormDocumentInfo>(Hosted(mf, "pnlMainWindow"));
+
+            mf.doInputDataCalcSheets();
+            mf.doCheckEnableSheet();
+            Click(mf, "btnMM_checksheet");
+            Assert.IsType<OppnlChecksheet>(Hosted(mf, "pnlViewButtons"));
+            Assert.IsType<SheetB01>(Hosted(mf, "pnlMainWindow"));
+            Click(mf, "btnViewBig");
+            Assert.Equal("2", mf.Controls.Find("tbViewScaleMainWnd", true)[0].Text);
+            Assert.IsType<SheetB01>(Hosted(mf, "pnlMainWindow"));
+            mf.Dispose();
+        }
+
+        // A file in use elsewhere is refused with a message and the current file stays.
+        [Fact]
+        public void LockedFileIsNotOpened()
+        {
+            string path = TempFile();
+            new SheetDataFiler().saveFile(path);
+            var closed = new List<string>();
+            RunSta(() =>
+            {
+                var mf = NewMainForm();
+                using (new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                {
+                    Assert.False(mf.isEnableReadWriteFile(path));
+                    var t = AutoClose(closed);
+                    Assert.False(mf.loadSheetDataFile(path));
+                    t.Stop();
+                }
+                Assert.Equal("", mf.CurSheetDataFilepath);
+                Assert.True(mf.isEnableReadWriteFile(path));
+                mf.Dispose();
+            });
+            Assert.EndsWith(":エラー", Assert.Single(closed));
+        }
+
+        // A file that can no longer be written: saving reports failure with a message.
+        [Fact]
+        public void SaveToUnwritablePlaceFails()
+        {
+            string path = TempFile();
+            var closed = new List<string>();
+            RunSta(() =>
+            {
+                var mf = NewMainForm();
+                Assert.True(mf.loadSheetDataFile(path));
+                Directory.Delete(Path.GetDirectoryName(path), true);
+                var t = AutoClose(closed);
+                Assert.False(mf.saveCurSheetData());
+                t.Stop();
+                mf.CurSheetDataFilepath = "";
+                mf.Dispose();
+            });
+            Assert.EndsWith(":エラー", Assert.Single(closed));
+        }
+
+        // A second start is refused while another copy holds the named mutex.
+        [Fact]
+        public void SecondStartIsRefused()
+        {
+            var held = new ManualResetEvent(false);
+            var release = new ManualResetEvent(false);
+            var holder = new Thread(() =>
+            {
+                var m = new Mutex(false, "___TELDENIX___");
+                m.WaitOne();
+                held.Set();
+                release.WaitOne();
+                m.ReleaseMutex();
+            });
+            holder.Start();
+            held.WaitOne();
+            var closed = new List<string>();
+            try
+            {
+                RunSta(() =>
+                {
+                    var t = AutoClose(closed);
+                    typeof(MainForm).Assembly.GetType("TeldeNix.Program")
+                        .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
+                        .Invoke(null, null);
+                    t.Stop();
+                });
+            }
+            finally
+            {
+                release.Set();
+                holder.Join();
+            }
+            Assert.EndsWith(":エラー", Assert.Single(closed));
+        }
+    }
+}
