@@ -1586,63 +1586,63 @@ namespace TeldeNix
             // 
             this.lblCol_name.Location = new System.Drawing.Point(40, 176);
             this.lblCol_name.Name = "lblCol_name";
-            this.lblCol_name.Size = new System.Drawing.Size(90, 48);
+            this.lblCol_name.Size = new System.Drawing.Size(80, 48);
             this.lblCol_name.Text = "医療を受けた人";
             this.lblCol_name.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // lblCol_byoin_name
             // 
-            this.lblCol_byoin_name.Location = new System.Drawing.Point(134, 176);
+            this.lblCol_byoin_name.Location = new System.Drawing.Point(124, 176);
             this.lblCol_byoin_name.Name = "lblCol_byoin_name";
-            this.lblCol_byoin_name.Size = new System.Drawing.Size(120, 48);
+            this.lblCol_byoin_name.Size = new System.Drawing.Size(100, 48);
             this.lblCol_byoin_name.Text = "病院・薬局などの支払先の名称";
             this.lblCol_byoin_name.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // lblCol_shinryo
             // 
-            this.lblCol_shinryo.Location = new System.Drawing.Point(258, 176);
+            this.lblCol_shinryo.Location = new System.Drawing.Point(228, 176);
             this.lblCol_shinryo.Name = "lblCol_shinryo";
-            this.lblCol_shinryo.Size = new System.Drawing.Size(40, 48);
+            this.lblCol_shinryo.Size = new System.Drawing.Size(36, 48);
             this.lblCol_shinryo.Text = "診療・治療";
             this.lblCol_shinryo.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // lblCol_iyakuhin
             // 
-            this.lblCol_iyakuhin.Location = new System.Drawing.Point(302, 176);
+            this.lblCol_iyakuhin.Location = new System.Drawing.Point(268, 176);
             this.lblCol_iyakuhin.Name = "lblCol_iyakuhin";
-            this.lblCol_iyakuhin.Size = new System.Drawing.Size(40, 48);
+            this.lblCol_iyakuhin.Size = new System.Drawing.Size(36, 48);
             this.lblCol_iyakuhin.Text = "医薬品購入";
             this.lblCol_iyakuhin.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // lblCol_kaigo
             // 
-            this.lblCol_kaigo.Location = new System.Drawing.Point(346, 176);
+            this.lblCol_kaigo.Location = new System.Drawing.Point(308, 176);
             this.lblCol_kaigo.Name = "lblCol_kaigo";
-            this.lblCol_kaigo.Size = new System.Drawing.Size(40, 48);
+            this.lblCol_kaigo.Size = new System.Drawing.Size(36, 48);
             this.lblCol_kaigo.Text = "介護保険サービス";
             this.lblCol_kaigo.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // lblCol_sonota
             // 
-            this.lblCol_sonota.Location = new System.Drawing.Point(390, 176);
+            this.lblCol_sonota.Location = new System.Drawing.Point(348, 176);
             this.lblCol_sonota.Name = "lblCol_sonota";
-            this.lblCol_sonota.Size = new System.Drawing.Size(40, 48);
+            this.lblCol_sonota.Size = new System.Drawing.Size(36, 48);
             this.lblCol_sonota.Text = "その他の医療費";
             this.lblCol_sonota.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // lblCol_iryohi
             // 
-            this.lblCol_iryohi.Location = new System.Drawing.Point(434, 176);
+            this.lblCol_iryohi.Location = new System.Drawing.Point(388, 176);
             this.lblCol_iryohi.Name = "lblCol_iryohi";
-            this.lblCol_iryohi.Size = new System.Drawing.Size(80, 48);
+            this.lblCol_iryohi.Size = new System.Drawing.Size(72, 48);
             this.lblCol_iryohi.Text = "支払った医療費の額（円）";
             this.lblCol_iryohi.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // lblCol_hoten
             // 
-            this.lblCol_hoten.Location = new System.Drawing.Point(518, 176);
+            this.lblCol_hoten.Location = new System.Drawing.Point(464, 176);
             this.lblCol_hoten.Name = "lblCol_hoten";
-            this.lblCol_hoten.Size = new System.Drawing.Size(80, 48);
+            this.lblCol_hoten.Size = new System.Drawing.Size(72, 48);
             this.lblCol_hoten.Text = "保険金などで補てんされる金額（円）";
             this.lblCol_hoten.TextAlign = ContentAlignment.MiddleCenter;
             // 
@@ -1658,23 +1658,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c01.Location = new System.Drawing.Point(40, 228);
             this.tbsKojo_Iryohi_name_c01.Name = "tbsKojo_Iryohi_name_c01";
-            this.tbsKojo_Iryohi_name_c01.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c01.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c01.TabIndex = 5;
             this.tbsKojo_Iryohi_name_c01.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c01
             // 
-            this.tbsKojo_Iryohi_byoin_name_c01.Location = new System.Drawing.Point(134, 228);
+            this.tbsKojo_Iryohi_byoin_name_c01.Location = new System.Drawing.Point(124, 228);
             this.tbsKojo_Iryohi_byoin_name_c01.Name = "tbsKojo_Iryohi_byoin_name_c01";
-            this.tbsKojo_Iryohi_byoin_name_c01.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c01.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c01.TabIndex = 6;
             this.tbsKojo_Iryohi_byoin_name_c01.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c01
             // 
-            this.chkKojo_Iryohi_shinryo_c01.Location = new System.Drawing.Point(270, 228);
+            this.chkKojo_Iryohi_shinryo_c01.Location = new System.Drawing.Point(238, 228);
             this.chkKojo_Iryohi_shinryo_c01.Name = "chkKojo_Iryohi_shinryo_c01";
-            this.chkKojo_Iryohi_shinryo_c01.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c01.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c01.TabIndex = 7;
             this.chkKojo_Iryohi_shinryo_c01.Text = "";
             this.chkKojo_Iryohi_shinryo_c01.UseVisualStyleBackColor = true;
@@ -1682,9 +1682,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c01
             // 
-            this.chkKojo_Iryohi_iyakuhin_c01.Location = new System.Drawing.Point(314, 228);
+            this.chkKojo_Iryohi_iyakuhin_c01.Location = new System.Drawing.Point(278, 228);
             this.chkKojo_Iryohi_iyakuhin_c01.Name = "chkKojo_Iryohi_iyakuhin_c01";
-            this.chkKojo_Iryohi_iyakuhin_c01.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c01.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c01.TabIndex = 8;
             this.chkKojo_Iryohi_iyakuhin_c01.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c01.UseVisualStyleBackColor = true;
@@ -1692,9 +1692,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c01
             // 
-            this.chkKojo_Iryohi_kaigo_c01.Location = new System.Drawing.Point(358, 228);
+            this.chkKojo_Iryohi_kaigo_c01.Location = new System.Drawing.Point(318, 228);
             this.chkKojo_Iryohi_kaigo_c01.Name = "chkKojo_Iryohi_kaigo_c01";
-            this.chkKojo_Iryohi_kaigo_c01.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c01.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c01.TabIndex = 9;
             this.chkKojo_Iryohi_kaigo_c01.Text = "";
             this.chkKojo_Iryohi_kaigo_c01.UseVisualStyleBackColor = true;
@@ -1702,9 +1702,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c01
             // 
-            this.chkKojo_Iryohi_sonota_c01.Location = new System.Drawing.Point(402, 228);
+            this.chkKojo_Iryohi_sonota_c01.Location = new System.Drawing.Point(358, 228);
             this.chkKojo_Iryohi_sonota_c01.Name = "chkKojo_Iryohi_sonota_c01";
-            this.chkKojo_Iryohi_sonota_c01.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c01.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c01.TabIndex = 10;
             this.chkKojo_Iryohi_sonota_c01.Text = "";
             this.chkKojo_Iryohi_sonota_c01.UseVisualStyleBackColor = true;
@@ -1712,18 +1712,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c01
             // 
-            this.tbiKojo_Iryohi_iryohi_c01.Location = new System.Drawing.Point(434, 228);
+            this.tbiKojo_Iryohi_iryohi_c01.Location = new System.Drawing.Point(388, 228);
             this.tbiKojo_Iryohi_iryohi_c01.Name = "tbiKojo_Iryohi_iryohi_c01";
-            this.tbiKojo_Iryohi_iryohi_c01.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c01.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c01.TabIndex = 11;
             this.tbiKojo_Iryohi_iryohi_c01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c01.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c01
             // 
-            this.tbiKojo_Iryohi_hoten_c01.Location = new System.Drawing.Point(518, 228);
+            this.tbiKojo_Iryohi_hoten_c01.Location = new System.Drawing.Point(464, 228);
             this.tbiKojo_Iryohi_hoten_c01.Name = "tbiKojo_Iryohi_hoten_c01";
-            this.tbiKojo_Iryohi_hoten_c01.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c01.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c01.TabIndex = 12;
             this.tbiKojo_Iryohi_hoten_c01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c01.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -1740,23 +1740,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c02.Location = new System.Drawing.Point(40, 251);
             this.tbsKojo_Iryohi_name_c02.Name = "tbsKojo_Iryohi_name_c02";
-            this.tbsKojo_Iryohi_name_c02.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c02.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c02.TabIndex = 13;
             this.tbsKojo_Iryohi_name_c02.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c02
             // 
-            this.tbsKojo_Iryohi_byoin_name_c02.Location = new System.Drawing.Point(134, 251);
+            this.tbsKojo_Iryohi_byoin_name_c02.Location = new System.Drawing.Point(124, 251);
             this.tbsKojo_Iryohi_byoin_name_c02.Name = "tbsKojo_Iryohi_byoin_name_c02";
-            this.tbsKojo_Iryohi_byoin_name_c02.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c02.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c02.TabIndex = 14;
             this.tbsKojo_Iryohi_byoin_name_c02.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c02
             // 
-            this.chkKojo_Iryohi_shinryo_c02.Location = new System.Drawing.Point(270, 251);
+            this.chkKojo_Iryohi_shinryo_c02.Location = new System.Drawing.Point(238, 251);
             this.chkKojo_Iryohi_shinryo_c02.Name = "chkKojo_Iryohi_shinryo_c02";
-            this.chkKojo_Iryohi_shinryo_c02.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c02.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c02.TabIndex = 15;
             this.chkKojo_Iryohi_shinryo_c02.Text = "";
             this.chkKojo_Iryohi_shinryo_c02.UseVisualStyleBackColor = true;
@@ -1764,9 +1764,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c02
             // 
-            this.chkKojo_Iryohi_iyakuhin_c02.Location = new System.Drawing.Point(314, 251);
+            this.chkKojo_Iryohi_iyakuhin_c02.Location = new System.Drawing.Point(278, 251);
             this.chkKojo_Iryohi_iyakuhin_c02.Name = "chkKojo_Iryohi_iyakuhin_c02";
-            this.chkKojo_Iryohi_iyakuhin_c02.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c02.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c02.TabIndex = 16;
             this.chkKojo_Iryohi_iyakuhin_c02.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c02.UseVisualStyleBackColor = true;
@@ -1774,9 +1774,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c02
             // 
-            this.chkKojo_Iryohi_kaigo_c02.Location = new System.Drawing.Point(358, 251);
+            this.chkKojo_Iryohi_kaigo_c02.Location = new System.Drawing.Point(318, 251);
             this.chkKojo_Iryohi_kaigo_c02.Name = "chkKojo_Iryohi_kaigo_c02";
-            this.chkKojo_Iryohi_kaigo_c02.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c02.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c02.TabIndex = 17;
             this.chkKojo_Iryohi_kaigo_c02.Text = "";
             this.chkKojo_Iryohi_kaigo_c02.UseVisualStyleBackColor = true;
@@ -1784,9 +1784,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c02
             // 
-            this.chkKojo_Iryohi_sonota_c02.Location = new System.Drawing.Point(402, 251);
+            this.chkKojo_Iryohi_sonota_c02.Location = new System.Drawing.Point(358, 251);
             this.chkKojo_Iryohi_sonota_c02.Name = "chkKojo_Iryohi_sonota_c02";
-            this.chkKojo_Iryohi_sonota_c02.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c02.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c02.TabIndex = 18;
             this.chkKojo_Iryohi_sonota_c02.Text = "";
             this.chkKojo_Iryohi_sonota_c02.UseVisualStyleBackColor = true;
@@ -1794,18 +1794,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c02
             // 
-            this.tbiKojo_Iryohi_iryohi_c02.Location = new System.Drawing.Point(434, 251);
+            this.tbiKojo_Iryohi_iryohi_c02.Location = new System.Drawing.Point(388, 251);
             this.tbiKojo_Iryohi_iryohi_c02.Name = "tbiKojo_Iryohi_iryohi_c02";
-            this.tbiKojo_Iryohi_iryohi_c02.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c02.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c02.TabIndex = 19;
             this.tbiKojo_Iryohi_iryohi_c02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c02.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c02
             // 
-            this.tbiKojo_Iryohi_hoten_c02.Location = new System.Drawing.Point(518, 251);
+            this.tbiKojo_Iryohi_hoten_c02.Location = new System.Drawing.Point(464, 251);
             this.tbiKojo_Iryohi_hoten_c02.Name = "tbiKojo_Iryohi_hoten_c02";
-            this.tbiKojo_Iryohi_hoten_c02.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c02.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c02.TabIndex = 20;
             this.tbiKojo_Iryohi_hoten_c02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c02.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -1822,23 +1822,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c03.Location = new System.Drawing.Point(40, 274);
             this.tbsKojo_Iryohi_name_c03.Name = "tbsKojo_Iryohi_name_c03";
-            this.tbsKojo_Iryohi_name_c03.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c03.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c03.TabIndex = 21;
             this.tbsKojo_Iryohi_name_c03.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c03
             // 
-            this.tbsKojo_Iryohi_byoin_name_c03.Location = new System.Drawing.Point(134, 274);
+            this.tbsKojo_Iryohi_byoin_name_c03.Location = new System.Drawing.Point(124, 274);
             this.tbsKojo_Iryohi_byoin_name_c03.Name = "tbsKojo_Iryohi_byoin_name_c03";
-            this.tbsKojo_Iryohi_byoin_name_c03.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c03.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c03.TabIndex = 22;
             this.tbsKojo_Iryohi_byoin_name_c03.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c03
             // 
-            this.chkKojo_Iryohi_shinryo_c03.Location = new System.Drawing.Point(270, 274);
+            this.chkKojo_Iryohi_shinryo_c03.Location = new System.Drawing.Point(238, 274);
             this.chkKojo_Iryohi_shinryo_c03.Name = "chkKojo_Iryohi_shinryo_c03";
-            this.chkKojo_Iryohi_shinryo_c03.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c03.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c03.TabIndex = 23;
             this.chkKojo_Iryohi_shinryo_c03.Text = "";
             this.chkKojo_Iryohi_shinryo_c03.UseVisualStyleBackColor = true;
@@ -1846,9 +1846,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c03
             // 
-            this.chkKojo_Iryohi_iyakuhin_c03.Location = new System.Drawing.Point(314, 274);
+            this.chkKojo_Iryohi_iyakuhin_c03.Location = new System.Drawing.Point(278, 274);
             this.chkKojo_Iryohi_iyakuhin_c03.Name = "chkKojo_Iryohi_iyakuhin_c03";
-            this.chkKojo_Iryohi_iyakuhin_c03.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c03.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c03.TabIndex = 24;
             this.chkKojo_Iryohi_iyakuhin_c03.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c03.UseVisualStyleBackColor = true;
@@ -1856,9 +1856,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c03
             // 
-            this.chkKojo_Iryohi_kaigo_c03.Location = new System.Drawing.Point(358, 274);
+            this.chkKojo_Iryohi_kaigo_c03.Location = new System.Drawing.Point(318, 274);
             this.chkKojo_Iryohi_kaigo_c03.Name = "chkKojo_Iryohi_kaigo_c03";
-            this.chkKojo_Iryohi_kaigo_c03.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c03.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c03.TabIndex = 25;
             this.chkKojo_Iryohi_kaigo_c03.Text = "";
             this.chkKojo_Iryohi_kaigo_c03.UseVisualStyleBackColor = true;
@@ -1866,9 +1866,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c03
             // 
-            this.chkKojo_Iryohi_sonota_c03.Location = new System.Drawing.Point(402, 274);
+            this.chkKojo_Iryohi_sonota_c03.Location = new System.Drawing.Point(358, 274);
             this.chkKojo_Iryohi_sonota_c03.Name = "chkKojo_Iryohi_sonota_c03";
-            this.chkKojo_Iryohi_sonota_c03.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c03.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c03.TabIndex = 26;
             this.chkKojo_Iryohi_sonota_c03.Text = "";
             this.chkKojo_Iryohi_sonota_c03.UseVisualStyleBackColor = true;
@@ -1876,18 +1876,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c03
             // 
-            this.tbiKojo_Iryohi_iryohi_c03.Location = new System.Drawing.Point(434, 274);
+            this.tbiKojo_Iryohi_iryohi_c03.Location = new System.Drawing.Point(388, 274);
             this.tbiKojo_Iryohi_iryohi_c03.Name = "tbiKojo_Iryohi_iryohi_c03";
-            this.tbiKojo_Iryohi_iryohi_c03.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c03.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c03.TabIndex = 27;
             this.tbiKojo_Iryohi_iryohi_c03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c03.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c03
             // 
-            this.tbiKojo_Iryohi_hoten_c03.Location = new System.Drawing.Point(518, 274);
+            this.tbiKojo_Iryohi_hoten_c03.Location = new System.Drawing.Point(464, 274);
             this.tbiKojo_Iryohi_hoten_c03.Name = "tbiKojo_Iryohi_hoten_c03";
-            this.tbiKojo_Iryohi_hoten_c03.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c03.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c03.TabIndex = 28;
             this.tbiKojo_Iryohi_hoten_c03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c03.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -1904,23 +1904,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c04.Location = new System.Drawing.Point(40, 297);
             this.tbsKojo_Iryohi_name_c04.Name = "tbsKojo_Iryohi_name_c04";
-            this.tbsKojo_Iryohi_name_c04.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c04.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c04.TabIndex = 29;
             this.tbsKojo_Iryohi_name_c04.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c04
             // 
-            this.tbsKojo_Iryohi_byoin_name_c04.Location = new System.Drawing.Point(134, 297);
+            this.tbsKojo_Iryohi_byoin_name_c04.Location = new System.Drawing.Point(124, 297);
             this.tbsKojo_Iryohi_byoin_name_c04.Name = "tbsKojo_Iryohi_byoin_name_c04";
-            this.tbsKojo_Iryohi_byoin_name_c04.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c04.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c04.TabIndex = 30;
             this.tbsKojo_Iryohi_byoin_name_c04.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c04
             // 
-            this.chkKojo_Iryohi_shinryo_c04.Location = new System.Drawing.Point(270, 297);
+            this.chkKojo_Iryohi_shinryo_c04.Location = new System.Drawing.Point(238, 297);
             this.chkKojo_Iryohi_shinryo_c04.Name = "chkKojo_Iryohi_shinryo_c04";
-            this.chkKojo_Iryohi_shinryo_c04.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c04.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c04.TabIndex = 31;
             this.chkKojo_Iryohi_shinryo_c04.Text = "";
             this.chkKojo_Iryohi_shinryo_c04.UseVisualStyleBackColor = true;
@@ -1928,9 +1928,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c04
             // 
-            this.chkKojo_Iryohi_iyakuhin_c04.Location = new System.Drawing.Point(314, 297);
+            this.chkKojo_Iryohi_iyakuhin_c04.Location = new System.Drawing.Point(278, 297);
             this.chkKojo_Iryohi_iyakuhin_c04.Name = "chkKojo_Iryohi_iyakuhin_c04";
-            this.chkKojo_Iryohi_iyakuhin_c04.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c04.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c04.TabIndex = 32;
             this.chkKojo_Iryohi_iyakuhin_c04.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c04.UseVisualStyleBackColor = true;
@@ -1938,9 +1938,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c04
             // 
-            this.chkKojo_Iryohi_kaigo_c04.Location = new System.Drawing.Point(358, 297);
+            this.chkKojo_Iryohi_kaigo_c04.Location = new System.Drawing.Point(318, 297);
             this.chkKojo_Iryohi_kaigo_c04.Name = "chkKojo_Iryohi_kaigo_c04";
-            this.chkKojo_Iryohi_kaigo_c04.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c04.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c04.TabIndex = 33;
             this.chkKojo_Iryohi_kaigo_c04.Text = "";
             this.chkKojo_Iryohi_kaigo_c04.UseVisualStyleBackColor = true;
@@ -1948,9 +1948,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c04
             // 
-            this.chkKojo_Iryohi_sonota_c04.Location = new System.Drawing.Point(402, 297);
+            this.chkKojo_Iryohi_sonota_c04.Location = new System.Drawing.Point(358, 297);
             this.chkKojo_Iryohi_sonota_c04.Name = "chkKojo_Iryohi_sonota_c04";
-            this.chkKojo_Iryohi_sonota_c04.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c04.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c04.TabIndex = 34;
             this.chkKojo_Iryohi_sonota_c04.Text = "";
             this.chkKojo_Iryohi_sonota_c04.UseVisualStyleBackColor = true;
@@ -1958,18 +1958,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c04
             // 
-            this.tbiKojo_Iryohi_iryohi_c04.Location = new System.Drawing.Point(434, 297);
+            this.tbiKojo_Iryohi_iryohi_c04.Location = new System.Drawing.Point(388, 297);
             this.tbiKojo_Iryohi_iryohi_c04.Name = "tbiKojo_Iryohi_iryohi_c04";
-            this.tbiKojo_Iryohi_iryohi_c04.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c04.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c04.TabIndex = 35;
             this.tbiKojo_Iryohi_iryohi_c04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c04.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c04
             // 
-            this.tbiKojo_Iryohi_hoten_c04.Location = new System.Drawing.Point(518, 297);
+            this.tbiKojo_Iryohi_hoten_c04.Location = new System.Drawing.Point(464, 297);
             this.tbiKojo_Iryohi_hoten_c04.Name = "tbiKojo_Iryohi_hoten_c04";
-            this.tbiKojo_Iryohi_hoten_c04.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c04.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c04.TabIndex = 36;
             this.tbiKojo_Iryohi_hoten_c04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c04.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -1986,23 +1986,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c05.Location = new System.Drawing.Point(40, 320);
             this.tbsKojo_Iryohi_name_c05.Name = "tbsKojo_Iryohi_name_c05";
-            this.tbsKojo_Iryohi_name_c05.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c05.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c05.TabIndex = 37;
             this.tbsKojo_Iryohi_name_c05.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c05
             // 
-            this.tbsKojo_Iryohi_byoin_name_c05.Location = new System.Drawing.Point(134, 320);
+            this.tbsKojo_Iryohi_byoin_name_c05.Location = new System.Drawing.Point(124, 320);
             this.tbsKojo_Iryohi_byoin_name_c05.Name = "tbsKojo_Iryohi_byoin_name_c05";
-            this.tbsKojo_Iryohi_byoin_name_c05.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c05.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c05.TabIndex = 38;
             this.tbsKojo_Iryohi_byoin_name_c05.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c05
             // 
-            this.chkKojo_Iryohi_shinryo_c05.Location = new System.Drawing.Point(270, 320);
+            this.chkKojo_Iryohi_shinryo_c05.Location = new System.Drawing.Point(238, 320);
             this.chkKojo_Iryohi_shinryo_c05.Name = "chkKojo_Iryohi_shinryo_c05";
-            this.chkKojo_Iryohi_shinryo_c05.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c05.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c05.TabIndex = 39;
             this.chkKojo_Iryohi_shinryo_c05.Text = "";
             this.chkKojo_Iryohi_shinryo_c05.UseVisualStyleBackColor = true;
@@ -2010,9 +2010,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c05
             // 
-            this.chkKojo_Iryohi_iyakuhin_c05.Location = new System.Drawing.Point(314, 320);
+            this.chkKojo_Iryohi_iyakuhin_c05.Location = new System.Drawing.Point(278, 320);
             this.chkKojo_Iryohi_iyakuhin_c05.Name = "chkKojo_Iryohi_iyakuhin_c05";
-            this.chkKojo_Iryohi_iyakuhin_c05.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c05.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c05.TabIndex = 40;
             this.chkKojo_Iryohi_iyakuhin_c05.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c05.UseVisualStyleBackColor = true;
@@ -2020,9 +2020,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c05
             // 
-            this.chkKojo_Iryohi_kaigo_c05.Location = new System.Drawing.Point(358, 320);
+            this.chkKojo_Iryohi_kaigo_c05.Location = new System.Drawing.Point(318, 320);
             this.chkKojo_Iryohi_kaigo_c05.Name = "chkKojo_Iryohi_kaigo_c05";
-            this.chkKojo_Iryohi_kaigo_c05.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c05.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c05.TabIndex = 41;
             this.chkKojo_Iryohi_kaigo_c05.Text = "";
             this.chkKojo_Iryohi_kaigo_c05.UseVisualStyleBackColor = true;
@@ -2030,9 +2030,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c05
             // 
-            this.chkKojo_Iryohi_sonota_c05.Location = new System.Drawing.Point(402, 320);
+            this.chkKojo_Iryohi_sonota_c05.Location = new System.Drawing.Point(358, 320);
             this.chkKojo_Iryohi_sonota_c05.Name = "chkKojo_Iryohi_sonota_c05";
-            this.chkKojo_Iryohi_sonota_c05.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c05.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c05.TabIndex = 42;
             this.chkKojo_Iryohi_sonota_c05.Text = "";
             this.chkKojo_Iryohi_sonota_c05.UseVisualStyleBackColor = true;
@@ -2040,18 +2040,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c05
             // 
-            this.tbiKojo_Iryohi_iryohi_c05.Location = new System.Drawing.Point(434, 320);
+            this.tbiKojo_Iryohi_iryohi_c05.Location = new System.Drawing.Point(388, 320);
             this.tbiKojo_Iryohi_iryohi_c05.Name = "tbiKojo_Iryohi_iryohi_c05";
-            this.tbiKojo_Iryohi_iryohi_c05.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c05.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c05.TabIndex = 43;
             this.tbiKojo_Iryohi_iryohi_c05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c05.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c05
             // 
-            this.tbiKojo_Iryohi_hoten_c05.Location = new System.Drawing.Point(518, 320);
+            this.tbiKojo_Iryohi_hoten_c05.Location = new System.Drawing.Point(464, 320);
             this.tbiKojo_Iryohi_hoten_c05.Name = "tbiKojo_Iryohi_hoten_c05";
-            this.tbiKojo_Iryohi_hoten_c05.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c05.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c05.TabIndex = 44;
             this.tbiKojo_Iryohi_hoten_c05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c05.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -2068,23 +2068,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c06.Location = new System.Drawing.Point(40, 343);
             this.tbsKojo_Iryohi_name_c06.Name = "tbsKojo_Iryohi_name_c06";
-            this.tbsKojo_Iryohi_name_c06.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c06.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c06.TabIndex = 45;
             this.tbsKojo_Iryohi_name_c06.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c06
             // 
-            this.tbsKojo_Iryohi_byoin_name_c06.Location = new System.Drawing.Point(134, 343);
+            this.tbsKojo_Iryohi_byoin_name_c06.Location = new System.Drawing.Point(124, 343);
             this.tbsKojo_Iryohi_byoin_name_c06.Name = "tbsKojo_Iryohi_byoin_name_c06";
-            this.tbsKojo_Iryohi_byoin_name_c06.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c06.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c06.TabIndex = 46;
             this.tbsKojo_Iryohi_byoin_name_c06.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c06
             // 
-            this.chkKojo_Iryohi_shinryo_c06.Location = new System.Drawing.Point(270, 343);
+            this.chkKojo_Iryohi_shinryo_c06.Location = new System.Drawing.Point(238, 343);
             this.chkKojo_Iryohi_shinryo_c06.Name = "chkKojo_Iryohi_shinryo_c06";
-            this.chkKojo_Iryohi_shinryo_c06.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c06.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c06.TabIndex = 47;
             this.chkKojo_Iryohi_shinryo_c06.Text = "";
             this.chkKojo_Iryohi_shinryo_c06.UseVisualStyleBackColor = true;
@@ -2092,9 +2092,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c06
             // 
-            this.chkKojo_Iryohi_iyakuhin_c06.Location = new System.Drawing.Point(314, 343);
+            this.chkKojo_Iryohi_iyakuhin_c06.Location = new System.Drawing.Point(278, 343);
             this.chkKojo_Iryohi_iyakuhin_c06.Name = "chkKojo_Iryohi_iyakuhin_c06";
-            this.chkKojo_Iryohi_iyakuhin_c06.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c06.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c06.TabIndex = 48;
             this.chkKojo_Iryohi_iyakuhin_c06.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c06.UseVisualStyleBackColor = true;
@@ -2102,9 +2102,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c06
             // 
-            this.chkKojo_Iryohi_kaigo_c06.Location = new System.Drawing.Point(358, 343);
+            this.chkKojo_Iryohi_kaigo_c06.Location = new System.Drawing.Point(318, 343);
             this.chkKojo_Iryohi_kaigo_c06.Name = "chkKojo_Iryohi_kaigo_c06";
-            this.chkKojo_Iryohi_kaigo_c06.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c06.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c06.TabIndex = 49;
             this.chkKojo_Iryohi_kaigo_c06.Text = "";
             this.chkKojo_Iryohi_kaigo_c06.UseVisualStyleBackColor = true;
@@ -2112,9 +2112,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c06
             // 
-            this.chkKojo_Iryohi_sonota_c06.Location = new System.Drawing.Point(402, 343);
+            this.chkKojo_Iryohi_sonota_c06.Location = new System.Drawing.Point(358, 343);
             this.chkKojo_Iryohi_sonota_c06.Name = "chkKojo_Iryohi_sonota_c06";
-            this.chkKojo_Iryohi_sonota_c06.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c06.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c06.TabIndex = 50;
             this.chkKojo_Iryohi_sonota_c06.Text = "";
             this.chkKojo_Iryohi_sonota_c06.UseVisualStyleBackColor = true;
@@ -2122,18 +2122,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c06
             // 
-            this.tbiKojo_Iryohi_iryohi_c06.Location = new System.Drawing.Point(434, 343);
+            this.tbiKojo_Iryohi_iryohi_c06.Location = new System.Drawing.Point(388, 343);
             this.tbiKojo_Iryohi_iryohi_c06.Name = "tbiKojo_Iryohi_iryohi_c06";
-            this.tbiKojo_Iryohi_iryohi_c06.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c06.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c06.TabIndex = 51;
             this.tbiKojo_Iryohi_iryohi_c06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c06.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c06
             // 
-            this.tbiKojo_Iryohi_hoten_c06.Location = new System.Drawing.Point(518, 343);
+            this.tbiKojo_Iryohi_hoten_c06.Location = new System.Drawing.Point(464, 343);
             this.tbiKojo_Iryohi_hoten_c06.Name = "tbiKojo_Iryohi_hoten_c06";
-            this.tbiKojo_Iryohi_hoten_c06.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c06.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c06.TabIndex = 52;
             this.tbiKojo_Iryohi_hoten_c06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c06.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -2150,23 +2150,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c07.Location = new System.Drawing.Point(40, 366);
             this.tbsKojo_Iryohi_name_c07.Name = "tbsKojo_Iryohi_name_c07";
-            this.tbsKojo_Iryohi_name_c07.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c07.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c07.TabIndex = 53;
             this.tbsKojo_Iryohi_name_c07.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c07
             // 
-            this.tbsKojo_Iryohi_byoin_name_c07.Location = new System.Drawing.Point(134, 366);
+            this.tbsKojo_Iryohi_byoin_name_c07.Location = new System.Drawing.Point(124, 366);
             this.tbsKojo_Iryohi_byoin_name_c07.Name = "tbsKojo_Iryohi_byoin_name_c07";
-            this.tbsKojo_Iryohi_byoin_name_c07.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c07.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c07.TabIndex = 54;
             this.tbsKojo_Iryohi_byoin_name_c07.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c07
             // 
-            this.chkKojo_Iryohi_shinryo_c07.Location = new System.Drawing.Point(270, 366);
+            this.chkKojo_Iryohi_shinryo_c07.Location = new System.Drawing.Point(238, 366);
             this.chkKojo_Iryohi_shinryo_c07.Name = "chkKojo_Iryohi_shinryo_c07";
-            this.chkKojo_Iryohi_shinryo_c07.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c07.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c07.TabIndex = 55;
             this.chkKojo_Iryohi_shinryo_c07.Text = "";
             this.chkKojo_Iryohi_shinryo_c07.UseVisualStyleBackColor = true;
@@ -2174,9 +2174,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c07
             // 
-            this.chkKojo_Iryohi_iyakuhin_c07.Location = new System.Drawing.Point(314, 366);
+            this.chkKojo_Iryohi_iyakuhin_c07.Location = new System.Drawing.Point(278, 366);
             this.chkKojo_Iryohi_iyakuhin_c07.Name = "chkKojo_Iryohi_iyakuhin_c07";
-            this.chkKojo_Iryohi_iyakuhin_c07.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c07.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c07.TabIndex = 56;
             this.chkKojo_Iryohi_iyakuhin_c07.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c07.UseVisualStyleBackColor = true;
@@ -2184,9 +2184,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c07
             // 
-            this.chkKojo_Iryohi_kaigo_c07.Location = new System.Drawing.Point(358, 366);
+            this.chkKojo_Iryohi_kaigo_c07.Location = new System.Drawing.Point(318, 366);
             this.chkKojo_Iryohi_kaigo_c07.Name = "chkKojo_Iryohi_kaigo_c07";
-            this.chkKojo_Iryohi_kaigo_c07.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c07.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c07.TabIndex = 57;
             this.chkKojo_Iryohi_kaigo_c07.Text = "";
             this.chkKojo_Iryohi_kaigo_c07.UseVisualStyleBackColor = true;
@@ -2194,9 +2194,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c07
             // 
-            this.chkKojo_Iryohi_sonota_c07.Location = new System.Drawing.Point(402, 366);
+            this.chkKojo_Iryohi_sonota_c07.Location = new System.Drawing.Point(358, 366);
             this.chkKojo_Iryohi_sonota_c07.Name = "chkKojo_Iryohi_sonota_c07";
-            this.chkKojo_Iryohi_sonota_c07.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c07.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c07.TabIndex = 58;
             this.chkKojo_Iryohi_sonota_c07.Text = "";
             this.chkKojo_Iryohi_sonota_c07.UseVisualStyleBackColor = true;
@@ -2204,18 +2204,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c07
             // 
-            this.tbiKojo_Iryohi_iryohi_c07.Location = new System.Drawing.Point(434, 366);
+            this.tbiKojo_Iryohi_iryohi_c07.Location = new System.Drawing.Point(388, 366);
             this.tbiKojo_Iryohi_iryohi_c07.Name = "tbiKojo_Iryohi_iryohi_c07";
-            this.tbiKojo_Iryohi_iryohi_c07.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c07.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c07.TabIndex = 59;
             this.tbiKojo_Iryohi_iryohi_c07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c07.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c07
             // 
-            this.tbiKojo_Iryohi_hoten_c07.Location = new System.Drawing.Point(518, 366);
+            this.tbiKojo_Iryohi_hoten_c07.Location = new System.Drawing.Point(464, 366);
             this.tbiKojo_Iryohi_hoten_c07.Name = "tbiKojo_Iryohi_hoten_c07";
-            this.tbiKojo_Iryohi_hoten_c07.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c07.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c07.TabIndex = 60;
             this.tbiKojo_Iryohi_hoten_c07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c07.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -2232,23 +2232,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c08.Location = new System.Drawing.Point(40, 389);
             this.tbsKojo_Iryohi_name_c08.Name = "tbsKojo_Iryohi_name_c08";
-            this.tbsKojo_Iryohi_name_c08.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c08.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c08.TabIndex = 61;
             this.tbsKojo_Iryohi_name_c08.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c08
             // 
-            this.tbsKojo_Iryohi_byoin_name_c08.Location = new System.Drawing.Point(134, 389);
+            this.tbsKojo_Iryohi_byoin_name_c08.Location = new System.Drawing.Point(124, 389);
             this.tbsKojo_Iryohi_byoin_name_c08.Name = "tbsKojo_Iryohi_byoin_name_c08";
-            this.tbsKojo_Iryohi_byoin_name_c08.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c08.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c08.TabIndex = 62;
             this.tbsKojo_Iryohi_byoin_name_c08.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c08
             // 
-            this.chkKojo_Iryohi_shinryo_c08.Location = new System.Drawing.Point(270, 389);
+            this.chkKojo_Iryohi_shinryo_c08.Location = new System.Drawing.Point(238, 389);
             this.chkKojo_Iryohi_shinryo_c08.Name = "chkKojo_Iryohi_shinryo_c08";
-            this.chkKojo_Iryohi_shinryo_c08.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c08.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c08.TabIndex = 63;
             this.chkKojo_Iryohi_shinryo_c08.Text = "";
             this.chkKojo_Iryohi_shinryo_c08.UseVisualStyleBackColor = true;
@@ -2256,9 +2256,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c08
             // 
-            this.chkKojo_Iryohi_iyakuhin_c08.Location = new System.Drawing.Point(314, 389);
+            this.chkKojo_Iryohi_iyakuhin_c08.Location = new System.Drawing.Point(278, 389);
             this.chkKojo_Iryohi_iyakuhin_c08.Name = "chkKojo_Iryohi_iyakuhin_c08";
-            this.chkKojo_Iryohi_iyakuhin_c08.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c08.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c08.TabIndex = 64;
             this.chkKojo_Iryohi_iyakuhin_c08.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c08.UseVisualStyleBackColor = true;
@@ -2266,9 +2266,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c08
             // 
-            this.chkKojo_Iryohi_kaigo_c08.Location = new System.Drawing.Point(358, 389);
+            this.chkKojo_Iryohi_kaigo_c08.Location = new System.Drawing.Point(318, 389);
             this.chkKojo_Iryohi_kaigo_c08.Name = "chkKojo_Iryohi_kaigo_c08";
-            this.chkKojo_Iryohi_kaigo_c08.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c08.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c08.TabIndex = 65;
             this.chkKojo_Iryohi_kaigo_c08.Text = "";
             this.chkKojo_Iryohi_kaigo_c08.UseVisualStyleBackColor = true;
@@ -2276,9 +2276,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c08
             // 
-            this.chkKojo_Iryohi_sonota_c08.Location = new System.Drawing.Point(402, 389);
+            this.chkKojo_Iryohi_sonota_c08.Location = new System.Drawing.Point(358, 389);
             this.chkKojo_Iryohi_sonota_c08.Name = "chkKojo_Iryohi_sonota_c08";
-            this.chkKojo_Iryohi_sonota_c08.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c08.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c08.TabIndex = 66;
             this.chkKojo_Iryohi_sonota_c08.Text = "";
             this.chkKojo_Iryohi_sonota_c08.UseVisualStyleBackColor = true;
@@ -2286,18 +2286,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c08
             // 
-            this.tbiKojo_Iryohi_iryohi_c08.Location = new System.Drawing.Point(434, 389);
+            this.tbiKojo_Iryohi_iryohi_c08.Location = new System.Drawing.Point(388, 389);
             this.tbiKojo_Iryohi_iryohi_c08.Name = "tbiKojo_Iryohi_iryohi_c08";
-            this.tbiKojo_Iryohi_iryohi_c08.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c08.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c08.TabIndex = 67;
             this.tbiKojo_Iryohi_iryohi_c08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c08.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c08
             // 
-            this.tbiKojo_Iryohi_hoten_c08.Location = new System.Drawing.Point(518, 389);
+            this.tbiKojo_Iryohi_hoten_c08.Location = new System.Drawing.Point(464, 389);
             this.tbiKojo_Iryohi_hoten_c08.Name = "tbiKojo_Iryohi_hoten_c08";
-            this.tbiKojo_Iryohi_hoten_c08.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c08.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c08.TabIndex = 68;
             this.tbiKojo_Iryohi_hoten_c08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c08.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -2314,23 +2314,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c09.Location = new System.Drawing.Point(40, 412);
             this.tbsKojo_Iryohi_name_c09.Name = "tbsKojo_Iryohi_name_c09";
-            this.tbsKojo_Iryohi_name_c09.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c09.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c09.TabIndex = 69;
             this.tbsKojo_Iryohi_name_c09.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c09
             // 
-            this.tbsKojo_Iryohi_byoin_name_c09.Location = new System.Drawing.Point(134, 412);
+            this.tbsKojo_Iryohi_byoin_name_c09.Location = new System.Drawing.Point(124, 412);
             this.tbsKojo_Iryohi_byoin_name_c09.Name = "tbsKojo_Iryohi_byoin_name_c09";
-            this.tbsKojo_Iryohi_byoin_name_c09.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c09.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c09.TabIndex = 70;
             this.tbsKojo_Iryohi_byoin_name_c09.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c09
             // 
-            this.chkKojo_Iryohi_shinryo_c09.Location = new System.Drawing.Point(270, 412);
+            this.chkKojo_Iryohi_shinryo_c09.Location = new System.Drawing.Point(238, 412);
             this.chkKojo_Iryohi_shinryo_c09.Name = "chkKojo_Iryohi_shinryo_c09";
-            this.chkKojo_Iryohi_shinryo_c09.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c09.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c09.TabIndex = 71;
             this.chkKojo_Iryohi_shinryo_c09.Text = "";
             this.chkKojo_Iryohi_shinryo_c09.UseVisualStyleBackColor = true;
@@ -2338,9 +2338,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c09
             // 
-            this.chkKojo_Iryohi_iyakuhin_c09.Location = new System.Drawing.Point(314, 412);
+            this.chkKojo_Iryohi_iyakuhin_c09.Location = new System.Drawing.Point(278, 412);
             this.chkKojo_Iryohi_iyakuhin_c09.Name = "chkKojo_Iryohi_iyakuhin_c09";
-            this.chkKojo_Iryohi_iyakuhin_c09.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c09.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c09.TabIndex = 72;
             this.chkKojo_Iryohi_iyakuhin_c09.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c09.UseVisualStyleBackColor = true;
@@ -2348,9 +2348,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c09
             // 
-            this.chkKojo_Iryohi_kaigo_c09.Location = new System.Drawing.Point(358, 412);
+            this.chkKojo_Iryohi_kaigo_c09.Location = new System.Drawing.Point(318, 412);
             this.chkKojo_Iryohi_kaigo_c09.Name = "chkKojo_Iryohi_kaigo_c09";
-            this.chkKojo_Iryohi_kaigo_c09.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c09.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c09.TabIndex = 73;
             this.chkKojo_Iryohi_kaigo_c09.Text = "";
             this.chkKojo_Iryohi_kaigo_c09.UseVisualStyleBackColor = true;
@@ -2358,9 +2358,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c09
             // 
-            this.chkKojo_Iryohi_sonota_c09.Location = new System.Drawing.Point(402, 412);
+            this.chkKojo_Iryohi_sonota_c09.Location = new System.Drawing.Point(358, 412);
             this.chkKojo_Iryohi_sonota_c09.Name = "chkKojo_Iryohi_sonota_c09";
-            this.chkKojo_Iryohi_sonota_c09.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c09.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c09.TabIndex = 74;
             this.chkKojo_Iryohi_sonota_c09.Text = "";
             this.chkKojo_Iryohi_sonota_c09.UseVisualStyleBackColor = true;
@@ -2368,18 +2368,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c09
             // 
-            this.tbiKojo_Iryohi_iryohi_c09.Location = new System.Drawing.Point(434, 412);
+            this.tbiKojo_Iryohi_iryohi_c09.Location = new System.Drawing.Point(388, 412);
             this.tbiKojo_Iryohi_iryohi_c09.Name = "tbiKojo_Iryohi_iryohi_c09";
-            this.tbiKojo_Iryohi_iryohi_c09.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c09.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c09.TabIndex = 75;
             this.tbiKojo_Iryohi_iryohi_c09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c09.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c09
             // 
-            this.tbiKojo_Iryohi_hoten_c09.Location = new System.Drawing.Point(518, 412);
+            this.tbiKojo_Iryohi_hoten_c09.Location = new System.Drawing.Point(464, 412);
             this.tbiKojo_Iryohi_hoten_c09.Name = "tbiKojo_Iryohi_hoten_c09";
-            this.tbiKojo_Iryohi_hoten_c09.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c09.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c09.TabIndex = 76;
             this.tbiKojo_Iryohi_hoten_c09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c09.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -2396,23 +2396,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c10.Location = new System.Drawing.Point(40, 435);
             this.tbsKojo_Iryohi_name_c10.Name = "tbsKojo_Iryohi_name_c10";
-            this.tbsKojo_Iryohi_name_c10.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c10.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c10.TabIndex = 77;
             this.tbsKojo_Iryohi_name_c10.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c10
             // 
-            this.tbsKojo_Iryohi_byoin_name_c10.Location = new System.Drawing.Point(134, 435);
+            this.tbsKojo_Iryohi_byoin_name_c10.Location = new System.Drawing.Point(124, 435);
             this.tbsKojo_Iryohi_byoin_name_c10.Name = "tbsKojo_Iryohi_byoin_name_c10";
-            this.tbsKojo_Iryohi_byoin_name_c10.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c10.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c10.TabIndex = 78;
             this.tbsKojo_Iryohi_byoin_name_c10.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c10
             // 
-            this.chkKojo_Iryohi_shinryo_c10.Location = new System.Drawing.Point(270, 435);
+            this.chkKojo_Iryohi_shinryo_c10.Location = new System.Drawing.Point(238, 435);
             this.chkKojo_Iryohi_shinryo_c10.Name = "chkKojo_Iryohi_shinryo_c10";
-            this.chkKojo_Iryohi_shinryo_c10.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c10.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c10.TabIndex = 79;
             this.chkKojo_Iryohi_shinryo_c10.Text = "";
             this.chkKojo_Iryohi_shinryo_c10.UseVisualStyleBackColor = true;
@@ -2420,9 +2420,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c10
             // 
-            this.chkKojo_Iryohi_iyakuhin_c10.Location = new System.Drawing.Point(314, 435);
+            this.chkKojo_Iryohi_iyakuhin_c10.Location = new System.Drawing.Point(278, 435);
             this.chkKojo_Iryohi_iyakuhin_c10.Name = "chkKojo_Iryohi_iyakuhin_c10";
-            this.chkKojo_Iryohi_iyakuhin_c10.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c10.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c10.TabIndex = 80;
             this.chkKojo_Iryohi_iyakuhin_c10.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c10.UseVisualStyleBackColor = true;
@@ -2430,9 +2430,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c10
             // 
-            this.chkKojo_Iryohi_kaigo_c10.Location = new System.Drawing.Point(358, 435);
+            this.chkKojo_Iryohi_kaigo_c10.Location = new System.Drawing.Point(318, 435);
             this.chkKojo_Iryohi_kaigo_c10.Name = "chkKojo_Iryohi_kaigo_c10";
-            this.chkKojo_Iryohi_kaigo_c10.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c10.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c10.TabIndex = 81;
             this.chkKojo_Iryohi_kaigo_c10.Text = "";
             this.chkKojo_Iryohi_kaigo_c10.UseVisualStyleBackColor = true;
@@ -2440,9 +2440,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c10
             // 
-            this.chkKojo_Iryohi_sonota_c10.Location = new System.Drawing.Point(402, 435);
+            this.chkKojo_Iryohi_sonota_c10.Location = new System.Drawing.Point(358, 435);
             this.chkKojo_Iryohi_sonota_c10.Name = "chkKojo_Iryohi_sonota_c10";
-            this.chkKojo_Iryohi_sonota_c10.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c10.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c10.TabIndex = 82;
             this.chkKojo_Iryohi_sonota_c10.Text = "";
             this.chkKojo_Iryohi_sonota_c10.UseVisualStyleBackColor = true;
@@ -2450,18 +2450,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c10
             // 
-            this.tbiKojo_Iryohi_iryohi_c10.Location = new System.Drawing.Point(434, 435);
+            this.tbiKojo_Iryohi_iryohi_c10.Location = new System.Drawing.Point(388, 435);
             this.tbiKojo_Iryohi_iryohi_c10.Name = "tbiKojo_Iryohi_iryohi_c10";
-            this.tbiKojo_Iryohi_iryohi_c10.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c10.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c10.TabIndex = 83;
             this.tbiKojo_Iryohi_iryohi_c10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c10.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c10
             // 
-            this.tbiKojo_Iryohi_hoten_c10.Location = new System.Drawing.Point(518, 435);
+            this.tbiKojo_Iryohi_hoten_c10.Location = new System.Drawing.Point(464, 435);
             this.tbiKojo_Iryohi_hoten_c10.Name = "tbiKojo_Iryohi_hoten_c10";
-            this.tbiKojo_Iryohi_hoten_c10.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c10.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c10.TabIndex = 84;
             this.tbiKojo_Iryohi_hoten_c10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c10.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -2478,23 +2478,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c11.Location = new System.Drawing.Point(40, 458);
             this.tbsKojo_Iryohi_name_c11.Name = "tbsKojo_Iryohi_name_c11";
-            this.tbsKojo_Iryohi_name_c11.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c11.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c11.TabIndex = 85;
             this.tbsKojo_Iryohi_name_c11.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c11
             // 
-            this.tbsKojo_Iryohi_byoin_name_c11.Location = new System.Drawing.Point(134, 458);
+            this.tbsKojo_Iryohi_byoin_name_c11.Location = new System.Drawing.Point(124, 458);
             this.tbsKojo_Iryohi_byoin_name_c11.Name = "tbsKojo_Iryohi_byoin_name_c11";
-            this.tbsKojo_Iryohi_byoin_name_c11.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c11.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c11.TabIndex = 86;
             this.tbsKojo_Iryohi_byoin_name_c11.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c11
             // 
-            this.chkKojo_Iryohi_shinryo_c11.Location = new System.Drawing.Point(270, 458);
+            this.chkKojo_Iryohi_shinryo_c11.Location = new System.Drawing.Point(238, 458);
             this.chkKojo_Iryohi_shinryo_c11.Name = "chkKojo_Iryohi_shinryo_c11";
-            this.chkKojo_Iryohi_shinryo_c11.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c11.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c11.TabIndex = 87;
             this.chkKojo_Iryohi_shinryo_c11.Text = "";
             this.chkKojo_Iryohi_shinryo_c11.UseVisualStyleBackColor = true;
@@ -2502,9 +2502,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c11
             // 
-            this.chkKojo_Iryohi_iyakuhin_c11.Location = new System.Drawing.Point(314, 458);
+            this.chkKojo_Iryohi_iyakuhin_c11.Location = new System.Drawing.Point(278, 458);
             this.chkKojo_Iryohi_iyakuhin_c11.Name = "chkKojo_Iryohi_iyakuhin_c11";
-            this.chkKojo_Iryohi_iyakuhin_c11.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c11.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c11.TabIndex = 88;
             this.chkKojo_Iryohi_iyakuhin_c11.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c11.UseVisualStyleBackColor = true;
@@ -2512,9 +2512,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c11
             // 
-            this.chkKojo_Iryohi_kaigo_c11.Location = new System.Drawing.Point(358, 458);
+            this.chkKojo_Iryohi_kaigo_c11.Location = new System.Drawing.Point(318, 458);
             this.chkKojo_Iryohi_kaigo_c11.Name = "chkKojo_Iryohi_kaigo_c11";
-            this.chkKojo_Iryohi_kaigo_c11.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c11.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c11.TabIndex = 89;
             this.chkKojo_Iryohi_kaigo_c11.Text = "";
             this.chkKojo_Iryohi_kaigo_c11.UseVisualStyleBackColor = true;
@@ -2522,9 +2522,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c11
             // 
-            this.chkKojo_Iryohi_sonota_c11.Location = new System.Drawing.Point(402, 458);
+            this.chkKojo_Iryohi_sonota_c11.Location = new System.Drawing.Point(358, 458);
             this.chkKojo_Iryohi_sonota_c11.Name = "chkKojo_Iryohi_sonota_c11";
-            this.chkKojo_Iryohi_sonota_c11.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c11.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c11.TabIndex = 90;
             this.chkKojo_Iryohi_sonota_c11.Text = "";
             this.chkKojo_Iryohi_sonota_c11.UseVisualStyleBackColor = true;
@@ -2532,18 +2532,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c11
             // 
-            this.tbiKojo_Iryohi_iryohi_c11.Location = new System.Drawing.Point(434, 458);
+            this.tbiKojo_Iryohi_iryohi_c11.Location = new System.Drawing.Point(388, 458);
             this.tbiKojo_Iryohi_iryohi_c11.Name = "tbiKojo_Iryohi_iryohi_c11";
-            this.tbiKojo_Iryohi_iryohi_c11.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c11.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c11.TabIndex = 91;
             this.tbiKojo_Iryohi_iryohi_c11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c11.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c11
             // 
-            this.tbiKojo_Iryohi_hoten_c11.Location = new System.Drawing.Point(518, 458);
+            this.tbiKojo_Iryohi_hoten_c11.Location = new System.Drawing.Point(464, 458);
             this.tbiKojo_Iryohi_hoten_c11.Name = "tbiKojo_Iryohi_hoten_c11";
-            this.tbiKojo_Iryohi_hoten_c11.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c11.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c11.TabIndex = 92;
             this.tbiKojo_Iryohi_hoten_c11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c11.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -2560,23 +2560,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c12.Location = new System.Drawing.Point(40, 481);
             this.tbsKojo_Iryohi_name_c12.Name = "tbsKojo_Iryohi_name_c12";
-            this.tbsKojo_Iryohi_name_c12.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c12.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c12.TabIndex = 93;
             this.tbsKojo_Iryohi_name_c12.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c12
             // 
-            this.tbsKojo_Iryohi_byoin_name_c12.Location = new System.Drawing.Point(134, 481);
+            this.tbsKojo_Iryohi_byoin_name_c12.Location = new System.Drawing.Point(124, 481);
             this.tbsKojo_Iryohi_byoin_name_c12.Name = "tbsKojo_Iryohi_byoin_name_c12";
-            this.tbsKojo_Iryohi_byoin_name_c12.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c12.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c12.TabIndex = 94;
             this.tbsKojo_Iryohi_byoin_name_c12.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c12
             // 
-            this.chkKojo_Iryohi_shinryo_c12.Location = new System.Drawing.Point(270, 481);
+            this.chkKojo_Iryohi_shinryo_c12.Location = new System.Drawing.Point(238, 481);
             this.chkKojo_Iryohi_shinryo_c12.Name = "chkKojo_Iryohi_shinryo_c12";
-            this.chkKojo_Iryohi_shinryo_c12.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c12.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c12.TabIndex = 95;
             this.chkKojo_Iryohi_shinryo_c12.Text = "";
             this.chkKojo_Iryohi_shinryo_c12.UseVisualStyleBackColor = true;
@@ -2584,9 +2584,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c12
             // 
-            this.chkKojo_Iryohi_iyakuhin_c12.Location = new System.Drawing.Point(314, 481);
+            this.chkKojo_Iryohi_iyakuhin_c12.Location = new System.Drawing.Point(278, 481);
             this.chkKojo_Iryohi_iyakuhin_c12.Name = "chkKojo_Iryohi_iyakuhin_c12";
-            this.chkKojo_Iryohi_iyakuhin_c12.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c12.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c12.TabIndex = 96;
             this.chkKojo_Iryohi_iyakuhin_c12.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c12.UseVisualStyleBackColor = true;
@@ -2594,9 +2594,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c12
             // 
-            this.chkKojo_Iryohi_kaigo_c12.Location = new System.Drawing.Point(358, 481);
+            this.chkKojo_Iryohi_kaigo_c12.Location = new System.Drawing.Point(318, 481);
             this.chkKojo_Iryohi_kaigo_c12.Name = "chkKojo_Iryohi_kaigo_c12";
-            this.chkKojo_Iryohi_kaigo_c12.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c12.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c12.TabIndex = 97;
             this.chkKojo_Iryohi_kaigo_c12.Text = "";
             this.chkKojo_Iryohi_kaigo_c12.UseVisualStyleBackColor = true;
@@ -2604,9 +2604,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c12
             // 
-            this.chkKojo_Iryohi_sonota_c12.Location = new System.Drawing.Point(402, 481);
+            this.chkKojo_Iryohi_sonota_c12.Location = new System.Drawing.Point(358, 481);
             this.chkKojo_Iryohi_sonota_c12.Name = "chkKojo_Iryohi_sonota_c12";
-            this.chkKojo_Iryohi_sonota_c12.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c12.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c12.TabIndex = 98;
             this.chkKojo_Iryohi_sonota_c12.Text = "";
             this.chkKojo_Iryohi_sonota_c12.UseVisualStyleBackColor = true;
@@ -2614,18 +2614,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c12
             // 
-            this.tbiKojo_Iryohi_iryohi_c12.Location = new System.Drawing.Point(434, 481);
+            this.tbiKojo_Iryohi_iryohi_c12.Location = new System.Drawing.Point(388, 481);
             this.tbiKojo_Iryohi_iryohi_c12.Name = "tbiKojo_Iryohi_iryohi_c12";
-            this.tbiKojo_Iryohi_iryohi_c12.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c12.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c12.TabIndex = 99;
             this.tbiKojo_Iryohi_iryohi_c12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c12.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c12
             // 
-            this.tbiKojo_Iryohi_hoten_c12.Location = new System.Drawing.Point(518, 481);
+            this.tbiKojo_Iryohi_hoten_c12.Location = new System.Drawing.Point(464, 481);
             this.tbiKojo_Iryohi_hoten_c12.Name = "tbiKojo_Iryohi_hoten_c12";
-            this.tbiKojo_Iryohi_hoten_c12.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c12.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c12.TabIndex = 100;
             this.tbiKojo_Iryohi_hoten_c12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c12.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -2642,23 +2642,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c13.Location = new System.Drawing.Point(40, 504);
             this.tbsKojo_Iryohi_name_c13.Name = "tbsKojo_Iryohi_name_c13";
-            this.tbsKojo_Iryohi_name_c13.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c13.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c13.TabIndex = 101;
             this.tbsKojo_Iryohi_name_c13.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c13
             // 
-            this.tbsKojo_Iryohi_byoin_name_c13.Location = new System.Drawing.Point(134, 504);
+            this.tbsKojo_Iryohi_byoin_name_c13.Location = new System.Drawing.Point(124, 504);
             this.tbsKojo_Iryohi_byoin_name_c13.Name = "tbsKojo_Iryohi_byoin_name_c13";
-            this.tbsKojo_Iryohi_byoin_name_c13.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c13.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c13.TabIndex = 102;
             this.tbsKojo_Iryohi_byoin_name_c13.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c13
             // 
-            this.chkKojo_Iryohi_shinryo_c13.Location = new System.Drawing.Point(270, 504);
+            this.chkKojo_Iryohi_shinryo_c13.Location = new System.Drawing.Point(238, 504);
             this.chkKojo_Iryohi_shinryo_c13.Name = "chkKojo_Iryohi_shinryo_c13";
-            this.chkKojo_Iryohi_shinryo_c13.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c13.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c13.TabIndex = 103;
             this.chkKojo_Iryohi_shinryo_c13.Text = "";
             this.chkKojo_Iryohi_shinryo_c13.UseVisualStyleBackColor = true;
@@ -2666,9 +2666,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c13
             // 
-            this.chkKojo_Iryohi_iyakuhin_c13.Location = new System.Drawing.Point(314, 504);
+            this.chkKojo_Iryohi_iyakuhin_c13.Location = new System.Drawing.Point(278, 504);
             this.chkKojo_Iryohi_iyakuhin_c13.Name = "chkKojo_Iryohi_iyakuhin_c13";
-            this.chkKojo_Iryohi_iyakuhin_c13.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c13.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c13.TabIndex = 104;
             this.chkKojo_Iryohi_iyakuhin_c13.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c13.UseVisualStyleBackColor = true;
@@ -2676,9 +2676,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c13
             // 
-            this.chkKojo_Iryohi_kaigo_c13.Location = new System.Drawing.Point(358, 504);
+            this.chkKojo_Iryohi_kaigo_c13.Location = new System.Drawing.Point(318, 504);
             this.chkKojo_Iryohi_kaigo_c13.Name = "chkKojo_Iryohi_kaigo_c13";
-            this.chkKojo_Iryohi_kaigo_c13.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c13.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c13.TabIndex = 105;
             this.chkKojo_Iryohi_kaigo_c13.Text = "";
             this.chkKojo_Iryohi_kaigo_c13.UseVisualStyleBackColor = true;
@@ -2686,9 +2686,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c13
             // 
-            this.chkKojo_Iryohi_sonota_c13.Location = new System.Drawing.Point(402, 504);
+            this.chkKojo_Iryohi_sonota_c13.Location = new System.Drawing.Point(358, 504);
             this.chkKojo_Iryohi_sonota_c13.Name = "chkKojo_Iryohi_sonota_c13";
-            this.chkKojo_Iryohi_sonota_c13.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c13.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c13.TabIndex = 106;
             this.chkKojo_Iryohi_sonota_c13.Text = "";
             this.chkKojo_Iryohi_sonota_c13.UseVisualStyleBackColor = true;
@@ -2696,18 +2696,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c13
             // 
-            this.tbiKojo_Iryohi_iryohi_c13.Location = new System.Drawing.Point(434, 504);
+            this.tbiKojo_Iryohi_iryohi_c13.Location = new System.Drawing.Point(388, 504);
             this.tbiKojo_Iryohi_iryohi_c13.Name = "tbiKojo_Iryohi_iryohi_c13";
-            this.tbiKojo_Iryohi_iryohi_c13.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c13.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c13.TabIndex = 107;
             this.tbiKojo_Iryohi_iryohi_c13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c13.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c13
             // 
-            this.tbiKojo_Iryohi_hoten_c13.Location = new System.Drawing.Point(518, 504);
+            this.tbiKojo_Iryohi_hoten_c13.Location = new System.Drawing.Point(464, 504);
             this.tbiKojo_Iryohi_hoten_c13.Name = "tbiKojo_Iryohi_hoten_c13";
-            this.tbiKojo_Iryohi_hoten_c13.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c13.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c13.TabIndex = 108;
             this.tbiKojo_Iryohi_hoten_c13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c13.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -2724,23 +2724,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c14.Location = new System.Drawing.Point(40, 527);
             this.tbsKojo_Iryohi_name_c14.Name = "tbsKojo_Iryohi_name_c14";
-            this.tbsKojo_Iryohi_name_c14.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c14.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c14.TabIndex = 109;
             this.tbsKojo_Iryohi_name_c14.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c14
             // 
-            this.tbsKojo_Iryohi_byoin_name_c14.Location = new System.Drawing.Point(134, 527);
+            this.tbsKojo_Iryohi_byoin_name_c14.Location = new System.Drawing.Point(124, 527);
             this.tbsKojo_Iryohi_byoin_name_c14.Name = "tbsKojo_Iryohi_byoin_name_c14";
-            this.tbsKojo_Iryohi_byoin_name_c14.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c14.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c14.TabIndex = 110;
             this.tbsKojo_Iryohi_byoin_name_c14.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c14
             // 
-            this.chkKojo_Iryohi_shinryo_c14.Location = new System.Drawing.Point(270, 527);
+            this.chkKojo_Iryohi_shinryo_c14.Location = new System.Drawing.Point(238, 527);
             this.chkKojo_Iryohi_shinryo_c14.Name = "chkKojo_Iryohi_shinryo_c14";
-            this.chkKojo_Iryohi_shinryo_c14.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c14.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c14.TabIndex = 111;
             this.chkKojo_Iryohi_shinryo_c14.Text = "";
             this.chkKojo_Iryohi_shinryo_c14.UseVisualStyleBackColor = true;
@@ -2748,9 +2748,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c14
             // 
-            this.chkKojo_Iryohi_iyakuhin_c14.Location = new System.Drawing.Point(314, 527);
+            this.chkKojo_Iryohi_iyakuhin_c14.Location = new System.Drawing.Point(278, 527);
             this.chkKojo_Iryohi_iyakuhin_c14.Name = "chkKojo_Iryohi_iyakuhin_c14";
-            this.chkKojo_Iryohi_iyakuhin_c14.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c14.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c14.TabIndex = 112;
             this.chkKojo_Iryohi_iyakuhin_c14.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c14.UseVisualStyleBackColor = true;
@@ -2758,9 +2758,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c14
             // 
-            this.chkKojo_Iryohi_kaigo_c14.Location = new System.Drawing.Point(358, 527);
+            this.chkKojo_Iryohi_kaigo_c14.Location = new System.Drawing.Point(318, 527);
             this.chkKojo_Iryohi_kaigo_c14.Name = "chkKojo_Iryohi_kaigo_c14";
-            this.chkKojo_Iryohi_kaigo_c14.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c14.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c14.TabIndex = 113;
             this.chkKojo_Iryohi_kaigo_c14.Text = "";
             this.chkKojo_Iryohi_kaigo_c14.UseVisualStyleBackColor = true;
@@ -2768,9 +2768,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c14
             // 
-            this.chkKojo_Iryohi_sonota_c14.Location = new System.Drawing.Point(402, 527);
+            this.chkKojo_Iryohi_sonota_c14.Location = new System.Drawing.Point(358, 527);
             this.chkKojo_Iryohi_sonota_c14.Name = "chkKojo_Iryohi_sonota_c14";
-            this.chkKojo_Iryohi_sonota_c14.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c14.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c14.TabIndex = 114;
             this.chkKojo_Iryohi_sonota_c14.Text = "";
             this.chkKojo_Iryohi_sonota_c14.UseVisualStyleBackColor = true;
@@ -2778,18 +2778,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c14
             // 
-            this.tbiKojo_Iryohi_iryohi_c14.Location = new System.Drawing.Point(434, 527);
+            this.tbiKojo_Iryohi_iryohi_c14.Location = new System.Drawing.Point(388, 527);
             this.tbiKojo_Iryohi_iryohi_c14.Name = "tbiKojo_Iryohi_iryohi_c14";
-            this.tbiKojo_Iryohi_iryohi_c14.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c14.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c14.TabIndex = 115;
             this.tbiKojo_Iryohi_iryohi_c14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c14.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c14
             // 
-            this.tbiKojo_Iryohi_hoten_c14.Location = new System.Drawing.Point(518, 527);
+            this.tbiKojo_Iryohi_hoten_c14.Location = new System.Drawing.Point(464, 527);
             this.tbiKojo_Iryohi_hoten_c14.Name = "tbiKojo_Iryohi_hoten_c14";
-            this.tbiKojo_Iryohi_hoten_c14.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c14.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c14.TabIndex = 116;
             this.tbiKojo_Iryohi_hoten_c14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c14.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -2806,23 +2806,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c15.Location = new System.Drawing.Point(40, 550);
             this.tbsKojo_Iryohi_name_c15.Name = "tbsKojo_Iryohi_name_c15";
-            this.tbsKojo_Iryohi_name_c15.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c15.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c15.TabIndex = 117;
             this.tbsKojo_Iryohi_name_c15.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c15
             // 
-            this.tbsKojo_Iryohi_byoin_name_c15.Location = new System.Drawing.Point(134, 550);
+            this.tbsKojo_Iryohi_byoin_name_c15.Location = new System.Drawing.Point(124, 550);
             this.tbsKojo_Iryohi_byoin_name_c15.Name = "tbsKojo_Iryohi_byoin_name_c15";
-            this.tbsKojo_Iryohi_byoin_name_c15.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c15.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c15.TabIndex = 118;
             this.tbsKojo_Iryohi_byoin_name_c15.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c15
             // 
-            this.chkKojo_Iryohi_shinryo_c15.Location = new System.Drawing.Point(270, 550);
+            this.chkKojo_Iryohi_shinryo_c15.Location = new System.Drawing.Point(238, 550);
             this.chkKojo_Iryohi_shinryo_c15.Name = "chkKojo_Iryohi_shinryo_c15";
-            this.chkKojo_Iryohi_shinryo_c15.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c15.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c15.TabIndex = 119;
             this.chkKojo_Iryohi_shinryo_c15.Text = "";
             this.chkKojo_Iryohi_shinryo_c15.UseVisualStyleBackColor = true;
@@ -2830,9 +2830,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c15
             // 
-            this.chkKojo_Iryohi_iyakuhin_c15.Location = new System.Drawing.Point(314, 550);
+            this.chkKojo_Iryohi_iyakuhin_c15.Location = new System.Drawing.Point(278, 550);
             this.chkKojo_Iryohi_iyakuhin_c15.Name = "chkKojo_Iryohi_iyakuhin_c15";
-            this.chkKojo_Iryohi_iyakuhin_c15.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c15.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c15.TabIndex = 120;
             this.chkKojo_Iryohi_iyakuhin_c15.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c15.UseVisualStyleBackColor = true;
@@ -2840,9 +2840,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c15
             // 
-            this.chkKojo_Iryohi_kaigo_c15.Location = new System.Drawing.Point(358, 550);
+            this.chkKojo_Iryohi_kaigo_c15.Location = new System.Drawing.Point(318, 550);
             this.chkKojo_Iryohi_kaigo_c15.Name = "chkKojo_Iryohi_kaigo_c15";
-            this.chkKojo_Iryohi_kaigo_c15.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c15.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c15.TabIndex = 121;
             this.chkKojo_Iryohi_kaigo_c15.Text = "";
             this.chkKojo_Iryohi_kaigo_c15.UseVisualStyleBackColor = true;
@@ -2850,9 +2850,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c15
             // 
-            this.chkKojo_Iryohi_sonota_c15.Location = new System.Drawing.Point(402, 550);
+            this.chkKojo_Iryohi_sonota_c15.Location = new System.Drawing.Point(358, 550);
             this.chkKojo_Iryohi_sonota_c15.Name = "chkKojo_Iryohi_sonota_c15";
-            this.chkKojo_Iryohi_sonota_c15.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c15.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c15.TabIndex = 122;
             this.chkKojo_Iryohi_sonota_c15.Text = "";
             this.chkKojo_Iryohi_sonota_c15.UseVisualStyleBackColor = true;
@@ -2860,18 +2860,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c15
             // 
-            this.tbiKojo_Iryohi_iryohi_c15.Location = new System.Drawing.Point(434, 550);
+            this.tbiKojo_Iryohi_iryohi_c15.Location = new System.Drawing.Point(388, 550);
             this.tbiKojo_Iryohi_iryohi_c15.Name = "tbiKojo_Iryohi_iryohi_c15";
-            this.tbiKojo_Iryohi_iryohi_c15.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c15.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c15.TabIndex = 123;
             this.tbiKojo_Iryohi_iryohi_c15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c15.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c15
             // 
-            this.tbiKojo_Iryohi_hoten_c15.Location = new System.Drawing.Point(518, 550);
+            this.tbiKojo_Iryohi_hoten_c15.Location = new System.Drawing.Point(464, 550);
             this.tbiKojo_Iryohi_hoten_c15.Name = "tbiKojo_Iryohi_hoten_c15";
-            this.tbiKojo_Iryohi_hoten_c15.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c15.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c15.TabIndex = 124;
             this.tbiKojo_Iryohi_hoten_c15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c15.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -2888,23 +2888,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c16.Location = new System.Drawing.Point(40, 573);
             this.tbsKojo_Iryohi_name_c16.Name = "tbsKojo_Iryohi_name_c16";
-            this.tbsKojo_Iryohi_name_c16.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c16.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c16.TabIndex = 125;
             this.tbsKojo_Iryohi_name_c16.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c16
             // 
-            this.tbsKojo_Iryohi_byoin_name_c16.Location = new System.Drawing.Point(134, 573);
+            this.tbsKojo_Iryohi_byoin_name_c16.Location = new System.Drawing.Point(124, 573);
             this.tbsKojo_Iryohi_byoin_name_c16.Name = "tbsKojo_Iryohi_byoin_name_c16";
-            this.tbsKojo_Iryohi_byoin_name_c16.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c16.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c16.TabIndex = 126;
             this.tbsKojo_Iryohi_byoin_name_c16.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c16
             // 
-            this.chkKojo_Iryohi_shinryo_c16.Location = new System.Drawing.Point(270, 573);
+            this.chkKojo_Iryohi_shinryo_c16.Location = new System.Drawing.Point(238, 573);
             this.chkKojo_Iryohi_shinryo_c16.Name = "chkKojo_Iryohi_shinryo_c16";
-            this.chkKojo_Iryohi_shinryo_c16.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c16.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c16.TabIndex = 127;
             this.chkKojo_Iryohi_shinryo_c16.Text = "";
             this.chkKojo_Iryohi_shinryo_c16.UseVisualStyleBackColor = true;
@@ -2912,9 +2912,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c16
             // 
-            this.chkKojo_Iryohi_iyakuhin_c16.Location = new System.Drawing.Point(314, 573);
+            this.chkKojo_Iryohi_iyakuhin_c16.Location = new System.Drawing.Point(278, 573);
             this.chkKojo_Iryohi_iyakuhin_c16.Name = "chkKojo_Iryohi_iyakuhin_c16";
-            this.chkKojo_Iryohi_iyakuhin_c16.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c16.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c16.TabIndex = 128;
             this.chkKojo_Iryohi_iyakuhin_c16.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c16.UseVisualStyleBackColor = true;
@@ -2922,9 +2922,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c16
             // 
-            this.chkKojo_Iryohi_kaigo_c16.Location = new System.Drawing.Point(358, 573);
+            this.chkKojo_Iryohi_kaigo_c16.Location = new System.Drawing.Point(318, 573);
             this.chkKojo_Iryohi_kaigo_c16.Name = "chkKojo_Iryohi_kaigo_c16";
-            this.chkKojo_Iryohi_kaigo_c16.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c16.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c16.TabIndex = 129;
             this.chkKojo_Iryohi_kaigo_c16.Text = "";
             this.chkKojo_Iryohi_kaigo_c16.UseVisualStyleBackColor = true;
@@ -2932,9 +2932,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c16
             // 
-            this.chkKojo_Iryohi_sonota_c16.Location = new System.Drawing.Point(402, 573);
+            this.chkKojo_Iryohi_sonota_c16.Location = new System.Drawing.Point(358, 573);
             this.chkKojo_Iryohi_sonota_c16.Name = "chkKojo_Iryohi_sonota_c16";
-            this.chkKojo_Iryohi_sonota_c16.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c16.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c16.TabIndex = 130;
             this.chkKojo_Iryohi_sonota_c16.Text = "";
             this.chkKojo_Iryohi_sonota_c16.UseVisualStyleBackColor = true;
@@ -2942,18 +2942,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c16
             // 
-            this.tbiKojo_Iryohi_iryohi_c16.Location = new System.Drawing.Point(434, 573);
+            this.tbiKojo_Iryohi_iryohi_c16.Location = new System.Drawing.Point(388, 573);
             this.tbiKojo_Iryohi_iryohi_c16.Name = "tbiKojo_Iryohi_iryohi_c16";
-            this.tbiKojo_Iryohi_iryohi_c16.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c16.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c16.TabIndex = 131;
             this.tbiKojo_Iryohi_iryohi_c16.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c16.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c16
             // 
-            this.tbiKojo_Iryohi_hoten_c16.Location = new System.Drawing.Point(518, 573);
+            this.tbiKojo_Iryohi_hoten_c16.Location = new System.Drawing.Point(464, 573);
             this.tbiKojo_Iryohi_hoten_c16.Name = "tbiKojo_Iryohi_hoten_c16";
-            this.tbiKojo_Iryohi_hoten_c16.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c16.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c16.TabIndex = 132;
             this.tbiKojo_Iryohi_hoten_c16.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c16.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -2970,23 +2970,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c17.Location = new System.Drawing.Point(40, 596);
             this.tbsKojo_Iryohi_name_c17.Name = "tbsKojo_Iryohi_name_c17";
-            this.tbsKojo_Iryohi_name_c17.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c17.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c17.TabIndex = 133;
             this.tbsKojo_Iryohi_name_c17.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c17
             // 
-            this.tbsKojo_Iryohi_byoin_name_c17.Location = new System.Drawing.Point(134, 596);
+            this.tbsKojo_Iryohi_byoin_name_c17.Location = new System.Drawing.Point(124, 596);
             this.tbsKojo_Iryohi_byoin_name_c17.Name = "tbsKojo_Iryohi_byoin_name_c17";
-            this.tbsKojo_Iryohi_byoin_name_c17.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c17.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c17.TabIndex = 134;
             this.tbsKojo_Iryohi_byoin_name_c17.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c17
             // 
-            this.chkKojo_Iryohi_shinryo_c17.Location = new System.Drawing.Point(270, 596);
+            this.chkKojo_Iryohi_shinryo_c17.Location = new System.Drawing.Point(238, 596);
             this.chkKojo_Iryohi_shinryo_c17.Name = "chkKojo_Iryohi_shinryo_c17";
-            this.chkKojo_Iryohi_shinryo_c17.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c17.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c17.TabIndex = 135;
             this.chkKojo_Iryohi_shinryo_c17.Text = "";
             this.chkKojo_Iryohi_shinryo_c17.UseVisualStyleBackColor = true;
@@ -2994,9 +2994,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c17
             // 
-            this.chkKojo_Iryohi_iyakuhin_c17.Location = new System.Drawing.Point(314, 596);
+            this.chkKojo_Iryohi_iyakuhin_c17.Location = new System.Drawing.Point(278, 596);
             this.chkKojo_Iryohi_iyakuhin_c17.Name = "chkKojo_Iryohi_iyakuhin_c17";
-            this.chkKojo_Iryohi_iyakuhin_c17.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c17.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c17.TabIndex = 136;
             this.chkKojo_Iryohi_iyakuhin_c17.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c17.UseVisualStyleBackColor = true;
@@ -3004,9 +3004,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c17
             // 
-            this.chkKojo_Iryohi_kaigo_c17.Location = new System.Drawing.Point(358, 596);
+            this.chkKojo_Iryohi_kaigo_c17.Location = new System.Drawing.Point(318, 596);
             this.chkKojo_Iryohi_kaigo_c17.Name = "chkKojo_Iryohi_kaigo_c17";
-            this.chkKojo_Iryohi_kaigo_c17.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c17.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c17.TabIndex = 137;
             this.chkKojo_Iryohi_kaigo_c17.Text = "";
             this.chkKojo_Iryohi_kaigo_c17.UseVisualStyleBackColor = true;
@@ -3014,9 +3014,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c17
             // 
-            this.chkKojo_Iryohi_sonota_c17.Location = new System.Drawing.Point(402, 596);
+            this.chkKojo_Iryohi_sonota_c17.Location = new System.Drawing.Point(358, 596);
             this.chkKojo_Iryohi_sonota_c17.Name = "chkKojo_Iryohi_sonota_c17";
-            this.chkKojo_Iryohi_sonota_c17.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c17.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c17.TabIndex = 138;
             this.chkKojo_Iryohi_sonota_c17.Text = "";
             this.chkKojo_Iryohi_sonota_c17.UseVisualStyleBackColor = true;
@@ -3024,18 +3024,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c17
             // 
-            this.tbiKojo_Iryohi_iryohi_c17.Location = new System.Drawing.Point(434, 596);
+            this.tbiKojo_Iryohi_iryohi_c17.Location = new System.Drawing.Point(388, 596);
             this.tbiKojo_Iryohi_iryohi_c17.Name = "tbiKojo_Iryohi_iryohi_c17";
-            this.tbiKojo_Iryohi_iryohi_c17.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c17.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c17.TabIndex = 139;
             this.tbiKojo_Iryohi_iryohi_c17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c17.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c17
             // 
-            this.tbiKojo_Iryohi_hoten_c17.Location = new System.Drawing.Point(518, 596);
+            this.tbiKojo_Iryohi_hoten_c17.Location = new System.Drawing.Point(464, 596);
             this.tbiKojo_Iryohi_hoten_c17.Name = "tbiKojo_Iryohi_hoten_c17";
-            this.tbiKojo_Iryohi_hoten_c17.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c17.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c17.TabIndex = 140;
             this.tbiKojo_Iryohi_hoten_c17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c17.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -3052,23 +3052,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c18.Location = new System.Drawing.Point(40, 619);
             this.tbsKojo_Iryohi_name_c18.Name = "tbsKojo_Iryohi_name_c18";
-            this.tbsKojo_Iryohi_name_c18.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c18.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c18.TabIndex = 141;
             this.tbsKojo_Iryohi_name_c18.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c18
             // 
-            this.tbsKojo_Iryohi_byoin_name_c18.Location = new System.Drawing.Point(134, 619);
+            this.tbsKojo_Iryohi_byoin_name_c18.Location = new System.Drawing.Point(124, 619);
             this.tbsKojo_Iryohi_byoin_name_c18.Name = "tbsKojo_Iryohi_byoin_name_c18";
-            this.tbsKojo_Iryohi_byoin_name_c18.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c18.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c18.TabIndex = 142;
             this.tbsKojo_Iryohi_byoin_name_c18.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c18
             // 
-            this.chkKojo_Iryohi_shinryo_c18.Location = new System.Drawing.Point(270, 619);
+            this.chkKojo_Iryohi_shinryo_c18.Location = new System.Drawing.Point(238, 619);
             this.chkKojo_Iryohi_shinryo_c18.Name = "chkKojo_Iryohi_shinryo_c18";
-            this.chkKojo_Iryohi_shinryo_c18.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c18.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c18.TabIndex = 143;
             this.chkKojo_Iryohi_shinryo_c18.Text = "";
             this.chkKojo_Iryohi_shinryo_c18.UseVisualStyleBackColor = true;
@@ -3076,9 +3076,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c18
             // 
-            this.chkKojo_Iryohi_iyakuhin_c18.Location = new System.Drawing.Point(314, 619);
+            this.chkKojo_Iryohi_iyakuhin_c18.Location = new System.Drawing.Point(278, 619);
             this.chkKojo_Iryohi_iyakuhin_c18.Name = "chkKojo_Iryohi_iyakuhin_c18";
-            this.chkKojo_Iryohi_iyakuhin_c18.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c18.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c18.TabIndex = 144;
             this.chkKojo_Iryohi_iyakuhin_c18.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c18.UseVisualStyleBackColor = true;
@@ -3086,9 +3086,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c18
             // 
-            this.chkKojo_Iryohi_kaigo_c18.Location = new System.Drawing.Point(358, 619);
+            this.chkKojo_Iryohi_kaigo_c18.Location = new System.Drawing.Point(318, 619);
             this.chkKojo_Iryohi_kaigo_c18.Name = "chkKojo_Iryohi_kaigo_c18";
-            this.chkKojo_Iryohi_kaigo_c18.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c18.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c18.TabIndex = 145;
             this.chkKojo_Iryohi_kaigo_c18.Text = "";
             this.chkKojo_Iryohi_kaigo_c18.UseVisualStyleBackColor = true;
@@ -3096,9 +3096,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c18
             // 
-            this.chkKojo_Iryohi_sonota_c18.Location = new System.Drawing.Point(402, 619);
+            this.chkKojo_Iryohi_sonota_c18.Location = new System.Drawing.Point(358, 619);
             this.chkKojo_Iryohi_sonota_c18.Name = "chkKojo_Iryohi_sonota_c18";
-            this.chkKojo_Iryohi_sonota_c18.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c18.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c18.TabIndex = 146;
             this.chkKojo_Iryohi_sonota_c18.Text = "";
             this.chkKojo_Iryohi_sonota_c18.UseVisualStyleBackColor = true;
@@ -3106,18 +3106,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c18
             // 
-            this.tbiKojo_Iryohi_iryohi_c18.Location = new System.Drawing.Point(434, 619);
+            this.tbiKojo_Iryohi_iryohi_c18.Location = new System.Drawing.Point(388, 619);
             this.tbiKojo_Iryohi_iryohi_c18.Name = "tbiKojo_Iryohi_iryohi_c18";
-            this.tbiKojo_Iryohi_iryohi_c18.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c18.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c18.TabIndex = 147;
             this.tbiKojo_Iryohi_iryohi_c18.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c18.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c18
             // 
-            this.tbiKojo_Iryohi_hoten_c18.Location = new System.Drawing.Point(518, 619);
+            this.tbiKojo_Iryohi_hoten_c18.Location = new System.Drawing.Point(464, 619);
             this.tbiKojo_Iryohi_hoten_c18.Name = "tbiKojo_Iryohi_hoten_c18";
-            this.tbiKojo_Iryohi_hoten_c18.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c18.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c18.TabIndex = 148;
             this.tbiKojo_Iryohi_hoten_c18.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c18.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -3134,23 +3134,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c19.Location = new System.Drawing.Point(40, 642);
             this.tbsKojo_Iryohi_name_c19.Name = "tbsKojo_Iryohi_name_c19";
-            this.tbsKojo_Iryohi_name_c19.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c19.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c19.TabIndex = 149;
             this.tbsKojo_Iryohi_name_c19.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c19
             // 
-            this.tbsKojo_Iryohi_byoin_name_c19.Location = new System.Drawing.Point(134, 642);
+            this.tbsKojo_Iryohi_byoin_name_c19.Location = new System.Drawing.Point(124, 642);
             this.tbsKojo_Iryohi_byoin_name_c19.Name = "tbsKojo_Iryohi_byoin_name_c19";
-            this.tbsKojo_Iryohi_byoin_name_c19.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c19.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c19.TabIndex = 150;
             this.tbsKojo_Iryohi_byoin_name_c19.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c19
             // 
-            this.chkKojo_Iryohi_shinryo_c19.Location = new System.Drawing.Point(270, 642);
+            this.chkKojo_Iryohi_shinryo_c19.Location = new System.Drawing.Point(238, 642);
             this.chkKojo_Iryohi_shinryo_c19.Name = "chkKojo_Iryohi_shinryo_c19";
-            this.chkKojo_Iryohi_shinryo_c19.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c19.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c19.TabIndex = 151;
             this.chkKojo_Iryohi_shinryo_c19.Text = "";
             this.chkKojo_Iryohi_shinryo_c19.UseVisualStyleBackColor = true;
@@ -3158,9 +3158,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c19
             // 
-            this.chkKojo_Iryohi_iyakuhin_c19.Location = new System.Drawing.Point(314, 642);
+            this.chkKojo_Iryohi_iyakuhin_c19.Location = new System.Drawing.Point(278, 642);
             this.chkKojo_Iryohi_iyakuhin_c19.Name = "chkKojo_Iryohi_iyakuhin_c19";
-            this.chkKojo_Iryohi_iyakuhin_c19.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c19.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c19.TabIndex = 152;
             this.chkKojo_Iryohi_iyakuhin_c19.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c19.UseVisualStyleBackColor = true;
@@ -3168,9 +3168,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c19
             // 
-            this.chkKojo_Iryohi_kaigo_c19.Location = new System.Drawing.Point(358, 642);
+            this.chkKojo_Iryohi_kaigo_c19.Location = new System.Drawing.Point(318, 642);
             this.chkKojo_Iryohi_kaigo_c19.Name = "chkKojo_Iryohi_kaigo_c19";
-            this.chkKojo_Iryohi_kaigo_c19.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c19.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c19.TabIndex = 153;
             this.chkKojo_Iryohi_kaigo_c19.Text = "";
             this.chkKojo_Iryohi_kaigo_c19.UseVisualStyleBackColor = true;
@@ -3178,9 +3178,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c19
             // 
-            this.chkKojo_Iryohi_sonota_c19.Location = new System.Drawing.Point(402, 642);
+            this.chkKojo_Iryohi_sonota_c19.Location = new System.Drawing.Point(358, 642);
             this.chkKojo_Iryohi_sonota_c19.Name = "chkKojo_Iryohi_sonota_c19";
-            this.chkKojo_Iryohi_sonota_c19.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c19.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c19.TabIndex = 154;
             this.chkKojo_Iryohi_sonota_c19.Text = "";
             this.chkKojo_Iryohi_sonota_c19.UseVisualStyleBackColor = true;
@@ -3188,18 +3188,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c19
             // 
-            this.tbiKojo_Iryohi_iryohi_c19.Location = new System.Drawing.Point(434, 642);
+            this.tbiKojo_Iryohi_iryohi_c19.Location = new System.Drawing.Point(388, 642);
             this.tbiKojo_Iryohi_iryohi_c19.Name = "tbiKojo_Iryohi_iryohi_c19";
-            this.tbiKojo_Iryohi_iryohi_c19.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c19.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c19.TabIndex = 155;
             this.tbiKojo_Iryohi_iryohi_c19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c19.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c19
             // 
-            this.tbiKojo_Iryohi_hoten_c19.Location = new System.Drawing.Point(518, 642);
+            this.tbiKojo_Iryohi_hoten_c19.Location = new System.Drawing.Point(464, 642);
             this.tbiKojo_Iryohi_hoten_c19.Name = "tbiKojo_Iryohi_hoten_c19";
-            this.tbiKojo_Iryohi_hoten_c19.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c19.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c19.TabIndex = 156;
             this.tbiKojo_Iryohi_hoten_c19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c19.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -3216,23 +3216,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c20.Location = new System.Drawing.Point(40, 665);
             this.tbsKojo_Iryohi_name_c20.Name = "tbsKojo_Iryohi_name_c20";
-            this.tbsKojo_Iryohi_name_c20.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c20.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c20.TabIndex = 157;
             this.tbsKojo_Iryohi_name_c20.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c20
             // 
-            this.tbsKojo_Iryohi_byoin_name_c20.Location = new System.Drawing.Point(134, 665);
+            this.tbsKojo_Iryohi_byoin_name_c20.Location = new System.Drawing.Point(124, 665);
             this.tbsKojo_Iryohi_byoin_name_c20.Name = "tbsKojo_Iryohi_byoin_name_c20";
-            this.tbsKojo_Iryohi_byoin_name_c20.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c20.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c20.TabIndex = 158;
             this.tbsKojo_Iryohi_byoin_name_c20.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c20
             // 
-            this.chkKojo_Iryohi_shinryo_c20.Location = new System.Drawing.Point(270, 665);
+            this.chkKojo_Iryohi_shinryo_c20.Location = new System.Drawing.Point(238, 665);
             this.chkKojo_Iryohi_shinryo_c20.Name = "chkKojo_Iryohi_shinryo_c20";
-            this.chkKojo_Iryohi_shinryo_c20.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c20.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c20.TabIndex = 159;
             this.chkKojo_Iryohi_shinryo_c20.Text = "";
             this.chkKojo_Iryohi_shinryo_c20.UseVisualStyleBackColor = true;
@@ -3240,9 +3240,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c20
             // 
-            this.chkKojo_Iryohi_iyakuhin_c20.Location = new System.Drawing.Point(314, 665);
+            this.chkKojo_Iryohi_iyakuhin_c20.Location = new System.Drawing.Point(278, 665);
             this.chkKojo_Iryohi_iyakuhin_c20.Name = "chkKojo_Iryohi_iyakuhin_c20";
-            this.chkKojo_Iryohi_iyakuhin_c20.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c20.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c20.TabIndex = 160;
             this.chkKojo_Iryohi_iyakuhin_c20.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c20.UseVisualStyleBackColor = true;
@@ -3250,9 +3250,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c20
             // 
-            this.chkKojo_Iryohi_kaigo_c20.Location = new System.Drawing.Point(358, 665);
+            this.chkKojo_Iryohi_kaigo_c20.Location = new System.Drawing.Point(318, 665);
             this.chkKojo_Iryohi_kaigo_c20.Name = "chkKojo_Iryohi_kaigo_c20";
-            this.chkKojo_Iryohi_kaigo_c20.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c20.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c20.TabIndex = 161;
             this.chkKojo_Iryohi_kaigo_c20.Text = "";
             this.chkKojo_Iryohi_kaigo_c20.UseVisualStyleBackColor = true;
@@ -3260,9 +3260,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c20
             // 
-            this.chkKojo_Iryohi_sonota_c20.Location = new System.Drawing.Point(402, 665);
+            this.chkKojo_Iryohi_sonota_c20.Location = new System.Drawing.Point(358, 665);
             this.chkKojo_Iryohi_sonota_c20.Name = "chkKojo_Iryohi_sonota_c20";
-            this.chkKojo_Iryohi_sonota_c20.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c20.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c20.TabIndex = 162;
             this.chkKojo_Iryohi_sonota_c20.Text = "";
             this.chkKojo_Iryohi_sonota_c20.UseVisualStyleBackColor = true;
@@ -3270,18 +3270,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c20
             // 
-            this.tbiKojo_Iryohi_iryohi_c20.Location = new System.Drawing.Point(434, 665);
+            this.tbiKojo_Iryohi_iryohi_c20.Location = new System.Drawing.Point(388, 665);
             this.tbiKojo_Iryohi_iryohi_c20.Name = "tbiKojo_Iryohi_iryohi_c20";
-            this.tbiKojo_Iryohi_iryohi_c20.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c20.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c20.TabIndex = 163;
             this.tbiKojo_Iryohi_iryohi_c20.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c20.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c20
             // 
-            this.tbiKojo_Iryohi_hoten_c20.Location = new System.Drawing.Point(518, 665);
+            this.tbiKojo_Iryohi_hoten_c20.Location = new System.Drawing.Point(464, 665);
             this.tbiKojo_Iryohi_hoten_c20.Name = "tbiKojo_Iryohi_hoten_c20";
-            this.tbiKojo_Iryohi_hoten_c20.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c20.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c20.TabIndex = 164;
             this.tbiKojo_Iryohi_hoten_c20.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c20.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -3298,23 +3298,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c21.Location = new System.Drawing.Point(40, 688);
             this.tbsKojo_Iryohi_name_c21.Name = "tbsKojo_Iryohi_name_c21";
-            this.tbsKojo_Iryohi_name_c21.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c21.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c21.TabIndex = 165;
             this.tbsKojo_Iryohi_name_c21.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c21
             // 
-            this.tbsKojo_Iryohi_byoin_name_c21.Location = new System.Drawing.Point(134, 688);
+            this.tbsKojo_Iryohi_byoin_name_c21.Location = new System.Drawing.Point(124, 688);
             this.tbsKojo_Iryohi_byoin_name_c21.Name = "tbsKojo_Iryohi_byoin_name_c21";
-            this.tbsKojo_Iryohi_byoin_name_c21.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c21.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c21.TabIndex = 166;
             this.tbsKojo_Iryohi_byoin_name_c21.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c21
             // 
-            this.chkKojo_Iryohi_shinryo_c21.Location = new System.Drawing.Point(270, 688);
+            this.chkKojo_Iryohi_shinryo_c21.Location = new System.Drawing.Point(238, 688);
             this.chkKojo_Iryohi_shinryo_c21.Name = "chkKojo_Iryohi_shinryo_c21";
-            this.chkKojo_Iryohi_shinryo_c21.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c21.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c21.TabIndex = 167;
             this.chkKojo_Iryohi_shinryo_c21.Text = "";
             this.chkKojo_Iryohi_shinryo_c21.UseVisualStyleBackColor = true;
@@ -3322,9 +3322,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c21
             // 
-            this.chkKojo_Iryohi_iyakuhin_c21.Location = new System.Drawing.Point(314, 688);
+            this.chkKojo_Iryohi_iyakuhin_c21.Location = new System.Drawing.Point(278, 688);
             this.chkKojo_Iryohi_iyakuhin_c21.Name = "chkKojo_Iryohi_iyakuhin_c21";
-            this.chkKojo_Iryohi_iyakuhin_c21.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c21.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c21.TabIndex = 168;
             this.chkKojo_Iryohi_iyakuhin_c21.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c21.UseVisualStyleBackColor = true;
@@ -3332,9 +3332,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c21
             // 
-            this.chkKojo_Iryohi_kaigo_c21.Location = new System.Drawing.Point(358, 688);
+            this.chkKojo_Iryohi_kaigo_c21.Location = new System.Drawing.Point(318, 688);
             this.chkKojo_Iryohi_kaigo_c21.Name = "chkKojo_Iryohi_kaigo_c21";
-            this.chkKojo_Iryohi_kaigo_c21.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c21.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c21.TabIndex = 169;
             this.chkKojo_Iryohi_kaigo_c21.Text = "";
             this.chkKojo_Iryohi_kaigo_c21.UseVisualStyleBackColor = true;
@@ -3342,9 +3342,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c21
             // 
-            this.chkKojo_Iryohi_sonota_c21.Location = new System.Drawing.Point(402, 688);
+            this.chkKojo_Iryohi_sonota_c21.Location = new System.Drawing.Point(358, 688);
             this.chkKojo_Iryohi_sonota_c21.Name = "chkKojo_Iryohi_sonota_c21";
-            this.chkKojo_Iryohi_sonota_c21.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c21.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c21.TabIndex = 170;
             this.chkKojo_Iryohi_sonota_c21.Text = "";
             this.chkKojo_Iryohi_sonota_c21.UseVisualStyleBackColor = true;
@@ -3352,18 +3352,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c21
             // 
-            this.tbiKojo_Iryohi_iryohi_c21.Location = new System.Drawing.Point(434, 688);
+            this.tbiKojo_Iryohi_iryohi_c21.Location = new System.Drawing.Point(388, 688);
             this.tbiKojo_Iryohi_iryohi_c21.Name = "tbiKojo_Iryohi_iryohi_c21";
-            this.tbiKojo_Iryohi_iryohi_c21.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c21.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c21.TabIndex = 171;
             this.tbiKojo_Iryohi_iryohi_c21.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c21.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c21
             // 
-            this.tbiKojo_Iryohi_hoten_c21.Location = new System.Drawing.Point(518, 688);
+            this.tbiKojo_Iryohi_hoten_c21.Location = new System.Drawing.Point(464, 688);
             this.tbiKojo_Iryohi_hoten_c21.Name = "tbiKojo_Iryohi_hoten_c21";
-            this.tbiKojo_Iryohi_hoten_c21.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c21.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c21.TabIndex = 172;
             this.tbiKojo_Iryohi_hoten_c21.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c21.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -3380,23 +3380,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c22.Location = new System.Drawing.Point(40, 711);
             this.tbsKojo_Iryohi_name_c22.Name = "tbsKojo_Iryohi_name_c22";
-            this.tbsKojo_Iryohi_name_c22.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c22.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c22.TabIndex = 173;
             this.tbsKojo_Iryohi_name_c22.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c22
             // 
-            this.tbsKojo_Iryohi_byoin_name_c22.Location = new System.Drawing.Point(134, 711);
+            this.tbsKojo_Iryohi_byoin_name_c22.Location = new System.Drawing.Point(124, 711);
             this.tbsKojo_Iryohi_byoin_name_c22.Name = "tbsKojo_Iryohi_byoin_name_c22";
-            this.tbsKojo_Iryohi_byoin_name_c22.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c22.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c22.TabIndex = 174;
             this.tbsKojo_Iryohi_byoin_name_c22.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c22
             // 
-            this.chkKojo_Iryohi_shinryo_c22.Location = new System.Drawing.Point(270, 711);
+            this.chkKojo_Iryohi_shinryo_c22.Location = new System.Drawing.Point(238, 711);
             this.chkKojo_Iryohi_shinryo_c22.Name = "chkKojo_Iryohi_shinryo_c22";
-            this.chkKojo_Iryohi_shinryo_c22.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c22.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c22.TabIndex = 175;
             this.chkKojo_Iryohi_shinryo_c22.Text = "";
             this.chkKojo_Iryohi_shinryo_c22.UseVisualStyleBackColor = true;
@@ -3404,9 +3404,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c22
             // 
-            this.chkKojo_Iryohi_iyakuhin_c22.Location = new System.Drawing.Point(314, 711);
+            this.chkKojo_Iryohi_iyakuhin_c22.Location = new System.Drawing.Point(278, 711);
             this.chkKojo_Iryohi_iyakuhin_c22.Name = "chkKojo_Iryohi_iyakuhin_c22";
-            this.chkKojo_Iryohi_iyakuhin_c22.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c22.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c22.TabIndex = 176;
             this.chkKojo_Iryohi_iyakuhin_c22.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c22.UseVisualStyleBackColor = true;
@@ -3414,9 +3414,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c22
             // 
-            this.chkKojo_Iryohi_kaigo_c22.Location = new System.Drawing.Point(358, 711);
+            this.chkKojo_Iryohi_kaigo_c22.Location = new System.Drawing.Point(318, 711);
             this.chkKojo_Iryohi_kaigo_c22.Name = "chkKojo_Iryohi_kaigo_c22";
-            this.chkKojo_Iryohi_kaigo_c22.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c22.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c22.TabIndex = 177;
             this.chkKojo_Iryohi_kaigo_c22.Text = "";
             this.chkKojo_Iryohi_kaigo_c22.UseVisualStyleBackColor = true;
@@ -3424,9 +3424,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c22
             // 
-            this.chkKojo_Iryohi_sonota_c22.Location = new System.Drawing.Point(402, 711);
+            this.chkKojo_Iryohi_sonota_c22.Location = new System.Drawing.Point(358, 711);
             this.chkKojo_Iryohi_sonota_c22.Name = "chkKojo_Iryohi_sonota_c22";
-            this.chkKojo_Iryohi_sonota_c22.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c22.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c22.TabIndex = 178;
             this.chkKojo_Iryohi_sonota_c22.Text = "";
             this.chkKojo_Iryohi_sonota_c22.UseVisualStyleBackColor = true;
@@ -3434,18 +3434,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c22
             // 
-            this.tbiKojo_Iryohi_iryohi_c22.Location = new System.Drawing.Point(434, 711);
+            this.tbiKojo_Iryohi_iryohi_c22.Location = new System.Drawing.Point(388, 711);
             this.tbiKojo_Iryohi_iryohi_c22.Name = "tbiKojo_Iryohi_iryohi_c22";
-            this.tbiKojo_Iryohi_iryohi_c22.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c22.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c22.TabIndex = 179;
             this.tbiKojo_Iryohi_iryohi_c22.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c22.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c22
             // 
-            this.tbiKojo_Iryohi_hoten_c22.Location = new System.Drawing.Point(518, 711);
+            this.tbiKojo_Iryohi_hoten_c22.Location = new System.Drawing.Point(464, 711);
             this.tbiKojo_Iryohi_hoten_c22.Name = "tbiKojo_Iryohi_hoten_c22";
-            this.tbiKojo_Iryohi_hoten_c22.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c22.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c22.TabIndex = 180;
             this.tbiKojo_Iryohi_hoten_c22.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c22.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -3462,23 +3462,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c23.Location = new System.Drawing.Point(40, 734);
             this.tbsKojo_Iryohi_name_c23.Name = "tbsKojo_Iryohi_name_c23";
-            this.tbsKojo_Iryohi_name_c23.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c23.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c23.TabIndex = 181;
             this.tbsKojo_Iryohi_name_c23.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c23
             // 
-            this.tbsKojo_Iryohi_byoin_name_c23.Location = new System.Drawing.Point(134, 734);
+            this.tbsKojo_Iryohi_byoin_name_c23.Location = new System.Drawing.Point(124, 734);
             this.tbsKojo_Iryohi_byoin_name_c23.Name = "tbsKojo_Iryohi_byoin_name_c23";
-            this.tbsKojo_Iryohi_byoin_name_c23.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c23.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c23.TabIndex = 182;
             this.tbsKojo_Iryohi_byoin_name_c23.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c23
             // 
-            this.chkKojo_Iryohi_shinryo_c23.Location = new System.Drawing.Point(270, 734);
+            this.chkKojo_Iryohi_shinryo_c23.Location = new System.Drawing.Point(238, 734);
             this.chkKojo_Iryohi_shinryo_c23.Name = "chkKojo_Iryohi_shinryo_c23";
-            this.chkKojo_Iryohi_shinryo_c23.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c23.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c23.TabIndex = 183;
             this.chkKojo_Iryohi_shinryo_c23.Text = "";
             this.chkKojo_Iryohi_shinryo_c23.UseVisualStyleBackColor = true;
@@ -3486,9 +3486,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c23
             // 
-            this.chkKojo_Iryohi_iyakuhin_c23.Location = new System.Drawing.Point(314, 734);
+            this.chkKojo_Iryohi_iyakuhin_c23.Location = new System.Drawing.Point(278, 734);
             this.chkKojo_Iryohi_iyakuhin_c23.Name = "chkKojo_Iryohi_iyakuhin_c23";
-            this.chkKojo_Iryohi_iyakuhin_c23.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c23.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c23.TabIndex = 184;
             this.chkKojo_Iryohi_iyakuhin_c23.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c23.UseVisualStyleBackColor = true;
@@ -3496,9 +3496,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c23
             // 
-            this.chkKojo_Iryohi_kaigo_c23.Location = new System.Drawing.Point(358, 734);
+            this.chkKojo_Iryohi_kaigo_c23.Location = new System.Drawing.Point(318, 734);
             this.chkKojo_Iryohi_kaigo_c23.Name = "chkKojo_Iryohi_kaigo_c23";
-            this.chkKojo_Iryohi_kaigo_c23.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c23.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c23.TabIndex = 185;
             this.chkKojo_Iryohi_kaigo_c23.Text = "";
             this.chkKojo_Iryohi_kaigo_c23.UseVisualStyleBackColor = true;
@@ -3506,9 +3506,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c23
             // 
-            this.chkKojo_Iryohi_sonota_c23.Location = new System.Drawing.Point(402, 734);
+            this.chkKojo_Iryohi_sonota_c23.Location = new System.Drawing.Point(358, 734);
             this.chkKojo_Iryohi_sonota_c23.Name = "chkKojo_Iryohi_sonota_c23";
-            this.chkKojo_Iryohi_sonota_c23.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c23.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c23.TabIndex = 186;
             this.chkKojo_Iryohi_sonota_c23.Text = "";
             this.chkKojo_Iryohi_sonota_c23.UseVisualStyleBackColor = true;
@@ -3516,18 +3516,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c23
             // 
-            this.tbiKojo_Iryohi_iryohi_c23.Location = new System.Drawing.Point(434, 734);
+            this.tbiKojo_Iryohi_iryohi_c23.Location = new System.Drawing.Point(388, 734);
             this.tbiKojo_Iryohi_iryohi_c23.Name = "tbiKojo_Iryohi_iryohi_c23";
-            this.tbiKojo_Iryohi_iryohi_c23.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c23.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c23.TabIndex = 187;
             this.tbiKojo_Iryohi_iryohi_c23.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c23.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c23
             // 
-            this.tbiKojo_Iryohi_hoten_c23.Location = new System.Drawing.Point(518, 734);
+            this.tbiKojo_Iryohi_hoten_c23.Location = new System.Drawing.Point(464, 734);
             this.tbiKojo_Iryohi_hoten_c23.Name = "tbiKojo_Iryohi_hoten_c23";
-            this.tbiKojo_Iryohi_hoten_c23.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c23.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c23.TabIndex = 188;
             this.tbiKojo_Iryohi_hoten_c23.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c23.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -3544,23 +3544,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c24.Location = new System.Drawing.Point(40, 757);
             this.tbsKojo_Iryohi_name_c24.Name = "tbsKojo_Iryohi_name_c24";
-            this.tbsKojo_Iryohi_name_c24.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c24.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c24.TabIndex = 189;
             this.tbsKojo_Iryohi_name_c24.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c24
             // 
-            this.tbsKojo_Iryohi_byoin_name_c24.Location = new System.Drawing.Point(134, 757);
+            this.tbsKojo_Iryohi_byoin_name_c24.Location = new System.Drawing.Point(124, 757);
             this.tbsKojo_Iryohi_byoin_name_c24.Name = "tbsKojo_Iryohi_byoin_name_c24";
-            this.tbsKojo_Iryohi_byoin_name_c24.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c24.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c24.TabIndex = 190;
             this.tbsKojo_Iryohi_byoin_name_c24.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c24
             // 
-            this.chkKojo_Iryohi_shinryo_c24.Location = new System.Drawing.Point(270, 757);
+            this.chkKojo_Iryohi_shinryo_c24.Location = new System.Drawing.Point(238, 757);
             this.chkKojo_Iryohi_shinryo_c24.Name = "chkKojo_Iryohi_shinryo_c24";
-            this.chkKojo_Iryohi_shinryo_c24.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c24.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c24.TabIndex = 191;
             this.chkKojo_Iryohi_shinryo_c24.Text = "";
             this.chkKojo_Iryohi_shinryo_c24.UseVisualStyleBackColor = true;
@@ -3568,9 +3568,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c24
             // 
-            this.chkKojo_Iryohi_iyakuhin_c24.Location = new System.Drawing.Point(314, 757);
+            this.chkKojo_Iryohi_iyakuhin_c24.Location = new System.Drawing.Point(278, 757);
             this.chkKojo_Iryohi_iyakuhin_c24.Name = "chkKojo_Iryohi_iyakuhin_c24";
-            this.chkKojo_Iryohi_iyakuhin_c24.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c24.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c24.TabIndex = 192;
             this.chkKojo_Iryohi_iyakuhin_c24.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c24.UseVisualStyleBackColor = true;
@@ -3578,9 +3578,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c24
             // 
-            this.chkKojo_Iryohi_kaigo_c24.Location = new System.Drawing.Point(358, 757);
+            this.chkKojo_Iryohi_kaigo_c24.Location = new System.Drawing.Point(318, 757);
             this.chkKojo_Iryohi_kaigo_c24.Name = "chkKojo_Iryohi_kaigo_c24";
-            this.chkKojo_Iryohi_kaigo_c24.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c24.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c24.TabIndex = 193;
             this.chkKojo_Iryohi_kaigo_c24.Text = "";
             this.chkKojo_Iryohi_kaigo_c24.UseVisualStyleBackColor = true;
@@ -3588,9 +3588,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c24
             // 
-            this.chkKojo_Iryohi_sonota_c24.Location = new System.Drawing.Point(402, 757);
+            this.chkKojo_Iryohi_sonota_c24.Location = new System.Drawing.Point(358, 757);
             this.chkKojo_Iryohi_sonota_c24.Name = "chkKojo_Iryohi_sonota_c24";
-            this.chkKojo_Iryohi_sonota_c24.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c24.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c24.TabIndex = 194;
             this.chkKojo_Iryohi_sonota_c24.Text = "";
             this.chkKojo_Iryohi_sonota_c24.UseVisualStyleBackColor = true;
@@ -3598,18 +3598,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c24
             // 
-            this.tbiKojo_Iryohi_iryohi_c24.Location = new System.Drawing.Point(434, 757);
+            this.tbiKojo_Iryohi_iryohi_c24.Location = new System.Drawing.Point(388, 757);
             this.tbiKojo_Iryohi_iryohi_c24.Name = "tbiKojo_Iryohi_iryohi_c24";
-            this.tbiKojo_Iryohi_iryohi_c24.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c24.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c24.TabIndex = 195;
             this.tbiKojo_Iryohi_iryohi_c24.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c24.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c24
             // 
-            this.tbiKojo_Iryohi_hoten_c24.Location = new System.Drawing.Point(518, 757);
+            this.tbiKojo_Iryohi_hoten_c24.Location = new System.Drawing.Point(464, 757);
             this.tbiKojo_Iryohi_hoten_c24.Name = "tbiKojo_Iryohi_hoten_c24";
-            this.tbiKojo_Iryohi_hoten_c24.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c24.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c24.TabIndex = 196;
             this.tbiKojo_Iryohi_hoten_c24.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c24.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -3626,23 +3626,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c25.Location = new System.Drawing.Point(40, 780);
             this.tbsKojo_Iryohi_name_c25.Name = "tbsKojo_Iryohi_name_c25";
-            this.tbsKojo_Iryohi_name_c25.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c25.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c25.TabIndex = 197;
             this.tbsKojo_Iryohi_name_c25.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c25
             // 
-            this.tbsKojo_Iryohi_byoin_name_c25.Location = new System.Drawing.Point(134, 780);
+            this.tbsKojo_Iryohi_byoin_name_c25.Location = new System.Drawing.Point(124, 780);
             this.tbsKojo_Iryohi_byoin_name_c25.Name = "tbsKojo_Iryohi_byoin_name_c25";
-            this.tbsKojo_Iryohi_byoin_name_c25.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c25.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c25.TabIndex = 198;
             this.tbsKojo_Iryohi_byoin_name_c25.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c25
             // 
-            this.chkKojo_Iryohi_shinryo_c25.Location = new System.Drawing.Point(270, 780);
+            this.chkKojo_Iryohi_shinryo_c25.Location = new System.Drawing.Point(238, 780);
             this.chkKojo_Iryohi_shinryo_c25.Name = "chkKojo_Iryohi_shinryo_c25";
-            this.chkKojo_Iryohi_shinryo_c25.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c25.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c25.TabIndex = 199;
             this.chkKojo_Iryohi_shinryo_c25.Text = "";
             this.chkKojo_Iryohi_shinryo_c25.UseVisualStyleBackColor = true;
@@ -3650,9 +3650,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c25
             // 
-            this.chkKojo_Iryohi_iyakuhin_c25.Location = new System.Drawing.Point(314, 780);
+            this.chkKojo_Iryohi_iyakuhin_c25.Location = new System.Drawing.Point(278, 780);
             this.chkKojo_Iryohi_iyakuhin_c25.Name = "chkKojo_Iryohi_iyakuhin_c25";
-            this.chkKojo_Iryohi_iyakuhin_c25.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c25.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c25.TabIndex = 200;
             this.chkKojo_Iryohi_iyakuhin_c25.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c25.UseVisualStyleBackColor = true;
@@ -3660,9 +3660,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c25
             // 
-            this.chkKojo_Iryohi_kaigo_c25.Location = new System.Drawing.Point(358, 780);
+            this.chkKojo_Iryohi_kaigo_c25.Location = new System.Drawing.Point(318, 780);
             this.chkKojo_Iryohi_kaigo_c25.Name = "chkKojo_Iryohi_kaigo_c25";
-            this.chkKojo_Iryohi_kaigo_c25.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c25.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c25.TabIndex = 201;
             this.chkKojo_Iryohi_kaigo_c25.Text = "";
             this.chkKojo_Iryohi_kaigo_c25.UseVisualStyleBackColor = true;
@@ -3670,9 +3670,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c25
             // 
-            this.chkKojo_Iryohi_sonota_c25.Location = new System.Drawing.Point(402, 780);
+            this.chkKojo_Iryohi_sonota_c25.Location = new System.Drawing.Point(358, 780);
             this.chkKojo_Iryohi_sonota_c25.Name = "chkKojo_Iryohi_sonota_c25";
-            this.chkKojo_Iryohi_sonota_c25.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c25.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c25.TabIndex = 202;
             this.chkKojo_Iryohi_sonota_c25.Text = "";
             this.chkKojo_Iryohi_sonota_c25.UseVisualStyleBackColor = true;
@@ -3680,18 +3680,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c25
             // 
-            this.tbiKojo_Iryohi_iryohi_c25.Location = new System.Drawing.Point(434, 780);
+            this.tbiKojo_Iryohi_iryohi_c25.Location = new System.Drawing.Point(388, 780);
             this.tbiKojo_Iryohi_iryohi_c25.Name = "tbiKojo_Iryohi_iryohi_c25";
-            this.tbiKojo_Iryohi_iryohi_c25.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c25.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c25.TabIndex = 203;
             this.tbiKojo_Iryohi_iryohi_c25.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c25.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c25
             // 
-            this.tbiKojo_Iryohi_hoten_c25.Location = new System.Drawing.Point(518, 780);
+            this.tbiKojo_Iryohi_hoten_c25.Location = new System.Drawing.Point(464, 780);
             this.tbiKojo_Iryohi_hoten_c25.Name = "tbiKojo_Iryohi_hoten_c25";
-            this.tbiKojo_Iryohi_hoten_c25.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c25.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c25.TabIndex = 204;
             this.tbiKojo_Iryohi_hoten_c25.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c25.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -3708,23 +3708,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c26.Location = new System.Drawing.Point(40, 803);
             this.tbsKojo_Iryohi_name_c26.Name = "tbsKojo_Iryohi_name_c26";
-            this.tbsKojo_Iryohi_name_c26.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c26.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c26.TabIndex = 205;
             this.tbsKojo_Iryohi_name_c26.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c26
             // 
-            this.tbsKojo_Iryohi_byoin_name_c26.Location = new System.Drawing.Point(134, 803);
+            this.tbsKojo_Iryohi_byoin_name_c26.Location = new System.Drawing.Point(124, 803);
             this.tbsKojo_Iryohi_byoin_name_c26.Name = "tbsKojo_Iryohi_byoin_name_c26";
-            this.tbsKojo_Iryohi_byoin_name_c26.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c26.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c26.TabIndex = 206;
             this.tbsKojo_Iryohi_byoin_name_c26.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c26
             // 
-            this.chkKojo_Iryohi_shinryo_c26.Location = new System.Drawing.Point(270, 803);
+            this.chkKojo_Iryohi_shinryo_c26.Location = new System.Drawing.Point(238, 803);
             this.chkKojo_Iryohi_shinryo_c26.Name = "chkKojo_Iryohi_shinryo_c26";
-            this.chkKojo_Iryohi_shinryo_c26.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c26.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c26.TabIndex = 207;
             this.chkKojo_Iryohi_shinryo_c26.Text = "";
             this.chkKojo_Iryohi_shinryo_c26.UseVisualStyleBackColor = true;
@@ -3732,9 +3732,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c26
             // 
-            this.chkKojo_Iryohi_iyakuhin_c26.Location = new System.Drawing.Point(314, 803);
+            this.chkKojo_Iryohi_iyakuhin_c26.Location = new System.Drawing.Point(278, 803);
             this.chkKojo_Iryohi_iyakuhin_c26.Name = "chkKojo_Iryohi_iyakuhin_c26";
-            this.chkKojo_Iryohi_iyakuhin_c26.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c26.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c26.TabIndex = 208;
             this.chkKojo_Iryohi_iyakuhin_c26.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c26.UseVisualStyleBackColor = true;
@@ -3742,9 +3742,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c26
             // 
-            this.chkKojo_Iryohi_kaigo_c26.Location = new System.Drawing.Point(358, 803);
+            this.chkKojo_Iryohi_kaigo_c26.Location = new System.Drawing.Point(318, 803);
             this.chkKojo_Iryohi_kaigo_c26.Name = "chkKojo_Iryohi_kaigo_c26";
-            this.chkKojo_Iryohi_kaigo_c26.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c26.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c26.TabIndex = 209;
             this.chkKojo_Iryohi_kaigo_c26.Text = "";
             this.chkKojo_Iryohi_kaigo_c26.UseVisualStyleBackColor = true;
@@ -3752,9 +3752,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c26
             // 
-            this.chkKojo_Iryohi_sonota_c26.Location = new System.Drawing.Point(402, 803);
+            this.chkKojo_Iryohi_sonota_c26.Location = new System.Drawing.Point(358, 803);
             this.chkKojo_Iryohi_sonota_c26.Name = "chkKojo_Iryohi_sonota_c26";
-            this.chkKojo_Iryohi_sonota_c26.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c26.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c26.TabIndex = 210;
             this.chkKojo_Iryohi_sonota_c26.Text = "";
             this.chkKojo_Iryohi_sonota_c26.UseVisualStyleBackColor = true;
@@ -3762,18 +3762,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c26
             // 
-            this.tbiKojo_Iryohi_iryohi_c26.Location = new System.Drawing.Point(434, 803);
+            this.tbiKojo_Iryohi_iryohi_c26.Location = new System.Drawing.Point(388, 803);
             this.tbiKojo_Iryohi_iryohi_c26.Name = "tbiKojo_Iryohi_iryohi_c26";
-            this.tbiKojo_Iryohi_iryohi_c26.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c26.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c26.TabIndex = 211;
             this.tbiKojo_Iryohi_iryohi_c26.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c26.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c26
             // 
-            this.tbiKojo_Iryohi_hoten_c26.Location = new System.Drawing.Point(518, 803);
+            this.tbiKojo_Iryohi_hoten_c26.Location = new System.Drawing.Point(464, 803);
             this.tbiKojo_Iryohi_hoten_c26.Name = "tbiKojo_Iryohi_hoten_c26";
-            this.tbiKojo_Iryohi_hoten_c26.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c26.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c26.TabIndex = 212;
             this.tbiKojo_Iryohi_hoten_c26.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c26.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -3790,23 +3790,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c27.Location = new System.Drawing.Point(40, 826);
             this.tbsKojo_Iryohi_name_c27.Name = "tbsKojo_Iryohi_name_c27";
-            this.tbsKojo_Iryohi_name_c27.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c27.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c27.TabIndex = 213;
             this.tbsKojo_Iryohi_name_c27.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c27
             // 
-            this.tbsKojo_Iryohi_byoin_name_c27.Location = new System.Drawing.Point(134, 826);
+            this.tbsKojo_Iryohi_byoin_name_c27.Location = new System.Drawing.Point(124, 826);
             this.tbsKojo_Iryohi_byoin_name_c27.Name = "tbsKojo_Iryohi_byoin_name_c27";
-            this.tbsKojo_Iryohi_byoin_name_c27.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c27.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c27.TabIndex = 214;
             this.tbsKojo_Iryohi_byoin_name_c27.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c27
             // 
-            this.chkKojo_Iryohi_shinryo_c27.Location = new System.Drawing.Point(270, 826);
+            this.chkKojo_Iryohi_shinryo_c27.Location = new System.Drawing.Point(238, 826);
             this.chkKojo_Iryohi_shinryo_c27.Name = "chkKojo_Iryohi_shinryo_c27";
-            this.chkKojo_Iryohi_shinryo_c27.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c27.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c27.TabIndex = 215;
             this.chkKojo_Iryohi_shinryo_c27.Text = "";
             this.chkKojo_Iryohi_shinryo_c27.UseVisualStyleBackColor = true;
@@ -3814,9 +3814,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c27
             // 
-            this.chkKojo_Iryohi_iyakuhin_c27.Location = new System.Drawing.Point(314, 826);
+            this.chkKojo_Iryohi_iyakuhin_c27.Location = new System.Drawing.Point(278, 826);
             this.chkKojo_Iryohi_iyakuhin_c27.Name = "chkKojo_Iryohi_iyakuhin_c27";
-            this.chkKojo_Iryohi_iyakuhin_c27.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c27.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c27.TabIndex = 216;
             this.chkKojo_Iryohi_iyakuhin_c27.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c27.UseVisualStyleBackColor = true;
@@ -3824,9 +3824,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c27
             // 
-            this.chkKojo_Iryohi_kaigo_c27.Location = new System.Drawing.Point(358, 826);
+            this.chkKojo_Iryohi_kaigo_c27.Location = new System.Drawing.Point(318, 826);
             this.chkKojo_Iryohi_kaigo_c27.Name = "chkKojo_Iryohi_kaigo_c27";
-            this.chkKojo_Iryohi_kaigo_c27.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c27.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c27.TabIndex = 217;
             this.chkKojo_Iryohi_kaigo_c27.Text = "";
             this.chkKojo_Iryohi_kaigo_c27.UseVisualStyleBackColor = true;
@@ -3834,9 +3834,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c27
             // 
-            this.chkKojo_Iryohi_sonota_c27.Location = new System.Drawing.Point(402, 826);
+            this.chkKojo_Iryohi_sonota_c27.Location = new System.Drawing.Point(358, 826);
             this.chkKojo_Iryohi_sonota_c27.Name = "chkKojo_Iryohi_sonota_c27";
-            this.chkKojo_Iryohi_sonota_c27.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c27.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c27.TabIndex = 218;
             this.chkKojo_Iryohi_sonota_c27.Text = "";
             this.chkKojo_Iryohi_sonota_c27.UseVisualStyleBackColor = true;
@@ -3844,18 +3844,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c27
             // 
-            this.tbiKojo_Iryohi_iryohi_c27.Location = new System.Drawing.Point(434, 826);
+            this.tbiKojo_Iryohi_iryohi_c27.Location = new System.Drawing.Point(388, 826);
             this.tbiKojo_Iryohi_iryohi_c27.Name = "tbiKojo_Iryohi_iryohi_c27";
-            this.tbiKojo_Iryohi_iryohi_c27.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c27.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c27.TabIndex = 219;
             this.tbiKojo_Iryohi_iryohi_c27.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c27.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c27
             // 
-            this.tbiKojo_Iryohi_hoten_c27.Location = new System.Drawing.Point(518, 826);
+            this.tbiKojo_Iryohi_hoten_c27.Location = new System.Drawing.Point(464, 826);
             this.tbiKojo_Iryohi_hoten_c27.Name = "tbiKojo_Iryohi_hoten_c27";
-            this.tbiKojo_Iryohi_hoten_c27.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c27.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c27.TabIndex = 220;
             this.tbiKojo_Iryohi_hoten_c27.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c27.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -3872,23 +3872,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c28.Location = new System.Drawing.Point(40, 849);
             this.tbsKojo_Iryohi_name_c28.Name = "tbsKojo_Iryohi_name_c28";
-            this.tbsKojo_Iryohi_name_c28.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c28.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c28.TabIndex = 221;
             this.tbsKojo_Iryohi_name_c28.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c28
             // 
-            this.tbsKojo_Iryohi_byoin_name_c28.Location = new System.Drawing.Point(134, 849);
+            this.tbsKojo_Iryohi_byoin_name_c28.Location = new System.Drawing.Point(124, 849);
             this.tbsKojo_Iryohi_byoin_name_c28.Name = "tbsKojo_Iryohi_byoin_name_c28";
-            this.tbsKojo_Iryohi_byoin_name_c28.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c28.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c28.TabIndex = 222;
             this.tbsKojo_Iryohi_byoin_name_c28.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c28
             // 
-            this.chkKojo_Iryohi_shinryo_c28.Location = new System.Drawing.Point(270, 849);
+            this.chkKojo_Iryohi_shinryo_c28.Location = new System.Drawing.Point(238, 849);
             this.chkKojo_Iryohi_shinryo_c28.Name = "chkKojo_Iryohi_shinryo_c28";
-            this.chkKojo_Iryohi_shinryo_c28.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c28.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c28.TabIndex = 223;
             this.chkKojo_Iryohi_shinryo_c28.Text = "";
             this.chkKojo_Iryohi_shinryo_c28.UseVisualStyleBackColor = true;
@@ -3896,9 +3896,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c28
             // 
-            this.chkKojo_Iryohi_iyakuhin_c28.Location = new System.Drawing.Point(314, 849);
+            this.chkKojo_Iryohi_iyakuhin_c28.Location = new System.Drawing.Point(278, 849);
             this.chkKojo_Iryohi_iyakuhin_c28.Name = "chkKojo_Iryohi_iyakuhin_c28";
-            this.chkKojo_Iryohi_iyakuhin_c28.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c28.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c28.TabIndex = 224;
             this.chkKojo_Iryohi_iyakuhin_c28.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c28.UseVisualStyleBackColor = true;
@@ -3906,9 +3906,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c28
             // 
-            this.chkKojo_Iryohi_kaigo_c28.Location = new System.Drawing.Point(358, 849);
+            this.chkKojo_Iryohi_kaigo_c28.Location = new System.Drawing.Point(318, 849);
             this.chkKojo_Iryohi_kaigo_c28.Name = "chkKojo_Iryohi_kaigo_c28";
-            this.chkKojo_Iryohi_kaigo_c28.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c28.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c28.TabIndex = 225;
             this.chkKojo_Iryohi_kaigo_c28.Text = "";
             this.chkKojo_Iryohi_kaigo_c28.UseVisualStyleBackColor = true;
@@ -3916,9 +3916,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c28
             // 
-            this.chkKojo_Iryohi_sonota_c28.Location = new System.Drawing.Point(402, 849);
+            this.chkKojo_Iryohi_sonota_c28.Location = new System.Drawing.Point(358, 849);
             this.chkKojo_Iryohi_sonota_c28.Name = "chkKojo_Iryohi_sonota_c28";
-            this.chkKojo_Iryohi_sonota_c28.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c28.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c28.TabIndex = 226;
             this.chkKojo_Iryohi_sonota_c28.Text = "";
             this.chkKojo_Iryohi_sonota_c28.UseVisualStyleBackColor = true;
@@ -3926,18 +3926,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c28
             // 
-            this.tbiKojo_Iryohi_iryohi_c28.Location = new System.Drawing.Point(434, 849);
+            this.tbiKojo_Iryohi_iryohi_c28.Location = new System.Drawing.Point(388, 849);
             this.tbiKojo_Iryohi_iryohi_c28.Name = "tbiKojo_Iryohi_iryohi_c28";
-            this.tbiKojo_Iryohi_iryohi_c28.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c28.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c28.TabIndex = 227;
             this.tbiKojo_Iryohi_iryohi_c28.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c28.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c28
             // 
-            this.tbiKojo_Iryohi_hoten_c28.Location = new System.Drawing.Point(518, 849);
+            this.tbiKojo_Iryohi_hoten_c28.Location = new System.Drawing.Point(464, 849);
             this.tbiKojo_Iryohi_hoten_c28.Name = "tbiKojo_Iryohi_hoten_c28";
-            this.tbiKojo_Iryohi_hoten_c28.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c28.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c28.TabIndex = 228;
             this.tbiKojo_Iryohi_hoten_c28.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c28.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -3954,23 +3954,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c29.Location = new System.Drawing.Point(40, 872);
             this.tbsKojo_Iryohi_name_c29.Name = "tbsKojo_Iryohi_name_c29";
-            this.tbsKojo_Iryohi_name_c29.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c29.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c29.TabIndex = 229;
             this.tbsKojo_Iryohi_name_c29.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c29
             // 
-            this.tbsKojo_Iryohi_byoin_name_c29.Location = new System.Drawing.Point(134, 872);
+            this.tbsKojo_Iryohi_byoin_name_c29.Location = new System.Drawing.Point(124, 872);
             this.tbsKojo_Iryohi_byoin_name_c29.Name = "tbsKojo_Iryohi_byoin_name_c29";
-            this.tbsKojo_Iryohi_byoin_name_c29.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c29.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c29.TabIndex = 230;
             this.tbsKojo_Iryohi_byoin_name_c29.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c29
             // 
-            this.chkKojo_Iryohi_shinryo_c29.Location = new System.Drawing.Point(270, 872);
+            this.chkKojo_Iryohi_shinryo_c29.Location = new System.Drawing.Point(238, 872);
             this.chkKojo_Iryohi_shinryo_c29.Name = "chkKojo_Iryohi_shinryo_c29";
-            this.chkKojo_Iryohi_shinryo_c29.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c29.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c29.TabIndex = 231;
             this.chkKojo_Iryohi_shinryo_c29.Text = "";
             this.chkKojo_Iryohi_shinryo_c29.UseVisualStyleBackColor = true;
@@ -3978,9 +3978,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c29
             // 
-            this.chkKojo_Iryohi_iyakuhin_c29.Location = new System.Drawing.Point(314, 872);
+            this.chkKojo_Iryohi_iyakuhin_c29.Location = new System.Drawing.Point(278, 872);
             this.chkKojo_Iryohi_iyakuhin_c29.Name = "chkKojo_Iryohi_iyakuhin_c29";
-            this.chkKojo_Iryohi_iyakuhin_c29.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c29.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c29.TabIndex = 232;
             this.chkKojo_Iryohi_iyakuhin_c29.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c29.UseVisualStyleBackColor = true;
@@ -3988,9 +3988,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c29
             // 
-            this.chkKojo_Iryohi_kaigo_c29.Location = new System.Drawing.Point(358, 872);
+            this.chkKojo_Iryohi_kaigo_c29.Location = new System.Drawing.Point(318, 872);
             this.chkKojo_Iryohi_kaigo_c29.Name = "chkKojo_Iryohi_kaigo_c29";
-            this.chkKojo_Iryohi_kaigo_c29.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c29.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c29.TabIndex = 233;
             this.chkKojo_Iryohi_kaigo_c29.Text = "";
             this.chkKojo_Iryohi_kaigo_c29.UseVisualStyleBackColor = true;
@@ -3998,9 +3998,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c29
             // 
-            this.chkKojo_Iryohi_sonota_c29.Location = new System.Drawing.Point(402, 872);
+            this.chkKojo_Iryohi_sonota_c29.Location = new System.Drawing.Point(358, 872);
             this.chkKojo_Iryohi_sonota_c29.Name = "chkKojo_Iryohi_sonota_c29";
-            this.chkKojo_Iryohi_sonota_c29.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c29.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c29.TabIndex = 234;
             this.chkKojo_Iryohi_sonota_c29.Text = "";
             this.chkKojo_Iryohi_sonota_c29.UseVisualStyleBackColor = true;
@@ -4008,18 +4008,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c29
             // 
-            this.tbiKojo_Iryohi_iryohi_c29.Location = new System.Drawing.Point(434, 872);
+            this.tbiKojo_Iryohi_iryohi_c29.Location = new System.Drawing.Point(388, 872);
             this.tbiKojo_Iryohi_iryohi_c29.Name = "tbiKojo_Iryohi_iryohi_c29";
-            this.tbiKojo_Iryohi_iryohi_c29.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c29.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c29.TabIndex = 235;
             this.tbiKojo_Iryohi_iryohi_c29.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c29.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c29
             // 
-            this.tbiKojo_Iryohi_hoten_c29.Location = new System.Drawing.Point(518, 872);
+            this.tbiKojo_Iryohi_hoten_c29.Location = new System.Drawing.Point(464, 872);
             this.tbiKojo_Iryohi_hoten_c29.Name = "tbiKojo_Iryohi_hoten_c29";
-            this.tbiKojo_Iryohi_hoten_c29.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c29.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c29.TabIndex = 236;
             this.tbiKojo_Iryohi_hoten_c29.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c29.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -4036,23 +4036,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c30.Location = new System.Drawing.Point(40, 895);
             this.tbsKojo_Iryohi_name_c30.Name = "tbsKojo_Iryohi_name_c30";
-            this.tbsKojo_Iryohi_name_c30.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c30.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c30.TabIndex = 237;
             this.tbsKojo_Iryohi_name_c30.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c30
             // 
-            this.tbsKojo_Iryohi_byoin_name_c30.Location = new System.Drawing.Point(134, 895);
+            this.tbsKojo_Iryohi_byoin_name_c30.Location = new System.Drawing.Point(124, 895);
             this.tbsKojo_Iryohi_byoin_name_c30.Name = "tbsKojo_Iryohi_byoin_name_c30";
-            this.tbsKojo_Iryohi_byoin_name_c30.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c30.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c30.TabIndex = 238;
             this.tbsKojo_Iryohi_byoin_name_c30.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c30
             // 
-            this.chkKojo_Iryohi_shinryo_c30.Location = new System.Drawing.Point(270, 895);
+            this.chkKojo_Iryohi_shinryo_c30.Location = new System.Drawing.Point(238, 895);
             this.chkKojo_Iryohi_shinryo_c30.Name = "chkKojo_Iryohi_shinryo_c30";
-            this.chkKojo_Iryohi_shinryo_c30.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c30.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c30.TabIndex = 239;
             this.chkKojo_Iryohi_shinryo_c30.Text = "";
             this.chkKojo_Iryohi_shinryo_c30.UseVisualStyleBackColor = true;
@@ -4060,9 +4060,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c30
             // 
-            this.chkKojo_Iryohi_iyakuhin_c30.Location = new System.Drawing.Point(314, 895);
+            this.chkKojo_Iryohi_iyakuhin_c30.Location = new System.Drawing.Point(278, 895);
             this.chkKojo_Iryohi_iyakuhin_c30.Name = "chkKojo_Iryohi_iyakuhin_c30";
-            this.chkKojo_Iryohi_iyakuhin_c30.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c30.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c30.TabIndex = 240;
             this.chkKojo_Iryohi_iyakuhin_c30.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c30.UseVisualStyleBackColor = true;
@@ -4070,9 +4070,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c30
             // 
-            this.chkKojo_Iryohi_kaigo_c30.Location = new System.Drawing.Point(358, 895);
+            this.chkKojo_Iryohi_kaigo_c30.Location = new System.Drawing.Point(318, 895);
             this.chkKojo_Iryohi_kaigo_c30.Name = "chkKojo_Iryohi_kaigo_c30";
-            this.chkKojo_Iryohi_kaigo_c30.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c30.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c30.TabIndex = 241;
             this.chkKojo_Iryohi_kaigo_c30.Text = "";
             this.chkKojo_Iryohi_kaigo_c30.UseVisualStyleBackColor = true;
@@ -4080,9 +4080,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c30
             // 
-            this.chkKojo_Iryohi_sonota_c30.Location = new System.Drawing.Point(402, 895);
+            this.chkKojo_Iryohi_sonota_c30.Location = new System.Drawing.Point(358, 895);
             this.chkKojo_Iryohi_sonota_c30.Name = "chkKojo_Iryohi_sonota_c30";
-            this.chkKojo_Iryohi_sonota_c30.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c30.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c30.TabIndex = 242;
             this.chkKojo_Iryohi_sonota_c30.Text = "";
             this.chkKojo_Iryohi_sonota_c30.UseVisualStyleBackColor = true;
@@ -4090,18 +4090,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c30
             // 
-            this.tbiKojo_Iryohi_iryohi_c30.Location = new System.Drawing.Point(434, 895);
+            this.tbiKojo_Iryohi_iryohi_c30.Location = new System.Drawing.Point(388, 895);
             this.tbiKojo_Iryohi_iryohi_c30.Name = "tbiKojo_Iryohi_iryohi_c30";
-            this.tbiKojo_Iryohi_iryohi_c30.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c30.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c30.TabIndex = 243;
             this.tbiKojo_Iryohi_iryohi_c30.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c30.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c30
             // 
-            this.tbiKojo_Iryohi_hoten_c30.Location = new System.Drawing.Point(518, 895);
+            this.tbiKojo_Iryohi_hoten_c30.Location = new System.Drawing.Point(464, 895);
             this.tbiKojo_Iryohi_hoten_c30.Name = "tbiKojo_Iryohi_hoten_c30";
-            this.tbiKojo_Iryohi_hoten_c30.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c30.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c30.TabIndex = 244;
             this.tbiKojo_Iryohi_hoten_c30.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c30.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -4118,23 +4118,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c31.Location = new System.Drawing.Point(40, 918);
             this.tbsKojo_Iryohi_name_c31.Name = "tbsKojo_Iryohi_name_c31";
-            this.tbsKojo_Iryohi_name_c31.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c31.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c31.TabIndex = 245;
             this.tbsKojo_Iryohi_name_c31.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c31
             // 
-            this.tbsKojo_Iryohi_byoin_name_c31.Location = new System.Drawing.Point(134, 918);
+            this.tbsKojo_Iryohi_byoin_name_c31.Location = new System.Drawing.Point(124, 918);
             this.tbsKojo_Iryohi_byoin_name_c31.Name = "tbsKojo_Iryohi_byoin_name_c31";
-            this.tbsKojo_Iryohi_byoin_name_c31.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c31.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c31.TabIndex = 246;
             this.tbsKojo_Iryohi_byoin_name_c31.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c31
             // 
-            this.chkKojo_Iryohi_shinryo_c31.Location = new System.Drawing.Point(270, 918);
+            this.chkKojo_Iryohi_shinryo_c31.Location = new System.Drawing.Point(238, 918);
             this.chkKojo_Iryohi_shinryo_c31.Name = "chkKojo_Iryohi_shinryo_c31";
-            this.chkKojo_Iryohi_shinryo_c31.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c31.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c31.TabIndex = 247;
             this.chkKojo_Iryohi_shinryo_c31.Text = "";
             this.chkKojo_Iryohi_shinryo_c31.UseVisualStyleBackColor = true;
@@ -4142,9 +4142,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c31
             // 
-            this.chkKojo_Iryohi_iyakuhin_c31.Location = new System.Drawing.Point(314, 918);
+            this.chkKojo_Iryohi_iyakuhin_c31.Location = new System.Drawing.Point(278, 918);
             this.chkKojo_Iryohi_iyakuhin_c31.Name = "chkKojo_Iryohi_iyakuhin_c31";
-            this.chkKojo_Iryohi_iyakuhin_c31.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c31.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c31.TabIndex = 248;
             this.chkKojo_Iryohi_iyakuhin_c31.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c31.UseVisualStyleBackColor = true;
@@ -4152,9 +4152,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c31
             // 
-            this.chkKojo_Iryohi_kaigo_c31.Location = new System.Drawing.Point(358, 918);
+            this.chkKojo_Iryohi_kaigo_c31.Location = new System.Drawing.Point(318, 918);
             this.chkKojo_Iryohi_kaigo_c31.Name = "chkKojo_Iryohi_kaigo_c31";
-            this.chkKojo_Iryohi_kaigo_c31.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c31.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c31.TabIndex = 249;
             this.chkKojo_Iryohi_kaigo_c31.Text = "";
             this.chkKojo_Iryohi_kaigo_c31.UseVisualStyleBackColor = true;
@@ -4162,9 +4162,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c31
             // 
-            this.chkKojo_Iryohi_sonota_c31.Location = new System.Drawing.Point(402, 918);
+            this.chkKojo_Iryohi_sonota_c31.Location = new System.Drawing.Point(358, 918);
             this.chkKojo_Iryohi_sonota_c31.Name = "chkKojo_Iryohi_sonota_c31";
-            this.chkKojo_Iryohi_sonota_c31.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c31.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c31.TabIndex = 250;
             this.chkKojo_Iryohi_sonota_c31.Text = "";
             this.chkKojo_Iryohi_sonota_c31.UseVisualStyleBackColor = true;
@@ -4172,18 +4172,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c31
             // 
-            this.tbiKojo_Iryohi_iryohi_c31.Location = new System.Drawing.Point(434, 918);
+            this.tbiKojo_Iryohi_iryohi_c31.Location = new System.Drawing.Point(388, 918);
             this.tbiKojo_Iryohi_iryohi_c31.Name = "tbiKojo_Iryohi_iryohi_c31";
-            this.tbiKojo_Iryohi_iryohi_c31.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c31.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c31.TabIndex = 251;
             this.tbiKojo_Iryohi_iryohi_c31.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c31.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c31
             // 
-            this.tbiKojo_Iryohi_hoten_c31.Location = new System.Drawing.Point(518, 918);
+            this.tbiKojo_Iryohi_hoten_c31.Location = new System.Drawing.Point(464, 918);
             this.tbiKojo_Iryohi_hoten_c31.Name = "tbiKojo_Iryohi_hoten_c31";
-            this.tbiKojo_Iryohi_hoten_c31.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c31.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c31.TabIndex = 252;
             this.tbiKojo_Iryohi_hoten_c31.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c31.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -4200,23 +4200,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c32.Location = new System.Drawing.Point(40, 941);
             this.tbsKojo_Iryohi_name_c32.Name = "tbsKojo_Iryohi_name_c32";
-            this.tbsKojo_Iryohi_name_c32.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c32.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c32.TabIndex = 253;
             this.tbsKojo_Iryohi_name_c32.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c32
             // 
-            this.tbsKojo_Iryohi_byoin_name_c32.Location = new System.Drawing.Point(134, 941);
+            this.tbsKojo_Iryohi_byoin_name_c32.Location = new System.Drawing.Point(124, 941);
             this.tbsKojo_Iryohi_byoin_name_c32.Name = "tbsKojo_Iryohi_byoin_name_c32";
-            this.tbsKojo_Iryohi_byoin_name_c32.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c32.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c32.TabIndex = 254;
             this.tbsKojo_Iryohi_byoin_name_c32.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c32
             // 
-            this.chkKojo_Iryohi_shinryo_c32.Location = new System.Drawing.Point(270, 941);
+            this.chkKojo_Iryohi_shinryo_c32.Location = new System.Drawing.Point(238, 941);
             this.chkKojo_Iryohi_shinryo_c32.Name = "chkKojo_Iryohi_shinryo_c32";
-            this.chkKojo_Iryohi_shinryo_c32.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c32.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c32.TabIndex = 255;
             this.chkKojo_Iryohi_shinryo_c32.Text = "";
             this.chkKojo_Iryohi_shinryo_c32.UseVisualStyleBackColor = true;
@@ -4224,9 +4224,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c32
             // 
-            this.chkKojo_Iryohi_iyakuhin_c32.Location = new System.Drawing.Point(314, 941);
+            this.chkKojo_Iryohi_iyakuhin_c32.Location = new System.Drawing.Point(278, 941);
             this.chkKojo_Iryohi_iyakuhin_c32.Name = "chkKojo_Iryohi_iyakuhin_c32";
-            this.chkKojo_Iryohi_iyakuhin_c32.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c32.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c32.TabIndex = 256;
             this.chkKojo_Iryohi_iyakuhin_c32.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c32.UseVisualStyleBackColor = true;
@@ -4234,9 +4234,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c32
             // 
-            this.chkKojo_Iryohi_kaigo_c32.Location = new System.Drawing.Point(358, 941);
+            this.chkKojo_Iryohi_kaigo_c32.Location = new System.Drawing.Point(318, 941);
             this.chkKojo_Iryohi_kaigo_c32.Name = "chkKojo_Iryohi_kaigo_c32";
-            this.chkKojo_Iryohi_kaigo_c32.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c32.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c32.TabIndex = 257;
             this.chkKojo_Iryohi_kaigo_c32.Text = "";
             this.chkKojo_Iryohi_kaigo_c32.UseVisualStyleBackColor = true;
@@ -4244,9 +4244,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c32
             // 
-            this.chkKojo_Iryohi_sonota_c32.Location = new System.Drawing.Point(402, 941);
+            this.chkKojo_Iryohi_sonota_c32.Location = new System.Drawing.Point(358, 941);
             this.chkKojo_Iryohi_sonota_c32.Name = "chkKojo_Iryohi_sonota_c32";
-            this.chkKojo_Iryohi_sonota_c32.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c32.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c32.TabIndex = 258;
             this.chkKojo_Iryohi_sonota_c32.Text = "";
             this.chkKojo_Iryohi_sonota_c32.UseVisualStyleBackColor = true;
@@ -4254,18 +4254,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c32
             // 
-            this.tbiKojo_Iryohi_iryohi_c32.Location = new System.Drawing.Point(434, 941);
+            this.tbiKojo_Iryohi_iryohi_c32.Location = new System.Drawing.Point(388, 941);
             this.tbiKojo_Iryohi_iryohi_c32.Name = "tbiKojo_Iryohi_iryohi_c32";
-            this.tbiKojo_Iryohi_iryohi_c32.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c32.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c32.TabIndex = 259;
             this.tbiKojo_Iryohi_iryohi_c32.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c32.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c32
             // 
-            this.tbiKojo_Iryohi_hoten_c32.Location = new System.Drawing.Point(518, 941);
+            this.tbiKojo_Iryohi_hoten_c32.Location = new System.Drawing.Point(464, 941);
             this.tbiKojo_Iryohi_hoten_c32.Name = "tbiKojo_Iryohi_hoten_c32";
-            this.tbiKojo_Iryohi_hoten_c32.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c32.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c32.TabIndex = 260;
             this.tbiKojo_Iryohi_hoten_c32.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c32.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -4282,23 +4282,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c33.Location = new System.Drawing.Point(40, 964);
             this.tbsKojo_Iryohi_name_c33.Name = "tbsKojo_Iryohi_name_c33";
-            this.tbsKojo_Iryohi_name_c33.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c33.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c33.TabIndex = 261;
             this.tbsKojo_Iryohi_name_c33.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c33
             // 
-            this.tbsKojo_Iryohi_byoin_name_c33.Location = new System.Drawing.Point(134, 964);
+            this.tbsKojo_Iryohi_byoin_name_c33.Location = new System.Drawing.Point(124, 964);
             this.tbsKojo_Iryohi_byoin_name_c33.Name = "tbsKojo_Iryohi_byoin_name_c33";
-            this.tbsKojo_Iryohi_byoin_name_c33.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c33.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c33.TabIndex = 262;
             this.tbsKojo_Iryohi_byoin_name_c33.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c33
             // 
-            this.chkKojo_Iryohi_shinryo_c33.Location = new System.Drawing.Point(270, 964);
+            this.chkKojo_Iryohi_shinryo_c33.Location = new System.Drawing.Point(238, 964);
             this.chkKojo_Iryohi_shinryo_c33.Name = "chkKojo_Iryohi_shinryo_c33";
-            this.chkKojo_Iryohi_shinryo_c33.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c33.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c33.TabIndex = 263;
             this.chkKojo_Iryohi_shinryo_c33.Text = "";
             this.chkKojo_Iryohi_shinryo_c33.UseVisualStyleBackColor = true;
@@ -4306,9 +4306,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c33
             // 
-            this.chkKojo_Iryohi_iyakuhin_c33.Location = new System.Drawing.Point(314, 964);
+            this.chkKojo_Iryohi_iyakuhin_c33.Location = new System.Drawing.Point(278, 964);
             this.chkKojo_Iryohi_iyakuhin_c33.Name = "chkKojo_Iryohi_iyakuhin_c33";
-            this.chkKojo_Iryohi_iyakuhin_c33.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c33.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c33.TabIndex = 264;
             this.chkKojo_Iryohi_iyakuhin_c33.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c33.UseVisualStyleBackColor = true;
@@ -4316,9 +4316,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c33
             // 
-            this.chkKojo_Iryohi_kaigo_c33.Location = new System.Drawing.Point(358, 964);
+            this.chkKojo_Iryohi_kaigo_c33.Location = new System.Drawing.Point(318, 964);
             this.chkKojo_Iryohi_kaigo_c33.Name = "chkKojo_Iryohi_kaigo_c33";
-            this.chkKojo_Iryohi_kaigo_c33.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c33.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c33.TabIndex = 265;
             this.chkKojo_Iryohi_kaigo_c33.Text = "";
             this.chkKojo_Iryohi_kaigo_c33.UseVisualStyleBackColor = true;
@@ -4326,9 +4326,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c33
             // 
-            this.chkKojo_Iryohi_sonota_c33.Location = new System.Drawing.Point(402, 964);
+            this.chkKojo_Iryohi_sonota_c33.Location = new System.Drawing.Point(358, 964);
             this.chkKojo_Iryohi_sonota_c33.Name = "chkKojo_Iryohi_sonota_c33";
-            this.chkKojo_Iryohi_sonota_c33.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c33.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c33.TabIndex = 266;
             this.chkKojo_Iryohi_sonota_c33.Text = "";
             this.chkKojo_Iryohi_sonota_c33.UseVisualStyleBackColor = true;
@@ -4336,18 +4336,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c33
             // 
-            this.tbiKojo_Iryohi_iryohi_c33.Location = new System.Drawing.Point(434, 964);
+            this.tbiKojo_Iryohi_iryohi_c33.Location = new System.Drawing.Point(388, 964);
             this.tbiKojo_Iryohi_iryohi_c33.Name = "tbiKojo_Iryohi_iryohi_c33";
-            this.tbiKojo_Iryohi_iryohi_c33.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c33.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c33.TabIndex = 267;
             this.tbiKojo_Iryohi_iryohi_c33.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c33.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c33
             // 
-            this.tbiKojo_Iryohi_hoten_c33.Location = new System.Drawing.Point(518, 964);
+            this.tbiKojo_Iryohi_hoten_c33.Location = new System.Drawing.Point(464, 964);
             this.tbiKojo_Iryohi_hoten_c33.Name = "tbiKojo_Iryohi_hoten_c33";
-            this.tbiKojo_Iryohi_hoten_c33.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c33.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c33.TabIndex = 268;
             this.tbiKojo_Iryohi_hoten_c33.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c33.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -4364,23 +4364,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c34.Location = new System.Drawing.Point(40, 987);
             this.tbsKojo_Iryohi_name_c34.Name = "tbsKojo_Iryohi_name_c34";
-            this.tbsKojo_Iryohi_name_c34.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c34.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c34.TabIndex = 269;
             this.tbsKojo_Iryohi_name_c34.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c34
             // 
-            this.tbsKojo_Iryohi_byoin_name_c34.Location = new System.Drawing.Point(134, 987);
+            this.tbsKojo_Iryohi_byoin_name_c34.Location = new System.Drawing.Point(124, 987);
             this.tbsKojo_Iryohi_byoin_name_c34.Name = "tbsKojo_Iryohi_byoin_name_c34";
-            this.tbsKojo_Iryohi_byoin_name_c34.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c34.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c34.TabIndex = 270;
             this.tbsKojo_Iryohi_byoin_name_c34.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c34
             // 
-            this.chkKojo_Iryohi_shinryo_c34.Location = new System.Drawing.Point(270, 987);
+            this.chkKojo_Iryohi_shinryo_c34.Location = new System.Drawing.Point(238, 987);
             this.chkKojo_Iryohi_shinryo_c34.Name = "chkKojo_Iryohi_shinryo_c34";
-            this.chkKojo_Iryohi_shinryo_c34.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c34.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c34.TabIndex = 271;
             this.chkKojo_Iryohi_shinryo_c34.Text = "";
             this.chkKojo_Iryohi_shinryo_c34.UseVisualStyleBackColor = true;
@@ -4388,9 +4388,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c34
             // 
-            this.chkKojo_Iryohi_iyakuhin_c34.Location = new System.Drawing.Point(314, 987);
+            this.chkKojo_Iryohi_iyakuhin_c34.Location = new System.Drawing.Point(278, 987);
             this.chkKojo_Iryohi_iyakuhin_c34.Name = "chkKojo_Iryohi_iyakuhin_c34";
-            this.chkKojo_Iryohi_iyakuhin_c34.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c34.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c34.TabIndex = 272;
             this.chkKojo_Iryohi_iyakuhin_c34.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c34.UseVisualStyleBackColor = true;
@@ -4398,9 +4398,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c34
             // 
-            this.chkKojo_Iryohi_kaigo_c34.Location = new System.Drawing.Point(358, 987);
+            this.chkKojo_Iryohi_kaigo_c34.Location = new System.Drawing.Point(318, 987);
             this.chkKojo_Iryohi_kaigo_c34.Name = "chkKojo_Iryohi_kaigo_c34";
-            this.chkKojo_Iryohi_kaigo_c34.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c34.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c34.TabIndex = 273;
             this.chkKojo_Iryohi_kaigo_c34.Text = "";
             this.chkKojo_Iryohi_kaigo_c34.UseVisualStyleBackColor = true;
@@ -4408,9 +4408,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c34
             // 
-            this.chkKojo_Iryohi_sonota_c34.Location = new System.Drawing.Point(402, 987);
+            this.chkKojo_Iryohi_sonota_c34.Location = new System.Drawing.Point(358, 987);
             this.chkKojo_Iryohi_sonota_c34.Name = "chkKojo_Iryohi_sonota_c34";
-            this.chkKojo_Iryohi_sonota_c34.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c34.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c34.TabIndex = 274;
             this.chkKojo_Iryohi_sonota_c34.Text = "";
             this.chkKojo_Iryohi_sonota_c34.UseVisualStyleBackColor = true;
@@ -4418,18 +4418,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c34
             // 
-            this.tbiKojo_Iryohi_iryohi_c34.Location = new System.Drawing.Point(434, 987);
+            this.tbiKojo_Iryohi_iryohi_c34.Location = new System.Drawing.Point(388, 987);
             this.tbiKojo_Iryohi_iryohi_c34.Name = "tbiKojo_Iryohi_iryohi_c34";
-            this.tbiKojo_Iryohi_iryohi_c34.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c34.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c34.TabIndex = 275;
             this.tbiKojo_Iryohi_iryohi_c34.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c34.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c34
             // 
-            this.tbiKojo_Iryohi_hoten_c34.Location = new System.Drawing.Point(518, 987);
+            this.tbiKojo_Iryohi_hoten_c34.Location = new System.Drawing.Point(464, 987);
             this.tbiKojo_Iryohi_hoten_c34.Name = "tbiKojo_Iryohi_hoten_c34";
-            this.tbiKojo_Iryohi_hoten_c34.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c34.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c34.TabIndex = 276;
             this.tbiKojo_Iryohi_hoten_c34.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c34.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -4446,23 +4446,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c35.Location = new System.Drawing.Point(40, 1010);
             this.tbsKojo_Iryohi_name_c35.Name = "tbsKojo_Iryohi_name_c35";
-            this.tbsKojo_Iryohi_name_c35.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c35.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c35.TabIndex = 277;
             this.tbsKojo_Iryohi_name_c35.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c35
             // 
-            this.tbsKojo_Iryohi_byoin_name_c35.Location = new System.Drawing.Point(134, 1010);
+            this.tbsKojo_Iryohi_byoin_name_c35.Location = new System.Drawing.Point(124, 1010);
             this.tbsKojo_Iryohi_byoin_name_c35.Name = "tbsKojo_Iryohi_byoin_name_c35";
-            this.tbsKojo_Iryohi_byoin_name_c35.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c35.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c35.TabIndex = 278;
             this.tbsKojo_Iryohi_byoin_name_c35.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c35
             // 
-            this.chkKojo_Iryohi_shinryo_c35.Location = new System.Drawing.Point(270, 1010);
+            this.chkKojo_Iryohi_shinryo_c35.Location = new System.Drawing.Point(238, 1010);
             this.chkKojo_Iryohi_shinryo_c35.Name = "chkKojo_Iryohi_shinryo_c35";
-            this.chkKojo_Iryohi_shinryo_c35.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c35.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c35.TabIndex = 279;
             this.chkKojo_Iryohi_shinryo_c35.Text = "";
             this.chkKojo_Iryohi_shinryo_c35.UseVisualStyleBackColor = true;
@@ -4470,9 +4470,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c35
             // 
-            this.chkKojo_Iryohi_iyakuhin_c35.Location = new System.Drawing.Point(314, 1010);
+            this.chkKojo_Iryohi_iyakuhin_c35.Location = new System.Drawing.Point(278, 1010);
             this.chkKojo_Iryohi_iyakuhin_c35.Name = "chkKojo_Iryohi_iyakuhin_c35";
-            this.chkKojo_Iryohi_iyakuhin_c35.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c35.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c35.TabIndex = 280;
             this.chkKojo_Iryohi_iyakuhin_c35.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c35.UseVisualStyleBackColor = true;
@@ -4480,9 +4480,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c35
             // 
-            this.chkKojo_Iryohi_kaigo_c35.Location = new System.Drawing.Point(358, 1010);
+            this.chkKojo_Iryohi_kaigo_c35.Location = new System.Drawing.Point(318, 1010);
             this.chkKojo_Iryohi_kaigo_c35.Name = "chkKojo_Iryohi_kaigo_c35";
-            this.chkKojo_Iryohi_kaigo_c35.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c35.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c35.TabIndex = 281;
             this.chkKojo_Iryohi_kaigo_c35.Text = "";
             this.chkKojo_Iryohi_kaigo_c35.UseVisualStyleBackColor = true;
@@ -4490,9 +4490,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c35
             // 
-            this.chkKojo_Iryohi_sonota_c35.Location = new System.Drawing.Point(402, 1010);
+            this.chkKojo_Iryohi_sonota_c35.Location = new System.Drawing.Point(358, 1010);
             this.chkKojo_Iryohi_sonota_c35.Name = "chkKojo_Iryohi_sonota_c35";
-            this.chkKojo_Iryohi_sonota_c35.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c35.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c35.TabIndex = 282;
             this.chkKojo_Iryohi_sonota_c35.Text = "";
             this.chkKojo_Iryohi_sonota_c35.UseVisualStyleBackColor = true;
@@ -4500,18 +4500,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c35
             // 
-            this.tbiKojo_Iryohi_iryohi_c35.Location = new System.Drawing.Point(434, 1010);
+            this.tbiKojo_Iryohi_iryohi_c35.Location = new System.Drawing.Point(388, 1010);
             this.tbiKojo_Iryohi_iryohi_c35.Name = "tbiKojo_Iryohi_iryohi_c35";
-            this.tbiKojo_Iryohi_iryohi_c35.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c35.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c35.TabIndex = 283;
             this.tbiKojo_Iryohi_iryohi_c35.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c35.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c35
             // 
-            this.tbiKojo_Iryohi_hoten_c35.Location = new System.Drawing.Point(518, 1010);
+            this.tbiKojo_Iryohi_hoten_c35.Location = new System.Drawing.Point(464, 1010);
             this.tbiKojo_Iryohi_hoten_c35.Name = "tbiKojo_Iryohi_hoten_c35";
-            this.tbiKojo_Iryohi_hoten_c35.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c35.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c35.TabIndex = 284;
             this.tbiKojo_Iryohi_hoten_c35.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c35.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -4528,23 +4528,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c36.Location = new System.Drawing.Point(40, 1033);
             this.tbsKojo_Iryohi_name_c36.Name = "tbsKojo_Iryohi_name_c36";
-            this.tbsKojo_Iryohi_name_c36.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c36.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c36.TabIndex = 285;
             this.tbsKojo_Iryohi_name_c36.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c36
             // 
-            this.tbsKojo_Iryohi_byoin_name_c36.Location = new System.Drawing.Point(134, 1033);
+            this.tbsKojo_Iryohi_byoin_name_c36.Location = new System.Drawing.Point(124, 1033);
             this.tbsKojo_Iryohi_byoin_name_c36.Name = "tbsKojo_Iryohi_byoin_name_c36";
-            this.tbsKojo_Iryohi_byoin_name_c36.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c36.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c36.TabIndex = 286;
             this.tbsKojo_Iryohi_byoin_name_c36.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c36
             // 
-            this.chkKojo_Iryohi_shinryo_c36.Location = new System.Drawing.Point(270, 1033);
+            this.chkKojo_Iryohi_shinryo_c36.Location = new System.Drawing.Point(238, 1033);
             this.chkKojo_Iryohi_shinryo_c36.Name = "chkKojo_Iryohi_shinryo_c36";
-            this.chkKojo_Iryohi_shinryo_c36.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c36.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c36.TabIndex = 287;
             this.chkKojo_Iryohi_shinryo_c36.Text = "";
             this.chkKojo_Iryohi_shinryo_c36.UseVisualStyleBackColor = true;
@@ -4552,9 +4552,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c36
             // 
-            this.chkKojo_Iryohi_iyakuhin_c36.Location = new System.Drawing.Point(314, 1033);
+            this.chkKojo_Iryohi_iyakuhin_c36.Location = new System.Drawing.Point(278, 1033);
             this.chkKojo_Iryohi_iyakuhin_c36.Name = "chkKojo_Iryohi_iyakuhin_c36";
-            this.chkKojo_Iryohi_iyakuhin_c36.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c36.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c36.TabIndex = 288;
             this.chkKojo_Iryohi_iyakuhin_c36.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c36.UseVisualStyleBackColor = true;
@@ -4562,9 +4562,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c36
             // 
-            this.chkKojo_Iryohi_kaigo_c36.Location = new System.Drawing.Point(358, 1033);
+            this.chkKojo_Iryohi_kaigo_c36.Location = new System.Drawing.Point(318, 1033);
             this.chkKojo_Iryohi_kaigo_c36.Name = "chkKojo_Iryohi_kaigo_c36";
-            this.chkKojo_Iryohi_kaigo_c36.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c36.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c36.TabIndex = 289;
             this.chkKojo_Iryohi_kaigo_c36.Text = "";
             this.chkKojo_Iryohi_kaigo_c36.UseVisualStyleBackColor = true;
@@ -4572,9 +4572,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c36
             // 
-            this.chkKojo_Iryohi_sonota_c36.Location = new System.Drawing.Point(402, 1033);
+            this.chkKojo_Iryohi_sonota_c36.Location = new System.Drawing.Point(358, 1033);
             this.chkKojo_Iryohi_sonota_c36.Name = "chkKojo_Iryohi_sonota_c36";
-            this.chkKojo_Iryohi_sonota_c36.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c36.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c36.TabIndex = 290;
             this.chkKojo_Iryohi_sonota_c36.Text = "";
             this.chkKojo_Iryohi_sonota_c36.UseVisualStyleBackColor = true;
@@ -4582,18 +4582,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c36
             // 
-            this.tbiKojo_Iryohi_iryohi_c36.Location = new System.Drawing.Point(434, 1033);
+            this.tbiKojo_Iryohi_iryohi_c36.Location = new System.Drawing.Point(388, 1033);
             this.tbiKojo_Iryohi_iryohi_c36.Name = "tbiKojo_Iryohi_iryohi_c36";
-            this.tbiKojo_Iryohi_iryohi_c36.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c36.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c36.TabIndex = 291;
             this.tbiKojo_Iryohi_iryohi_c36.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c36.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c36
             // 
-            this.tbiKojo_Iryohi_hoten_c36.Location = new System.Drawing.Point(518, 1033);
+            this.tbiKojo_Iryohi_hoten_c36.Location = new System.Drawing.Point(464, 1033);
             this.tbiKojo_Iryohi_hoten_c36.Name = "tbiKojo_Iryohi_hoten_c36";
-            this.tbiKojo_Iryohi_hoten_c36.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c36.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c36.TabIndex = 292;
             this.tbiKojo_Iryohi_hoten_c36.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c36.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -4610,23 +4610,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c37.Location = new System.Drawing.Point(40, 1056);
             this.tbsKojo_Iryohi_name_c37.Name = "tbsKojo_Iryohi_name_c37";
-            this.tbsKojo_Iryohi_name_c37.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c37.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c37.TabIndex = 293;
             this.tbsKojo_Iryohi_name_c37.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c37
             // 
-            this.tbsKojo_Iryohi_byoin_name_c37.Location = new System.Drawing.Point(134, 1056);
+            this.tbsKojo_Iryohi_byoin_name_c37.Location = new System.Drawing.Point(124, 1056);
             this.tbsKojo_Iryohi_byoin_name_c37.Name = "tbsKojo_Iryohi_byoin_name_c37";
-            this.tbsKojo_Iryohi_byoin_name_c37.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c37.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c37.TabIndex = 294;
             this.tbsKojo_Iryohi_byoin_name_c37.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c37
             // 
-            this.chkKojo_Iryohi_shinryo_c37.Location = new System.Drawing.Point(270, 1056);
+            this.chkKojo_Iryohi_shinryo_c37.Location = new System.Drawing.Point(238, 1056);
             this.chkKojo_Iryohi_shinryo_c37.Name = "chkKojo_Iryohi_shinryo_c37";
-            this.chkKojo_Iryohi_shinryo_c37.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c37.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c37.TabIndex = 295;
             this.chkKojo_Iryohi_shinryo_c37.Text = "";
             this.chkKojo_Iryohi_shinryo_c37.UseVisualStyleBackColor = true;
@@ -4634,9 +4634,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c37
             // 
-            this.chkKojo_Iryohi_iyakuhin_c37.Location = new System.Drawing.Point(314, 1056);
+            this.chkKojo_Iryohi_iyakuhin_c37.Location = new System.Drawing.Point(278, 1056);
             this.chkKojo_Iryohi_iyakuhin_c37.Name = "chkKojo_Iryohi_iyakuhin_c37";
-            this.chkKojo_Iryohi_iyakuhin_c37.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c37.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c37.TabIndex = 296;
             this.chkKojo_Iryohi_iyakuhin_c37.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c37.UseVisualStyleBackColor = true;
@@ -4644,9 +4644,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c37
             // 
-            this.chkKojo_Iryohi_kaigo_c37.Location = new System.Drawing.Point(358, 1056);
+            this.chkKojo_Iryohi_kaigo_c37.Location = new System.Drawing.Point(318, 1056);
             this.chkKojo_Iryohi_kaigo_c37.Name = "chkKojo_Iryohi_kaigo_c37";
-            this.chkKojo_Iryohi_kaigo_c37.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c37.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c37.TabIndex = 297;
             this.chkKojo_Iryohi_kaigo_c37.Text = "";
             this.chkKojo_Iryohi_kaigo_c37.UseVisualStyleBackColor = true;
@@ -4654,9 +4654,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c37
             // 
-            this.chkKojo_Iryohi_sonota_c37.Location = new System.Drawing.Point(402, 1056);
+            this.chkKojo_Iryohi_sonota_c37.Location = new System.Drawing.Point(358, 1056);
             this.chkKojo_Iryohi_sonota_c37.Name = "chkKojo_Iryohi_sonota_c37";
-            this.chkKojo_Iryohi_sonota_c37.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c37.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c37.TabIndex = 298;
             this.chkKojo_Iryohi_sonota_c37.Text = "";
             this.chkKojo_Iryohi_sonota_c37.UseVisualStyleBackColor = true;
@@ -4664,18 +4664,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c37
             // 
-            this.tbiKojo_Iryohi_iryohi_c37.Location = new System.Drawing.Point(434, 1056);
+            this.tbiKojo_Iryohi_iryohi_c37.Location = new System.Drawing.Point(388, 1056);
             this.tbiKojo_Iryohi_iryohi_c37.Name = "tbiKojo_Iryohi_iryohi_c37";
-            this.tbiKojo_Iryohi_iryohi_c37.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c37.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c37.TabIndex = 299;
             this.tbiKojo_Iryohi_iryohi_c37.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c37.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c37
             // 
-            this.tbiKojo_Iryohi_hoten_c37.Location = new System.Drawing.Point(518, 1056);
+            this.tbiKojo_Iryohi_hoten_c37.Location = new System.Drawing.Point(464, 1056);
             this.tbiKojo_Iryohi_hoten_c37.Name = "tbiKojo_Iryohi_hoten_c37";
-            this.tbiKojo_Iryohi_hoten_c37.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c37.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c37.TabIndex = 300;
             this.tbiKojo_Iryohi_hoten_c37.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c37.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -4692,23 +4692,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c38.Location = new System.Drawing.Point(40, 1079);
             this.tbsKojo_Iryohi_name_c38.Name = "tbsKojo_Iryohi_name_c38";
-            this.tbsKojo_Iryohi_name_c38.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c38.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c38.TabIndex = 301;
             this.tbsKojo_Iryohi_name_c38.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c38
             // 
-            this.tbsKojo_Iryohi_byoin_name_c38.Location = new System.Drawing.Point(134, 1079);
+            this.tbsKojo_Iryohi_byoin_name_c38.Location = new System.Drawing.Point(124, 1079);
             this.tbsKojo_Iryohi_byoin_name_c38.Name = "tbsKojo_Iryohi_byoin_name_c38";
-            this.tbsKojo_Iryohi_byoin_name_c38.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c38.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c38.TabIndex = 302;
             this.tbsKojo_Iryohi_byoin_name_c38.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c38
             // 
-            this.chkKojo_Iryohi_shinryo_c38.Location = new System.Drawing.Point(270, 1079);
+            this.chkKojo_Iryohi_shinryo_c38.Location = new System.Drawing.Point(238, 1079);
             this.chkKojo_Iryohi_shinryo_c38.Name = "chkKojo_Iryohi_shinryo_c38";
-            this.chkKojo_Iryohi_shinryo_c38.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c38.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c38.TabIndex = 303;
             this.chkKojo_Iryohi_shinryo_c38.Text = "";
             this.chkKojo_Iryohi_shinryo_c38.UseVisualStyleBackColor = true;
@@ -4716,9 +4716,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c38
             // 
-            this.chkKojo_Iryohi_iyakuhin_c38.Location = new System.Drawing.Point(314, 1079);
+            this.chkKojo_Iryohi_iyakuhin_c38.Location = new System.Drawing.Point(278, 1079);
             this.chkKojo_Iryohi_iyakuhin_c38.Name = "chkKojo_Iryohi_iyakuhin_c38";
-            this.chkKojo_Iryohi_iyakuhin_c38.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c38.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c38.TabIndex = 304;
             this.chkKojo_Iryohi_iyakuhin_c38.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c38.UseVisualStyleBackColor = true;
@@ -4726,9 +4726,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c38
             // 
-            this.chkKojo_Iryohi_kaigo_c38.Location = new System.Drawing.Point(358, 1079);
+            this.chkKojo_Iryohi_kaigo_c38.Location = new System.Drawing.Point(318, 1079);
             this.chkKojo_Iryohi_kaigo_c38.Name = "chkKojo_Iryohi_kaigo_c38";
-            this.chkKojo_Iryohi_kaigo_c38.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c38.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c38.TabIndex = 305;
             this.chkKojo_Iryohi_kaigo_c38.Text = "";
             this.chkKojo_Iryohi_kaigo_c38.UseVisualStyleBackColor = true;
@@ -4736,9 +4736,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c38
             // 
-            this.chkKojo_Iryohi_sonota_c38.Location = new System.Drawing.Point(402, 1079);
+            this.chkKojo_Iryohi_sonota_c38.Location = new System.Drawing.Point(358, 1079);
             this.chkKojo_Iryohi_sonota_c38.Name = "chkKojo_Iryohi_sonota_c38";
-            this.chkKojo_Iryohi_sonota_c38.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c38.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c38.TabIndex = 306;
             this.chkKojo_Iryohi_sonota_c38.Text = "";
             this.chkKojo_Iryohi_sonota_c38.UseVisualStyleBackColor = true;
@@ -4746,18 +4746,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c38
             // 
-            this.tbiKojo_Iryohi_iryohi_c38.Location = new System.Drawing.Point(434, 1079);
+            this.tbiKojo_Iryohi_iryohi_c38.Location = new System.Drawing.Point(388, 1079);
             this.tbiKojo_Iryohi_iryohi_c38.Name = "tbiKojo_Iryohi_iryohi_c38";
-            this.tbiKojo_Iryohi_iryohi_c38.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c38.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c38.TabIndex = 307;
             this.tbiKojo_Iryohi_iryohi_c38.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c38.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c38
             // 
-            this.tbiKojo_Iryohi_hoten_c38.Location = new System.Drawing.Point(518, 1079);
+            this.tbiKojo_Iryohi_hoten_c38.Location = new System.Drawing.Point(464, 1079);
             this.tbiKojo_Iryohi_hoten_c38.Name = "tbiKojo_Iryohi_hoten_c38";
-            this.tbiKojo_Iryohi_hoten_c38.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c38.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c38.TabIndex = 308;
             this.tbiKojo_Iryohi_hoten_c38.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c38.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -4774,23 +4774,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c39.Location = new System.Drawing.Point(40, 1102);
             this.tbsKojo_Iryohi_name_c39.Name = "tbsKojo_Iryohi_name_c39";
-            this.tbsKojo_Iryohi_name_c39.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c39.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c39.TabIndex = 309;
             this.tbsKojo_Iryohi_name_c39.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c39
             // 
-            this.tbsKojo_Iryohi_byoin_name_c39.Location = new System.Drawing.Point(134, 1102);
+            this.tbsKojo_Iryohi_byoin_name_c39.Location = new System.Drawing.Point(124, 1102);
             this.tbsKojo_Iryohi_byoin_name_c39.Name = "tbsKojo_Iryohi_byoin_name_c39";
-            this.tbsKojo_Iryohi_byoin_name_c39.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c39.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c39.TabIndex = 310;
             this.tbsKojo_Iryohi_byoin_name_c39.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c39
             // 
-            this.chkKojo_Iryohi_shinryo_c39.Location = new System.Drawing.Point(270, 1102);
+            this.chkKojo_Iryohi_shinryo_c39.Location = new System.Drawing.Point(238, 1102);
             this.chkKojo_Iryohi_shinryo_c39.Name = "chkKojo_Iryohi_shinryo_c39";
-            this.chkKojo_Iryohi_shinryo_c39.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c39.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c39.TabIndex = 311;
             this.chkKojo_Iryohi_shinryo_c39.Text = "";
             this.chkKojo_Iryohi_shinryo_c39.UseVisualStyleBackColor = true;
@@ -4798,9 +4798,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c39
             // 
-            this.chkKojo_Iryohi_iyakuhin_c39.Location = new System.Drawing.Point(314, 1102);
+            this.chkKojo_Iryohi_iyakuhin_c39.Location = new System.Drawing.Point(278, 1102);
             this.chkKojo_Iryohi_iyakuhin_c39.Name = "chkKojo_Iryohi_iyakuhin_c39";
-            this.chkKojo_Iryohi_iyakuhin_c39.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c39.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c39.TabIndex = 312;
             this.chkKojo_Iryohi_iyakuhin_c39.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c39.UseVisualStyleBackColor = true;
@@ -4808,9 +4808,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c39
             // 
-            this.chkKojo_Iryohi_kaigo_c39.Location = new System.Drawing.Point(358, 1102);
+            this.chkKojo_Iryohi_kaigo_c39.Location = new System.Drawing.Point(318, 1102);
             this.chkKojo_Iryohi_kaigo_c39.Name = "chkKojo_Iryohi_kaigo_c39";
-            this.chkKojo_Iryohi_kaigo_c39.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c39.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c39.TabIndex = 313;
             this.chkKojo_Iryohi_kaigo_c39.Text = "";
             this.chkKojo_Iryohi_kaigo_c39.UseVisualStyleBackColor = true;
@@ -4818,9 +4818,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c39
             // 
-            this.chkKojo_Iryohi_sonota_c39.Location = new System.Drawing.Point(402, 1102);
+            this.chkKojo_Iryohi_sonota_c39.Location = new System.Drawing.Point(358, 1102);
             this.chkKojo_Iryohi_sonota_c39.Name = "chkKojo_Iryohi_sonota_c39";
-            this.chkKojo_Iryohi_sonota_c39.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c39.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c39.TabIndex = 314;
             this.chkKojo_Iryohi_sonota_c39.Text = "";
             this.chkKojo_Iryohi_sonota_c39.UseVisualStyleBackColor = true;
@@ -4828,18 +4828,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c39
             // 
-            this.tbiKojo_Iryohi_iryohi_c39.Location = new System.Drawing.Point(434, 1102);
+            this.tbiKojo_Iryohi_iryohi_c39.Location = new System.Drawing.Point(388, 1102);
             this.tbiKojo_Iryohi_iryohi_c39.Name = "tbiKojo_Iryohi_iryohi_c39";
-            this.tbiKojo_Iryohi_iryohi_c39.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c39.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c39.TabIndex = 315;
             this.tbiKojo_Iryohi_iryohi_c39.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c39.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c39
             // 
-            this.tbiKojo_Iryohi_hoten_c39.Location = new System.Drawing.Point(518, 1102);
+            this.tbiKojo_Iryohi_hoten_c39.Location = new System.Drawing.Point(464, 1102);
             this.tbiKojo_Iryohi_hoten_c39.Name = "tbiKojo_Iryohi_hoten_c39";
-            this.tbiKojo_Iryohi_hoten_c39.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c39.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c39.TabIndex = 316;
             this.tbiKojo_Iryohi_hoten_c39.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c39.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
@@ -4856,23 +4856,23 @@ namespace TeldeNix
             // 
             this.tbsKojo_Iryohi_name_c40.Location = new System.Drawing.Point(40, 1125);
             this.tbsKojo_Iryohi_name_c40.Name = "tbsKojo_Iryohi_name_c40";
-            this.tbsKojo_Iryohi_name_c40.Size = new System.Drawing.Size(90, 19);
+            this.tbsKojo_Iryohi_name_c40.Size = new System.Drawing.Size(80, 19);
             this.tbsKojo_Iryohi_name_c40.TabIndex = 317;
             this.tbsKojo_Iryohi_name_c40.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbsKojo_Iryohi_byoin_name_c40
             // 
-            this.tbsKojo_Iryohi_byoin_name_c40.Location = new System.Drawing.Point(134, 1125);
+            this.tbsKojo_Iryohi_byoin_name_c40.Location = new System.Drawing.Point(124, 1125);
             this.tbsKojo_Iryohi_byoin_name_c40.Name = "tbsKojo_Iryohi_byoin_name_c40";
-            this.tbsKojo_Iryohi_byoin_name_c40.Size = new System.Drawing.Size(120, 19);
+            this.tbsKojo_Iryohi_byoin_name_c40.Size = new System.Drawing.Size(100, 19);
             this.tbsKojo_Iryohi_byoin_name_c40.TabIndex = 318;
             this.tbsKojo_Iryohi_byoin_name_c40.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // chkKojo_Iryohi_shinryo_c40
             // 
-            this.chkKojo_Iryohi_shinryo_c40.Location = new System.Drawing.Point(270, 1125);
+            this.chkKojo_Iryohi_shinryo_c40.Location = new System.Drawing.Point(238, 1125);
             this.chkKojo_Iryohi_shinryo_c40.Name = "chkKojo_Iryohi_shinryo_c40";
-            this.chkKojo_Iryohi_shinryo_c40.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_shinryo_c40.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_shinryo_c40.TabIndex = 319;
             this.chkKojo_Iryohi_shinryo_c40.Text = "";
             this.chkKojo_Iryohi_shinryo_c40.UseVisualStyleBackColor = true;
@@ -4880,9 +4880,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_iyakuhin_c40
             // 
-            this.chkKojo_Iryohi_iyakuhin_c40.Location = new System.Drawing.Point(314, 1125);
+            this.chkKojo_Iryohi_iyakuhin_c40.Location = new System.Drawing.Point(278, 1125);
             this.chkKojo_Iryohi_iyakuhin_c40.Name = "chkKojo_Iryohi_iyakuhin_c40";
-            this.chkKojo_Iryohi_iyakuhin_c40.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_iyakuhin_c40.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_iyakuhin_c40.TabIndex = 320;
             this.chkKojo_Iryohi_iyakuhin_c40.Text = "";
             this.chkKojo_Iryohi_iyakuhin_c40.UseVisualStyleBackColor = true;
@@ -4890,9 +4890,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_kaigo_c40
             // 
-            this.chkKojo_Iryohi_kaigo_c40.Location = new System.Drawing.Point(358, 1125);
+            this.chkKojo_Iryohi_kaigo_c40.Location = new System.Drawing.Point(318, 1125);
             this.chkKojo_Iryohi_kaigo_c40.Name = "chkKojo_Iryohi_kaigo_c40";
-            this.chkKojo_Iryohi_kaigo_c40.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_kaigo_c40.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_kaigo_c40.TabIndex = 321;
             this.chkKojo_Iryohi_kaigo_c40.Text = "";
             this.chkKojo_Iryohi_kaigo_c40.UseVisualStyleBackColor = true;
@@ -4900,9 +4900,9 @@ namespace TeldeNix
             // 
             // chkKojo_Iryohi_sonota_c40
             // 
-            this.chkKojo_Iryohi_sonota_c40.Location = new System.Drawing.Point(402, 1125);
+            this.chkKojo_Iryohi_sonota_c40.Location = new System.Drawing.Point(358, 1125);
             this.chkKojo_Iryohi_sonota_c40.Name = "chkKojo_Iryohi_sonota_c40";
-            this.chkKojo_Iryohi_sonota_c40.Size = new System.Drawing.Size(28, 19);
+            this.chkKojo_Iryohi_sonota_c40.Size = new System.Drawing.Size(26, 19);
             this.chkKojo_Iryohi_sonota_c40.TabIndex = 322;
             this.chkKojo_Iryohi_sonota_c40.Text = "";
             this.chkKojo_Iryohi_sonota_c40.UseVisualStyleBackColor = true;
@@ -4910,18 +4910,18 @@ namespace TeldeNix
             // 
             // tbiKojo_Iryohi_iryohi_c40
             // 
-            this.tbiKojo_Iryohi_iryohi_c40.Location = new System.Drawing.Point(434, 1125);
+            this.tbiKojo_Iryohi_iryohi_c40.Location = new System.Drawing.Point(388, 1125);
             this.tbiKojo_Iryohi_iryohi_c40.Name = "tbiKojo_Iryohi_iryohi_c40";
-            this.tbiKojo_Iryohi_iryohi_c40.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_iryohi_c40.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_iryohi_c40.TabIndex = 323;
             this.tbiKojo_Iryohi_iryohi_c40.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_iryohi_c40.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);
             // 
             // tbiKojo_Iryohi_hoten_c40
             // 
-            this.tbiKojo_Iryohi_hoten_c40.Location = new System.Drawing.Point(518, 1125);
+            this.tbiKojo_Iryohi_hoten_c40.Location = new System.Drawing.Point(464, 1125);
             this.tbiKojo_Iryohi_hoten_c40.Name = "tbiKojo_Iryohi_hoten_c40";
-            this.tbiKojo_Iryohi_hoten_c40.Size = new System.Drawing.Size(80, 19);
+            this.tbiKojo_Iryohi_hoten_c40.Size = new System.Drawing.Size(72, 19);
             this.tbiKojo_Iryohi_hoten_c40.TabIndex = 324;
             this.tbiKojo_Iryohi_hoten_c40.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbiKojo_Iryohi_hoten_c40.Enter += new System.EventHandler(this.InputCtrlFocus_Enter);

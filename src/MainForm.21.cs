@@ -615,7 +615,7 @@ namespace TeldeNix
 			{
 				// The manual is looked for beside the executable, not in the working directory.
 				System.Diagnostics.Process.Start(Path.GetDirectoryName(Application.ExecutablePath)+
-					@"\manual.pdf");
+					Path.DirectorySeparatorChar + "manual.pdf");
 			}
 			catch(Exception)
 			{

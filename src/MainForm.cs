@@ -894,17 +894,48 @@ namespace TeldeNix
         {
             float xdpi = e.Graphics.DpiX;
             float ydpi = e.Graphics.DpiY;
+            // Mono（libgdiplus）のプリンタ用Graphicsは VisibleClipBounds が0x0で、文字の位置が図形とずれ、
+            // 用紙ごとの横向き指定も無視される。そのためMonoでは用紙と同じ大きさ（300dpi）の画像に描き、その画像を印刷する
+            PrintPageEventArgs pageArgs = e;
+            Bitmap monoPage = null;
+            bool isRotatePage = false;
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                Rectangle pageBounds = e.PageBounds;
+                isRotatePage = e.PageSettings.Landscape && pageBounds.Width < pageBounds.Height;
+                if (isRotatePage) pageBounds = new Rectangle(0, 0, pageBounds.Height, pageBounds.Width);
+                monoPage = new Bitmap(pageBounds.Width * 3, pageBounds.Height * 3);
+                monoPage.SetResolution(300, 300);
+                Graphics pageGraphics = Graphics.FromImage(monoPage);
+                pageGraphics.PageUnit = GraphicsUnit.Display;
+                pageGraphics.Clear(Color.White);
+                pageArgs = new PrintPageEventArgs(pageGraphics, e.MarginBounds, pageBounds, e.PageSettings);
+            }
 
             // The lambda reads the curPageNumber field when it runs. The Wait below ensures this
             // happens before the increment at the end of this handler.
             Task task1 = Task.Run(() =>
             {
-                TaskRun_pd_PrintPage(curPageNumber, shdts, e);
+                TaskRun_pd_PrintPage(curPageNumber, shdts, pageArgs);
             });
 
             // This blocks until the sheet has finished drawing on e.Graphics. HasMorePages and the
             // counter must not change before the page is complete.
             task1.Wait();
+            if (monoPage != null)
+            {
+                pageArgs.Graphics.Dispose();
+                // Monoでは全ページで同じGraphicsを使うので、回転は描いた後に戻す
+                System.Drawing.Drawing2D.GraphicsState pageState = e.Graphics.Save();
+                if (isRotatePage)
+                {
+                    e.Graphics.TranslateTransform(e.PageBounds.Width, 0);
+                    e.Graphics.RotateTransform(90);
+                }
+                e.Graphics.DrawImage(monoPage, 0, 0, monoPage.Width / 3, monoPage.Height / 3);
+                e.Graphics.Restore(pageState);
+                monoPage.Dispose();
+            }
 
             // When the last selected page has been drawn, no further page is requested. Otherwise
             // the next QueryPageSettings skips any unselected pages that follow.

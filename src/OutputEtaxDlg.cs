@@ -317,7 +317,7 @@ namespace TeldeNix
                 // The guide is expected beside the executable and opens with the application
                 // associated with .pdf. If it cannot be opened, the click does nothing.
                 System.Diagnostics.Process.Start(
-                    Path.GetDirectoryName(Application.ExecutablePath) + "\\manual_e-Tax.pdf");
+                    Path.GetDirectoryName(Application.ExecutablePath) + Path.DirectorySeparatorChar + "manual_e-Tax.pdf");
             }
             catch (Exception)
             {

@@ -688,6 +688,21 @@ namespace TeldeNix
                 // 本人の合計_ZEIMUSYO異動税務署
                 CtrlFunc.drawStringForTbPrint(g, this.tbmsSB01_Zeikojomesyo, pnlW, pnlH, startX, startY, false);
 
+                // 不動産の区分2
+                CtrlFunc.drawStringForTbPrint(g, this.tbsSB01_Syunyu_fudosan_kubun2, pnlW, pnlH, startX, startY, false);
+
+                // 不動産の区分１
+                CtrlFunc.drawStringForTbPrint(g, this.tbsSB01_Syunyu_fudosan_kubun1, pnlW, pnlH, startX, startY, false);
+
+                // 農業の課税の特例の適用区分
+                CtrlFunc.drawStringForTbPrint(g, this.tbsSB01_Syunyu_nogyo_kubun, pnlW, pnlH, startX, startY, false);
+
+                // 営業等の特例適用区分
+                CtrlFunc.drawStringForTbPrint(g, this.tbsSB01_Syunyu_eigyo_kubun, pnlW, pnlH, startX, startY, false);
+
+                // 雑所得の内容区分
+                CtrlFunc.drawStringForTbPrint(g, this.tbsSB01_Syunyu_zatsusonota_kubun, pnlW, pnlH, startX, startY, false);
+
                 // 修正申告_増加額
                 CtrlFunc.drawKetagotoStringForTbPrint(g, this.tbkiSB01_Syusei_zokagaku, pnlW, pnlH, startX, startY, items);
 

@@ -502,7 +502,6 @@ namespace TeldeNix
                     CtrlFunc.drawStringForTbPrint(g, this.tbsSB02_Kojo_fuyo_zokugara_r04, pnlWidth, pnlHight, backColorWidth, backColorHeight, false);
                     CtrlFunc.drawStringForTbPrint(g, this.tbsSB02_Kojo_fuyo_name_r04, pnlWidth, pnlHight, backColorWidth, backColorHeight, false);
 
-                //raw value
                 CtrlFunc.drawStringForTbPrint(g, this.tbmsSB02_Syotoku_address_r04, pnlWidth, pnlHight, backColorWidth, backColorHeight, false);
                 CtrlFunc.drawStringForTbPrint(g, this.tbmsSB02_Syotoku_address_r02, pnlWidth, pnlHight, backColorWidth, backColorHeight, false);
                 CtrlFunc.drawStringForTbPrint(g, this.tbmsSB02_Syotoku_address_r03, pnlWidth, pnlHight, backColorWidth, backColorHeight, false);
@@ -565,7 +564,6 @@ namespace TeldeNix
 
                     CtrlFunc.drawStringForTbPrint(g, this.tbsSB02_Shinkokusyomei, pnlWidth, pnlHight, backColorWidth, backColorHeight, false);
 
-                //raw value
                 CtrlFunc.drawStringForTbPrint(g, this.tbiSB02_Kojo_fuyo_gaikoku_r04, pnlWidth, pnlHight, backColorWidth, backColorHeight);
                 CtrlFunc.drawStringForTbPrint(g, this.tbiSB02_Kojo_fuyo_gaikoku_r03, pnlWidth, pnlHight, backColorWidth, backColorHeight);
                 CtrlFunc.drawStringForTbPrint(g, this.tbiSB02_Kojo_fuyo_gaikoku_r02, pnlWidth, pnlHight, backColorWidth, backColorHeight);

@@ -9,19 +9,33 @@ namespace TeldeNix.Tests
     [Collection("MainForm.shdts")]
     public class AoNogyoTests
     {
-        static void Type(Form sheet, string box, string text)
+        // The sheet MainForm shows in its main window.
+        static Form Shown(MainForm mf)
         {
-            sheet.Controls.Find(box, true)[0].Text = text;
+            return (Form)mf.Controls.Find("pnlMainWindow", true)[0].Controls[0];
         }
 
-        static string Shown(Form sheet, string box)
+        static void Type(MainForm mf, string box, string text)
         {
-            return sheet.Controls.Find(box, true)[0].Text;
+            Shown(mf).Controls.Find(box, true)[0].Text = text;
         }
 
-        // Page 2 (crops, inventories, hired workers) and page 3 (depreciation, rearing costs) are
-        // entered and calculated, then page 1 (expenses) with the 65万 deduction; page 1 shows the
-        // totals and shows them again when opened anew.
+        static string Box(MainForm mf, string box)
+        {
+            return Shown(mf).Controls.Find(box, true)[0].Text;
+        }
+
+        // 再計算 (the main window is not shown, so the button's handler is called directly).
+        static void Recalculate(MainForm mf)
+        {
+            Form sheet = Shown(mf);
+            sheet.GetType().GetMethod("btnCalculate_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(sheet, new object[] { null, System.EventArgs.Empty });
+        }
+
+        // Pages 2 (crops, inventories, hired workers) and 3 (depreciation, rearing costs) are
+        // opened in the main window, filled in and recalculated, then page 1 (expenses) with the
+        // 65万 deduction; page 1 shows the totals, and again after moving away and back.
         [Fact]
         public void CalculateBlueFarmIncomeFromCropsInventoriesAndExpenses()
         {
@@ -29,53 +43,47 @@ namespace TeldeNix.Tests
             MainForm.shdts.datIFD_Jigyokessan.iJigyosya_aoirokojo_syurui = 1;
             var mf = new MainForm();
 
-            var p2 = new SheetKAoNogyo02(mf);
-            Type(p2, "tbiSKAoNg02_A_tahata_hanbai_r01", "3,000,000");
-            Type(p2, "tbiSKAoNg02_A_tahata_kajijigyo_r01", "100,000");
-            Type(p2, "tbiSKAoNg02_A_tahata_kisyugaku_r01", "200,000");
-            Type(p2, "tbiSKAoNg02_A_tahata_kimatsugaku_r01", "300,000");
-            Type(p2, "tbiSKAoNg02_zatsusyunyu_kingaku_r01", "20,000");
-            Type(p2, "tbiSKAoNg02_B_zairyo_kisyugaku_r01", "50,000");
-            Type(p2, "tbiSKAoNg02_B_zairyo_kimatsugaku_r01", "80,000");
-            Type(p2, "tbiSKAoNg02_C_genkin_r01", "400,000");
-            p2.getData(ref MainForm.shdts.datSKAoNogyo02);
-            mf.calcSum_SKAoNogyo02();
-            p2.setData(MainForm.shdts.datSKAoNogyo02);
-            Assert.Equal("3,000,000", Shown(p2, "tbiSKAoNg02_A_hanbai_gokei"));
-            Assert.Equal("400,000", Shown(p2, "tbiSKAoNg02_C_shikyukei_kei"));
+            mf.setMainWindowForm(42, false);
+            Type(mf, "tbiSKAoNg02_A_tahata_hanbai_r01", "3,000,000");
+            Type(mf, "tbiSKAoNg02_A_tahata_kajijigyo_r01", "100,000");
+            Type(mf, "tbiSKAoNg02_A_tahata_kisyugaku_r01", "200,000");
+            Type(mf, "tbiSKAoNg02_A_tahata_kimatsugaku_r01", "300,000");
+            Type(mf, "tbiSKAoNg02_zatsusyunyu_kingaku_r01", "20,000");
+            Type(mf, "tbiSKAoNg02_B_zairyo_kisyugaku_r01", "50,000");
+            Type(mf, "tbiSKAoNg02_B_zairyo_kimatsugaku_r01", "80,000");
+            Type(mf, "tbiSKAoNg02_C_genkin_r01", "400,000");
+            Recalculate(mf);
+            Assert.Equal("3,000,000", Box(mf, "tbiSKAoNg02_A_hanbai_gokei"));
+            Assert.Equal("400,000", Box(mf, "tbiSKAoNg02_C_shikyukei_kei"));
 
-            var p3 = new SheetKAoNogyo03(mf);
-            Type(p3, "tbiSKAoNg03_shisan_kisogaku_r01", "1,200,000");
-            Type(p3, "tbdSKAoNg03_shisan_ritsu_r01", "0.1");
-            Type(p3, "tbiSKAoNg03_shisan_honnenkikan_r01", "12");
-            Type(p3, "tbiSKAoNg03_shisan_jigyowari_r01", "50");
-            Type(p3, "tbiSKAoNg03_ikusei_syubyo_r01", "30,000");
-            Type(p3, "tbiSKAoNg03_ikusei_hiryo_r01", "20,000");
-            p3.getData(ref MainForm.shdts.datSKAoNogyo03);
-            mf.calcSum_SKAoNogyo03();
-            p3.setData(MainForm.shdts.datSKAoNogyo03);
-            Assert.Equal("60,000", Shown(p3, "tbiSKAoNg03_shisan_kehi_kei"));
-            Assert.Equal("50,000", Shown(p3, "tbiSKAoNg03_ikusei_syokei_kei"));
+            mf.setMainWindowForm(43);
+            Type(mf, "tbiSKAoNg03_shisan_kisogaku_r01", "1,200,000");
+            Type(mf, "tbdSKAoNg03_shisan_ritsu_r01", "0.1");
+            Type(mf, "tbiSKAoNg03_shisan_honnenkikan_r01", "12");
+            Type(mf, "tbiSKAoNg03_shisan_jigyowari_r01", "50");
+            Type(mf, "tbiSKAoNg03_ikusei_syubyo_r01", "30,000");
+            Type(mf, "tbiSKAoNg03_ikusei_hiryo_r01", "20,000");
+            Recalculate(mf);
+            Assert.Equal("60,000", Box(mf, "tbiSKAoNg03_shisan_kehi_kei"));
+            Assert.Equal("50,000", Box(mf, "tbiSKAoNg03_ikusei_syokei_kei"));
 
-            var p1 = new SheetKAoNogyo01(mf);
-            Type(p1, "tbkiSKAoNg01_kehi_sozei", "100,000");
-            Type(p1, "tbkiSKAoNg01_kehi_hiryo", "500,000");
-            p1.getData(ref MainForm.shdts.datSKAoNogyo01);
-            mf.calcSum_SKAoNogyo01();
-            p1.setData(MainForm.shdts.datSKAoNogyo01);
+            mf.setMainWindowForm(41);
+            Type(mf, "tbkiSKAoNg01_kehi_sozei", "100,000");
+            Type(mf, "tbkiSKAoNg01_kehi_hiryo", "500,000");
+            Recalculate(mf);
 
             // revenue 3,120,000 − 200,000 + 300,000; expenses 100,000 + 500,000 + 60,000
             // depreciation + 400,000 wages, + 50,000 − 80,000 inventories − 50,000 rearing costs
-            Assert.Equal("3,220,000", Shown(p1, "tbkiSKAoNg01_syunyu_gokei"));
-            Assert.Equal("980,000", Shown(p1, "tbkiSKAoNg01_kehi_gokei"));
-            Assert.Equal("2,240,000", Shown(p1, "tbkiSKAoNg01_aomae_syotoku"));
-            Assert.Equal("650,000", Shown(p1, "tbkiSKAoNg01_aotokukojo"));
-            Assert.Equal("1,590,000", Shown(p1, "tbkiSKAoNg01_syotoku"));
+            Assert.Equal("3,220,000", Box(mf, "tbkiSKAoNg01_syunyu_gokei"));
+            Assert.Equal("980,000", Box(mf, "tbkiSKAoNg01_kehi_gokei"));
+            Assert.Equal("2,240,000", Box(mf, "tbkiSKAoNg01_aomae_syotoku"));
+            Assert.Equal("650,000", Box(mf, "tbkiSKAoNg01_aotokukojo"));
+            Assert.Equal("1,590,000", Box(mf, "tbkiSKAoNg01_syotoku"));
 
-            var again = new SheetKAoNogyo01(mf);
-            again.setData(MainForm.shdts.datSKAoNogyo01);
-            Assert.Equal("100,000", Shown(again, "tbkiSKAoNg01_kehi_sozei"));
-            Assert.Equal("1,590,000", Shown(again, "tbkiSKAoNg01_syotoku"));
+            mf.setMainWindowForm(45);
+            Assert.Equal("1,590,000", Box(mf, "tbkiSKAoNg01_syotoku"));
+            mf.setMainWindowForm(41);
+            Assert.Equal("100,000", Box(mf, "tbkiSKAoNg01_kehi_sozei"));
         }
 
         // The blue-return deduction: rental income takes the cap first and farming gets the rest,

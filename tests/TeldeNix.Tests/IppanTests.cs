@@ -22,10 +22,10 @@ namespace TeldeNix.Tests
             return sheet.Controls.Find(box, true)[0].Text;
         }
 
-        static void Click(Form sheet, string panel)
+        static void Click(Form sheet, string name)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(sheet.Controls.Find(panel, true)[0], new object[] { EventArgs.Empty });
+                .Invoke(sheet.Controls.Find(name, true)[0], new object[] { EventArgs.Empty });
         }
 
         // Blue return: a depreciation row on page 3, monthly sales on page 2, an expense on page 1;

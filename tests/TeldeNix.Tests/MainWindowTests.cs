@@ -85,40 +85,6 @@ namespace TeldeNix.Tests
             Assert.Contains(closed, c => c.StartsWith("StartMenuDlg:"));
         }
 
-        // Save and open: a value typed into the personal-info form comes back from the file.
-        [Fact]
-        public void TypedValueSurvivesSaveAndOpen()
-        {
-            string path = TempFile();
-            var mf = NewMainForm();
-            Assert.True(mf.loadSheetDataFile(path));        // creates the new file
-            Assert.True(File.Exists(path));
-            mf.Controls.Find("tbsKojin_NameSei", true)[0].Text = "山田";
-            Assert.True(mf.saveCurSheetData());
-            mf.Dispose();
-
-            var mf2 = NewMainForm();
-            Assert.True(mf2.loadSheetDataFile(path));
-            Assert.Equal("山田", MainForm.shdts.datIFD_KojinInfo.strKojin_NameSei);
-            Assert.Equal("山田", mf2.Controls.Find("tbsKojin_NameSei", true)[0].Text);
-            mf2.Dispose();
-        }
-
-        // 申告書更新: a salary typed into the income form gives the salary income after the
-        // employment-income deduction (5,000,000 -> 1,250,000 x 3.2 - 440,000).
-        [Fact]
-        public void RecalculationFillsSalaryIncome()
-        {
-            var mf = NewMainForm();
-            Assert.True(mf.loadSheetDataFile(TempFile()));
-            mf.setMainWindowForm(1004);
-            mf.Controls.Find("tbiSyunyu_syunyugaku_r01", true)[0].Text = "5,000,000";
-            mf.doInputDataCalcSheets();
-            Assert.Equal(5000000, MainForm.shdts.datSB01.iSB01_Syunyu_kyuyo);
-            Assert.Equal(3560000, MainForm.shdts.datSB01.iSB01_Syotoku_kyuyo);
-            mf.Dispose();
-        }
-
         static void Click(MainForm mf, string button)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)

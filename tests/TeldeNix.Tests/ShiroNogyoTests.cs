@@ -26,7 +26,11 @@ namespace TeldeNix.Tests
 
         static void Press(Form sheet)
         {
-            ((Button)sheet.Controls.Find("btnCalculate", true)[0]).PerformClick();
+            // The main window is not shown (its Load opens the start menu), so PerformClick would
+            // be ignored; OnClick raises the button's Click as a press does.
+            var btn = sheet.Controls.Find("btnCalculate", true)[0];
+            typeof(Button).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(btn, new object[] { System.EventArgs.Empty });
         }
 
         // In the main window: page 2 (crops, depreciation) is entered and 再計算 pressed, then page 1
@@ -37,7 +41,6 @@ namespace TeldeNix.Tests
         {
             MainForm.shdts = new SheetDataGroup();
             var mf = new MainForm();
-            mf.Show();
 
             mf.setMainWindowForm(50);
             Form p2 = Current(mf);
