@@ -3,10 +3,6 @@ using System.Windows.Forms;
 namespace TeldeNix {
     public partial class MainForm : Form {
 
-        /// <summary>
-        /// Shared by every calculation method in the form. It must be assigned before any of them
-        /// runs, or the first member access throws NullReferenceException.
-        /// </summary>
 
         /// <summary>
         /// Fills the balance sheet on schedule 04 from the totals already stored on schedules 01 to

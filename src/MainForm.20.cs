@@ -9,10 +9,6 @@ namespace TeldeNix
 {
     public partial class MainForm : Form
     {
-        /// <summary>
-        /// Shared by every calculation method. Each calc method reads its inputs from this object
-        /// and writes its totals back into it, so results persist between calls.
-        /// </summary>
 
         #region EventCalc
         //SKShiroNogyo02

@@ -9,9 +9,6 @@ namespace TeldeNix
     /// </summary>
     public partial class MainForm : Form
     {
-        /// <summary>
-        /// 申告データグループ
-        /// </summary>
 
         /// <summary>
         /// 控除額を申告書へ転記する（初期化してから設定する）

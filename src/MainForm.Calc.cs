@@ -4,10 +4,6 @@ namespace TeldeNix
 {
     public partial class MainForm
     {
-        /// <summary>
-        /// This is static, so every form instance shares one set of sheets. It must be assigned
-        /// before either method runs.
-        /// </summary>
 
         #region "連動計算 青色０１"
         /// <summary>
