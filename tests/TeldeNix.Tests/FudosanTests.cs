@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using TeldeNix;
 using Xunit;
+using static TeldeNix.Tests.SheetInput;
 
 namespace TeldeNix.Tests
 {
@@ -9,23 +10,6 @@ namespace TeldeNix.Tests
     [Collection("MainForm.shdts")]
     public class FudosanTests
     {
-        static void Type(Form sheet, string box, string text)
-        {
-            sheet.Controls.Find(box, true)[0].Text = text;
-        }
-
-        static string Shown(Form sheet, string box)
-        {
-            return sheet.Controls.Find(box, true)[0].Text;
-        }
-
-        static void Click(Form sheet, string panel)
-        {
-            var p = sheet.Controls.Find(panel, true)[0];
-            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(p, new object[] { System.EventArgs.Empty });
-        }
-
         // Blue return: rents on page 2, depreciation and interest on page 3, taxes on page 1; one
         // press of page 1's calculation must carry pages 2 and 3 into its totals, then take the
         // 650,000 special deduction.

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using TeldeNix;
 using Xunit;
+using static TeldeNix.Tests.SheetInput;
 
 namespace TeldeNix.Tests
 {
@@ -12,22 +13,6 @@ namespace TeldeNix.Tests
     [Collection("MainForm.shdts")]
     public class IppanTests
     {
-        static void Type(Form sheet, string box, string text)
-        {
-            sheet.Controls.Find(box, true)[0].Text = text;
-        }
-
-        static string Shown(Form sheet, string box)
-        {
-            return sheet.Controls.Find(box, true)[0].Text;
-        }
-
-        static void Click(Form sheet, string name)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(sheet.Controls.Find(name, true)[0], new object[] { EventArgs.Empty });
-        }
-
         // Blue return: a depreciation row on page 3, monthly sales on page 2, an expense on page 1;
         // page 1 then shows the depreciation, the 650,000 deduction and the income.
         [Fact]

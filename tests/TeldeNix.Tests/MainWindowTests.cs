@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using TeldeNix;
 using Xunit;
+using static TeldeNix.Tests.SheetInput;
 
 namespace TeldeNix.Tests
 {
@@ -85,11 +86,6 @@ namespace TeldeNix.Tests
             Assert.Contains(closed, c => c.StartsWith("StartMenuDlg:"));
         }
 
-        static void Click(MainForm mf, string button)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(mf.Controls.Find(button, true)[0], new object[] { EventArgs.Empty });
-        }
 
         static Control Hosted(MainForm mf, string panel)
         {

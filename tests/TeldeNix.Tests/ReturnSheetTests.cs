@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using TeldeNix;
 using Xunit;
+using static TeldeNix.Tests.SheetInput;
 
 namespace TeldeNix.Tests
 {
@@ -11,16 +12,6 @@ namespace TeldeNix.Tests
     [Collection("MainForm.shdts")]
     public class ReturnSheetTests
     {
-        static void Type(Control sheet, string box, string text)
-        {
-            sheet.Controls.Find(box, true)[0].Text = text;
-        }
-
-        static string Shown(Control sheet, string box)
-        {
-            return sheet.Controls.Find(box, true)[0].Text;
-        }
-
         static void Calc(MainForm mf, string name)
         {
             typeof(MainForm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mf, null);
@@ -90,12 +81,10 @@ namespace TeldeNix.Tests
         {
             MainForm.shdts = new SheetDataGroup();
             var b02 = new SheetB02();
-            var area = b02.Controls.Find("mpnlSB02_Kojo_fuyo_16sai_r04", true)[0];
-            MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
 
-            onClick.Invoke(area, new object[] { EventArgs.Empty });
+            Click(b02, "mpnlSB02_Kojo_fuyo_16sai_r04");
             Assert.True(MainForm.shdts.datSB02.bSB02_Kojo_fuyo_16sai_r04);
-            onClick.Invoke(area, new object[] { EventArgs.Empty });
+            Click(b02, "mpnlSB02_Kojo_fuyo_16sai_r04");
             Assert.False(MainForm.shdts.datSB02.bSB02_Kojo_fuyo_16sai_r04);
         }
 

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using TeldeNix;
 using Xunit;
+using static TeldeNix.Tests.SheetInput;
 
 namespace TeldeNix.Tests
 {
@@ -9,29 +10,11 @@ namespace TeldeNix.Tests
     [Collection("MainForm.shdts")]
     public class ShiroNogyoTests
     {
-        static void Type(Form sheet, string box, string text)
-        {
-            sheet.Controls.Find(box, true)[0].Text = text;
-        }
-
-        static string Shown(Form sheet, string box)
-        {
-            return sheet.Controls.Find(box, true)[0].Text;
-        }
-
         static Form Current(MainForm mf)
         {
             return (Form)mf.Controls.Find("pnlMainWindow", true)[0].Controls[0];
         }
 
-        static void Press(Form sheet)
-        {
-            // The main window is not shown (its Load opens the start menu), so PerformClick would
-            // be ignored; OnClick raises the button's Click as a press does.
-            var btn = sheet.Controls.Find("btnCalculate", true)[0];
-            typeof(Button).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(btn, new object[] { System.EventArgs.Empty });
-        }
 
         // In the main window: page 2 (crops, depreciation) is entered and 再計算 pressed, then page 1
         // (taxes, wages, rent); one press there must bring the labour and rent lines into the
@@ -52,7 +35,7 @@ namespace TeldeNix.Tests
             Type(p2, "tbdSKShiroNg02_shisan_ritsu_r01", "0.1");
             Type(p2, "tbiSKShiroNg02_shisan_honnenkikan_r01", "6");
             Type(p2, "tbiSKShiroNg02_shisan_jigyowari_r01", "60");
-            Press(p2);
+            Click(p2, "btnCalculate");
             Assert.Equal("30,000", Shown(p2, "tbiSKShiroNg02_shisan_kehi_kei"));
 
             mf.setMainWindowForm(49);
@@ -62,7 +45,7 @@ namespace TeldeNix.Tests
             Type(p1, "tbiSKShiroNg01_yatoi_genkin_r01", "100,000");
             Type(p1, "tbiSKShiroNg01_yatoi_genbutsu_r01", "10,000");
             Type(p1, "tbiSKShiroNg01_kosaku_shiharaigaku_r01", "30,000");
-            Press(p1);
+            Click(p1, "btnCalculate");
 
             mf.setMainWindowForm(50);
             mf.setMainWindowForm(49);
