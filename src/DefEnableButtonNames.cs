@@ -9,7 +9,7 @@ namespace TeldeNix
         /// A writable static list that lives for the whole process, so a change made anywhere is
         /// seen by all code. Each sheet and its (控) copy are separate entries.
         /// </summary>
-        public static List<String> nameList = new List<String>
+        public static String[] nameList = new String[]
                     {"申告書A1",
                     "申告書A2",
                     "第1表",

@@ -469,62 +469,62 @@ namespace TeldeNix
                 // Id and label are appended in the same step, so btnnames[i] is always the label
                 // of ref_sheet_tab01[i]. The count check before the buttons are filled relies on
                 // this pairing.
-                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet01)]);
+                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet01)]);
             }
             if(MainForm.shdts.datIFD_EnableSheet.bSA02)
             {
                 ref_sheet_tab01.Add((long)SHEET_EnumSheetList.sheet02);
-                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet02)]);
+                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet02)]);
             }
             if(MainForm.shdts.datIFD_EnableSheet.bSB01)
             {
                 ref_sheet_tab01.Add((long)SHEET_EnumSheetList.sheet03);
-                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet03)]);
+                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet03)]);
             }
             if(MainForm.shdts.datIFD_EnableSheet.bSB02)
             {
                 ref_sheet_tab01.Add((long)SHEET_EnumSheetList.sheet04);
-                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet04)]);
+                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet04)]);
             }
             if(MainForm.shdts.datIFD_EnableSheet.bSD03)
             {
                 ref_sheet_tab01.Add((long)SHEET_EnumSheetList.sheet05);
-                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet05)]);
+                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet05)]);
             }
             if(MainForm.shdts.datIFD_EnableSheet.bSA_Daishi01)
             {
                 ref_sheet_tab01.Add((long)SHEET_EnumSheetList.sheet06);
-                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet06)]);
+                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet06)]);
             }
             if(MainForm.shdts.datIFD_EnableSheet.bSA_Daishi02)
             {
                 ref_sheet_tab01.Add((long)SHEET_EnumSheetList.sheet07);
-                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet07)]);
+                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet07)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSA01_hikae)
             {
                 ref_sheet_tab01.Add((long)SHEET_EnumSheetList.sheet08);
-                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet08)]);
+                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet08)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSA02_hikae)
             {
                 ref_sheet_tab01.Add((long)SHEET_EnumSheetList.sheet09);
-                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet09)]);
+                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet09)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSB01_hikae)
             {
                 ref_sheet_tab01.Add((long)SHEET_EnumSheetList.sheet10);
-                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet10)]);
+                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet10)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSB02_hikae)
             {
                 ref_sheet_tab01.Add((long)SHEET_EnumSheetList.sheet11);
-                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet11)]);
+                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet11)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSD03_hikae)
             {
                 ref_sheet_tab01.Add((long)SHEET_EnumSheetList.sheet12);
-                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet12)]);
+                ref_sheet_tab01_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet12)]);
             }
 
             // At most five forms land on this tab (sheet13 to sheet17), so btnTab2_06 to
@@ -534,27 +534,27 @@ namespace TeldeNix
             if(MainForm.shdts.datIFD_EnableSheet.bSMeisaiIryohi01)
             {
                 ref_sheet_tab02.Add((long)SHEET_EnumSheetList.sheet13);
-                ref_sheet_tab02_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet13)]);
+                ref_sheet_tab02_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet13)]);
             }
             if(MainForm.shdts.datIFD_EnableSheet.bSMeisaiIryohi02)
             {
                 ref_sheet_tab02.Add((long)SHEET_EnumSheetList.sheet14);
-                ref_sheet_tab02_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet14)]);
+                ref_sheet_tab02_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet14)]);
             }
             if(MainForm.shdts.datIFD_EnableSheet.bSMeisaiIryohi03)
             {
                 ref_sheet_tab02.Add((long)SHEET_EnumSheetList.sheet15);
-                ref_sheet_tab02_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet15)]);
+                ref_sheet_tab02_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet15)]);
             }
             if(MainForm.shdts.datIFD_EnableSheet.bSMeiIryo_self01)
             {
                 ref_sheet_tab02.Add((long)SHEET_EnumSheetList.sheet16);
-                ref_sheet_tab02_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet16)]);
+                ref_sheet_tab02_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet16)]);
             }
             if(MainForm.shdts.datIFD_EnableSheet.bSMeiIryo_self02)
             {
                 ref_sheet_tab02.Add((long)SHEET_EnumSheetList.sheet17);
-                ref_sheet_tab02_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet17)]);
+                ref_sheet_tab02_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet17)]);
             }
 
             // Up to twelve forms (sheet18 to sheet29), one per button on the general subtab.
@@ -563,62 +563,62 @@ namespace TeldeNix
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoIppan01)
             {
                 ref_sheet_tab03.Add((long)SHEET_EnumSheetList.sheet18);
-                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet18)]);
+                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet18)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoIppan02)
             {
                 ref_sheet_tab03.Add((long)SHEET_EnumSheetList.sheet19);
-                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet19)]);
+                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet19)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoIppan03)
             {
                 ref_sheet_tab03.Add((long)SHEET_EnumSheetList.sheet20);
-                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet20)]);
+                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet20)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoIppan04)
             {
                 ref_sheet_tab03.Add((long)SHEET_EnumSheetList.sheet21);
-                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet21)]);
+                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet21)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoIppan01_hikae)
             {
                 ref_sheet_tab03.Add((long)SHEET_EnumSheetList.sheet22);
-                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet22)]);
+                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet22)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoIppan02_hikae)
             {
                 ref_sheet_tab03.Add((long)SHEET_EnumSheetList.sheet23);
-                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet23)]);
+                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet23)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoIppan03_hikae)
             {
                 ref_sheet_tab03.Add((long)SHEET_EnumSheetList.sheet24);
-                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet24)]);
+                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet24)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoIppan04_hikae)
             {
                 ref_sheet_tab03.Add((long)SHEET_EnumSheetList.sheet25);
-                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet25)]);
+                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet25)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKShiroIppan01)
             {
                 ref_sheet_tab03.Add((long)SHEET_EnumSheetList.sheet26);
-                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet26)]);
+                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet26)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKShiroIppan02)
             {
                 ref_sheet_tab03.Add((long)SHEET_EnumSheetList.sheet27);
-                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet27)]);
+                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet27)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKShiroIppan01_hikae)
             {
                 ref_sheet_tab03.Add((long)SHEET_EnumSheetList.sheet28);
-                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet28)]);
+                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet28)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKShiroIppan02_hikae)
             {
                 ref_sheet_tab03.Add((long)SHEET_EnumSheetList.sheet29);
-                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet29)]);
+                ref_sheet_tab03_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet29)]);
             }
 
 
@@ -628,62 +628,62 @@ namespace TeldeNix
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoFudosan01)
             {
                 ref_sheet_tab03_fd.Add((long)SHEET_EnumSheetList.sheet30);
-                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet30)]);
+                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet30)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoFudosan02)
             {
                 ref_sheet_tab03_fd.Add((long)SHEET_EnumSheetList.sheet31);
-                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet31)]);
+                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet31)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoFudosan03)
             {
                 ref_sheet_tab03_fd.Add((long)SHEET_EnumSheetList.sheet32);
-                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet32)]);
+                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet32)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoFudosan04)
             {
                 ref_sheet_tab03_fd.Add((long)SHEET_EnumSheetList.sheet33);
-                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet33)]);
+                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet33)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoFudosan01_hikae)
             {
                 ref_sheet_tab03_fd.Add((long)SHEET_EnumSheetList.sheet34);
-                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet34)]);
+                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet34)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoFudosan02_hikae)
             {
                 ref_sheet_tab03_fd.Add((long)SHEET_EnumSheetList.sheet35);
-                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet35)]);
+                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet35)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoFudosan03_hikae)
             {
                 ref_sheet_tab03_fd.Add((long)SHEET_EnumSheetList.sheet36);
-                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet36)]);
+                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet36)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoFudosan04_hikae)
             {
                 ref_sheet_tab03_fd.Add((long)SHEET_EnumSheetList.sheet37);
-                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet37)]);
+                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet37)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKShiroFudosan01)
             {
                 ref_sheet_tab03_fd.Add((long)SHEET_EnumSheetList.sheet38);
-                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet38)]);
+                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet38)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKShiroFudosan02)
             {
                 ref_sheet_tab03_fd.Add((long)SHEET_EnumSheetList.sheet39);
-                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet39)]);
+                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet39)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKShiroFudosan01_hikae)
             {
                 ref_sheet_tab03_fd.Add((long)SHEET_EnumSheetList.sheet40);
-                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet40)]);
+                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet40)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKShiroFudosan02_hikae)
             {
                 ref_sheet_tab03_fd.Add((long)SHEET_EnumSheetList.sheet41);
-                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet41)]);
+                ref_sheet_tab03_fd_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet41)]);
             }
 
             // Up to twelve forms (sheet42 to sheet53), one per btnTab3_ng button.
@@ -692,62 +692,62 @@ namespace TeldeNix
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoNogyo01)
             {
                 ref_sheet_tab03_ng.Add((long)SHEET_EnumSheetList.sheet42);
-                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet42)]);
+                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet42)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoNogyo02)
             {
                 ref_sheet_tab03_ng.Add((long)SHEET_EnumSheetList.sheet43);
-                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet43)]);
+                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet43)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoNogyo03)
             {
                 ref_sheet_tab03_ng.Add((long)SHEET_EnumSheetList.sheet44);
-                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet44)]);
+                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet44)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoNogyo04)
             {
                 ref_sheet_tab03_ng.Add((long)SHEET_EnumSheetList.sheet45);
-                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet45)]);
+                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet45)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoNogyo01_hikae)
             {
                 ref_sheet_tab03_ng.Add((long)SHEET_EnumSheetList.sheet46);
-                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet46)]);
+                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet46)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoNogyo02_hikae)
             {
                 ref_sheet_tab03_ng.Add((long)SHEET_EnumSheetList.sheet47);
-                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet47)]);
+                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet47)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoNogyo03_hikae)
             {
                 ref_sheet_tab03_ng.Add((long)SHEET_EnumSheetList.sheet48);
-                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet48)]);
+                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet48)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKAoNogyo04_hikae)
             {
                 ref_sheet_tab03_ng.Add((long)SHEET_EnumSheetList.sheet49);
-                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet49)]);
+                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet49)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKShiroNogyo01)
             {
                 ref_sheet_tab03_ng.Add((long)SHEET_EnumSheetList.sheet50);
-                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet50)]);
+                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet50)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKShiroNogyo02)
             {
                 ref_sheet_tab03_ng.Add((long)SHEET_EnumSheetList.sheet51);
-                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet51)]);
+                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet51)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKShiroNogyo01_hikae)
             {
                 ref_sheet_tab03_ng.Add((long)SHEET_EnumSheetList.sheet52);
-                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet52)]);
+                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet52)]);
             }
             if (MainForm.shdts.datIFD_EnableSheet.bSKShiroNogyo02_hikae)
             {
                 ref_sheet_tab03_ng.Add((long)SHEET_EnumSheetList.sheet53);
-                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((int)SHEET_EnumSheetList.sheet53)]);
+                ref_sheet_tab03_ng_btnnames.Add(DefEnableButtonNames.nameList[((long)SHEET_EnumSheetList.sheet53)]);
             }
 
             // 全ボタン不可視
