@@ -29,9 +29,9 @@ namespace TeldeNix.Tests
 
         const BindingFlags Priv = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        // act の間に出たモーダルのダイアログを処理し、MessageBox の本文を順に返す。
+        // act の間に出たモーダルのダイアログを処理し、MessageBox の本文を順に返す（answerYes なら「はい」で答える）。
         // フォルダ選択は表示されたまま OK、プレビューはページ数と1ページ目の画像を記録して閉じる。
-        static List<string> WithDialogs(Action act, List<Image> previewPages = null)
+        static List<string> WithDialogs(Action act, List<Image> previewPages = null, bool answerYes = false)
         {
             var messages = new List<string>();
             var timer = new Timer { Interval = 200 };
@@ -44,7 +44,8 @@ namespace TeldeNix.Tests
                     if (msg != null)
                     {
                         messages.Add((string)msg.GetValue(f));
-                        f.Close();
+                        var yes = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Yes");
+                        if (answerYes && yes != null) yes.PerformClick(); else f.Close();
                     }
                     else if (f is PrintPreviewDialog pp)
                     {
@@ -124,6 +125,34 @@ namespace TeldeNix.Tests
                 for (int x = 0; x < bmp.Width && !drawn; x += 2)
                     drawn = bmp.GetPixel(x, y).GetBrightness() < 0.8f;
             Assert.True(drawn);
+        }
+
+        // 印刷：印刷画面の「印刷」→ 未登録の確認に「はい」→ 印刷ダイアログで OK → 選んだ1枚が
+        // プリンタ（cups-pdf のキュー、README）に送られ、1ページのPDFになる。
+        [Fact]
+        public void PrintSendsTheChosenPageToThePrinterAfterTheLicenceQuestion()
+        {
+            MainForm.shdts = new SheetDataGroup();
+            MainForm.shdts.datIFD_PrintOut.bSB01 = true;
+            var mf = new MainForm();
+            var form = new InFormPrintOut(mf);
+            string outDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
+            var before = Directory.Exists(outDir) ? Directory.GetFiles(outDir, "*.pdf") : new string[0];
+
+            var messages = WithDialogs(() => SheetInput.Click(form, "btnPrintOut"), answerYes: true);
+
+            Assert.Single(messages);
+            Assert.StartsWith("ライセンス未登録です。", messages[0]);
+            string[] added = new string[0];
+            for (int i = 0; i < 60 && added.Length == 0; i++)
+            {
+                System.Threading.Thread.Sleep(500);
+                if (Directory.Exists(outDir)) added = Directory.GetFiles(outDir, "*.pdf").Except(before).ToArray();
+            }
+            Assert.Single(added);
+            string pdf = File.ReadAllText(added[0]);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(pdf, @"/Type\s*/Page[^s]").Cast<object>());
+            File.Delete(added[0]);
         }
 
         // e-Tax：テストで作った基準XMLに、第1表（KOA020-1）、医療費控除の明細書（KOB560）と送付書
