@@ -87,6 +87,66 @@ namespace TeldeNix.Tests
         }
 
 
+        // Start menu, new file from last year's file: the copy is saved under the new name with the
+        // year of the return rolled forward and the other values kept, and it is opened.
+        [Fact]
+        public void NewFileFromLastYearsFileRollsTheYearForward()
+        {
+            string src = TempFile();
+            var last = new SheetDataFiler();
+            last.shdts.datIFD_DocInfo.strDocinfo_DocYear = "5";
+            last.shdts.datSB01.strSB01_Address = "東京都千代田区";
+            last.saveFile(src);
+            string dst = Path.Combine(Path.GetDirectoryName(src), "new.nkdf");
+            RunSta(() =>
+            {
+                var mf = NewMainForm();
+                var menu = new StartMenuDlg(mf);
+                var t = new System.Windows.Forms.Timer { Interval = 200 };
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in ToList())
+                    {
+                        if (!(f is CopyPreDataDlg) || !f.Visible) continue;
+                        Type(f, "tbSrcFilepath", src);
+                        Type(f, "tbDstFilepath", dst);
+                        Click(f, "btnOK");
+                    }
+                };
+                t.Start();
+                Click(menu, "btnSM_newsheet_predata");
+                t.Stop();
+                Assert.Equal(dst, mf.CurSheetDataFilepath);
+                mf.Dispose();
+            });
+            var made = new SheetDataFiler();
+            Assert.True(made.readFile(dst));
+            Assert.Equal("6", made.shdts.datIFD_DocInfo.strDocinfo_DocYear);
+            Assert.Equal("東京都千代田区", made.shdts.datSB01.strSB01_Address);
+        }
+
+        // Licence registration from the start menu: the file is refused with the program's
+        // message and the dialog does not report success.
+        [Fact]
+        public void LicenceFileIsRefused()
+        {
+            string file = Path.ChangeExtension(TempFile(), ".dat");
+            File.WriteAllText(file, "license");
+            var closed = new List<string>();
+            RunSta(() =>
+            {
+                var mf = NewMainForm();
+                var dlg = new LicenseDlg(mf);
+                Type(dlg, "tbLicenseFilepath", file);
+                var t = AutoClose(closed);
+                Click(dlg, "btnRegist");
+                t.Stop();
+                Assert.NotEqual(DialogResult.OK, dlg.DialogResult);
+                mf.Dispose();
+            });
+            Assert.EndsWith(":エラー", Assert.Single(closed));
+        }
+
         static Control Hosted(MainForm mf, string panel)
         {
             return mf.Controls.Find(panel, true)[0].Controls[0];
