@@ -6,7 +6,7 @@ using System.IO.Compression;
 using System.Windows.Forms;
 using evlevo_lib;
 namespace TeldeNix {
-    public class CtrlFunc {
+    public static class CtrlFunc {
 
         /*  General       */
         public static string getVersionStr() {
@@ -336,7 +336,7 @@ namespace TeldeNix {
 
         }
 
-        public static string getValuStringForF3(double d) {
+        public static string getValuStringForF3(this double d) {
             return CtrlFunc.getValuStringForF3(d, false);
         }
         public static string getValuStringForF3(double d, bool isShowZero) {
@@ -387,7 +387,7 @@ namespace TeldeNix {
             }
             return ret_str;
         }
-        public static string getValuString(long n) {
+        public static string getValuString(this long n) {
             return CtrlFunc.getValuString(n, false);
         }
         public static string getValuStringForInfoTab(long n) {
@@ -414,7 +414,7 @@ namespace TeldeNix {
             return ret_str;
         }
 
-        public static string getValuString(long n, bool isShowZero) {
+        public static string getValuString(this long n, bool isShowZero) {
             return CtrlFunc.getValuString(n, isShowZero, true);
         }
 

@@ -54,22 +54,22 @@ namespace TeldeNix
             tbrsSKShiroFd01_NendoY02.Text = data.strSKShiroFd01_NendoY02;
 
             // その他
-            tbkiSKShiroFd01_fusairishi.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fusairishi);
-            tbkiSKShiroFd01_kehi_rishi.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kehi_rishi);
-            tbkiSKShiroFd01_kehi_free01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kehi_free01);
-            tbkiSKShiroFd01_kehi_chingin.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kehi_chingin);
-            tbkiSKShiroFd01_senjusyakojo.Text = CtrlFunc.getValuString(data.iSKShiroFd01_senjusyakojo);
-            tbkiSKShiroFd01_kehi_kashidaore.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kehi_kashidaore);
-            tbkiSKShiroFd01_kehi_hoken.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kehi_hoken);
-            tbkiSKShiroFd01_syunyu_sonotakei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_syunyu_sonotakei);
-            tbkiSKShiroFd01_kehi_yachin.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kehi_yachin);
-            tbkiSKShiroFd01_kehi_syuzenhi.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kehi_syuzenhi);
-            tbkiSKShiroFd01_kehi_zappi.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kehi_zappi);
-            tbkiSKShiroFd01_kehi_genkasyokyaku.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kehi_genkasyokyaku);
-            tbkiSKShiroFd01_kehi_sozei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kehi_sozei);
-            tbkiSKShiroFd01_syunyu_meigiryo.Text = CtrlFunc.getValuString(data.iSKShiroFd01_syunyu_meigiryo);
-            tbkiSKShiroFd01_syunyu_koshinryo.Text = CtrlFunc.getValuString(data.iSKShiroFd01_syunyu_koshinryo);
-            tbkiSKShiroFd01_syunyu_chinryo.Text = CtrlFunc.getValuString(data.iSKShiroFd01_syunyu_chinryo);
+            tbkiSKShiroFd01_fusairishi.Text = data.iSKShiroFd01_fusairishi.getValuString();
+            tbkiSKShiroFd01_kehi_rishi.Text = data.iSKShiroFd01_kehi_rishi.getValuString();
+            tbkiSKShiroFd01_kehi_free01.Text = data.iSKShiroFd01_kehi_free01.getValuString();
+            tbkiSKShiroFd01_kehi_chingin.Text = data.iSKShiroFd01_kehi_chingin.getValuString();
+            tbkiSKShiroFd01_senjusyakojo.Text = data.iSKShiroFd01_senjusyakojo.getValuString();
+            tbkiSKShiroFd01_kehi_kashidaore.Text = data.iSKShiroFd01_kehi_kashidaore.getValuString();
+            tbkiSKShiroFd01_kehi_hoken.Text = data.iSKShiroFd01_kehi_hoken.getValuString();
+            tbkiSKShiroFd01_syunyu_sonotakei.Text = data.iSKShiroFd01_syunyu_sonotakei.getValuString();
+            tbkiSKShiroFd01_kehi_yachin.Text = data.iSKShiroFd01_kehi_yachin.getValuString();
+            tbkiSKShiroFd01_kehi_syuzenhi.Text = data.iSKShiroFd01_kehi_syuzenhi.getValuString();
+            tbkiSKShiroFd01_kehi_zappi.Text = data.iSKShiroFd01_kehi_zappi.getValuString();
+            tbkiSKShiroFd01_kehi_genkasyokyaku.Text = data.iSKShiroFd01_kehi_genkasyokyaku.getValuString();
+            tbkiSKShiroFd01_kehi_sozei.Text = data.iSKShiroFd01_kehi_sozei.getValuString();
+            tbkiSKShiroFd01_syunyu_meigiryo.Text = data.iSKShiroFd01_syunyu_meigiryo.getValuString();
+            tbkiSKShiroFd01_syunyu_koshinryo.Text = data.iSKShiroFd01_syunyu_koshinryo.getValuString();
+            tbkiSKShiroFd01_syunyu_chinryo.Text = data.iSKShiroFd01_syunyu_chinryo.getValuString();
             // This is the caption for the free expense line, and its amount is kehi_free01, which
             // is set above. Change the two together so the caption and amount stay paired.
             tbsSKShiroFd01_kehi_free01_kamoku.Text = data.strSKShiroFd01_kehi_free01_kamoku;
@@ -77,21 +77,21 @@ namespace TeldeNix
             // Row r01 of the rented property table starts here, with its two extra title and
             // amount pairs, tenant, lease terms, period, use, type and address.
             tbsSKShiroFd01_fd_tsukititle_02_r01.Text = data.strSKShiroFd01_fd_tsukititle_02_r01;
-            tbiSKShiroFd01_fd_tsukigaku_02_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_02_r01);
+            tbiSKShiroFd01_fd_tsukigaku_02_r01.Text = data.iSKShiroFd01_fd_tsukigaku_02_r01.getValuString();
             tbsSKShiroFd01_fd_tsukititle_01_r01.Text = data.strSKShiroFd01_fd_tsukititle_01_r01;
-            tbiSKShiroFd01_fd_tsukigaku_01_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_01_r01);
+            tbiSKShiroFd01_fd_tsukigaku_01_r01.Text = data.iSKShiroFd01_fd_tsukigaku_01_r01.getValuString();
             tbsSKShiroFd01_fd_kari_name_r01.Text = data.strSKShiroFd01_fd_kari_name_r01;
             tbsSKShiroFd01_fd_kari_jusyo_r01.Text = data.strSKShiroFd01_fd_kari_jusyo_r01;
-            tbiSKShiroFd01_fd_meigiryo_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_meigiryo_r01);
-            tbiSKShiroFd01_fd_shikikin_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_shikikin_r01);
-            tbiSKShiroFd01_fd_nengaku_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_nengaku_r01);
-            tbiSKShiroFd01_fd_koshinryo_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_koshinryo_r01);
+            tbiSKShiroFd01_fd_meigiryo_r01.Text = data.iSKShiroFd01_fd_meigiryo_r01.getValuString();
+            tbiSKShiroFd01_fd_shikikin_r01.Text = data.iSKShiroFd01_fd_shikikin_r01.getValuString();
+            tbiSKShiroFd01_fd_nengaku_r01.Text = data.iSKShiroFd01_fd_nengaku_r01.getValuString();
+            tbiSKShiroFd01_fd_koshinryo_r01.Text = data.iSKShiroFd01_fd_koshinryo_r01.getValuString();
             // Floor area is the only per-row value that uses getValuStringForF3() instead of
             // getValuString(). Use the same call for every menseki row so all ten rows are
             // formatted alike.
-            tbdSKShiroFd01_fd_menseki_r01.Text = CtrlFunc.getValuStringForF3(data.dSKShiroFd01_fd_menseki_r01);
-            tbiSKShiroFd01_fd_kikan_ed_m_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_ed_m_r01);
-            tbiSKShiroFd01_fd_kikan_st_m_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_st_m_r01);
+            tbdSKShiroFd01_fd_menseki_r01.Text = data.dSKShiroFd01_fd_menseki_r01.getValuStringForF3();
+            tbiSKShiroFd01_fd_kikan_ed_m_r01.Text = data.iSKShiroFd01_fd_kikan_ed_m_r01.getValuString();
+            tbiSKShiroFd01_fd_kikan_st_m_r01.Text = data.iSKShiroFd01_fd_kikan_st_m_r01.getValuString();
             // The lease period years are assigned as strings, while the months above go through
             // getValuString(). Any formatting of the years must already be in the stored string.
             tbrsSKShiroFd01_fd_kikan_ed_y_r01.Text = data.strSKShiroFd01_fd_kikan_ed_y_r01;
@@ -118,15 +118,15 @@ namespace TeldeNix
             tbsSKShiroFd01_fd_tsukititle_02_r07.Text = data.strSKShiroFd01_fd_tsukititle_02_r07;
             tbsSKShiroFd01_fd_tsukititle_02_r03.Text = data.strSKShiroFd01_fd_tsukititle_02_r03;
             tbsSKShiroFd01_fd_tsukititle_02_r05.Text = data.strSKShiroFd01_fd_tsukititle_02_r05;
-            tbiSKShiroFd01_fd_tsukigaku_02_r10.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_02_r10);
-            tbiSKShiroFd01_fd_tsukigaku_02_r08.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_02_r08);
-            tbiSKShiroFd01_fd_tsukigaku_02_r04.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_02_r04);
-            tbiSKShiroFd01_fd_tsukigaku_02_r06.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_02_r06);
-            tbiSKShiroFd01_fd_tsukigaku_02_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_02_r02);
-            tbiSKShiroFd01_fd_tsukigaku_02_r09.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_02_r09);
-            tbiSKShiroFd01_fd_tsukigaku_02_r07.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_02_r07);
-            tbiSKShiroFd01_fd_tsukigaku_02_r03.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_02_r03);
-            tbiSKShiroFd01_fd_tsukigaku_02_r05.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_02_r05);
+            tbiSKShiroFd01_fd_tsukigaku_02_r10.Text = data.iSKShiroFd01_fd_tsukigaku_02_r10.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_02_r08.Text = data.iSKShiroFd01_fd_tsukigaku_02_r08.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_02_r04.Text = data.iSKShiroFd01_fd_tsukigaku_02_r04.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_02_r06.Text = data.iSKShiroFd01_fd_tsukigaku_02_r06.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_02_r02.Text = data.iSKShiroFd01_fd_tsukigaku_02_r02.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_02_r09.Text = data.iSKShiroFd01_fd_tsukigaku_02_r09.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_02_r07.Text = data.iSKShiroFd01_fd_tsukigaku_02_r07.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_02_r03.Text = data.iSKShiroFd01_fd_tsukigaku_02_r03.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_02_r05.Text = data.iSKShiroFd01_fd_tsukigaku_02_r05.getValuString();
             tbsSKShiroFd01_fd_tsukititle_01_r10.Text = data.strSKShiroFd01_fd_tsukititle_01_r10;
             tbsSKShiroFd01_fd_tsukititle_01_r08.Text = data.strSKShiroFd01_fd_tsukititle_01_r08;
             tbsSKShiroFd01_fd_tsukititle_01_r04.Text = data.strSKShiroFd01_fd_tsukititle_01_r04;
@@ -136,15 +136,15 @@ namespace TeldeNix
             tbsSKShiroFd01_fd_tsukititle_01_r07.Text = data.strSKShiroFd01_fd_tsukititle_01_r07;
             tbsSKShiroFd01_fd_tsukititle_01_r03.Text = data.strSKShiroFd01_fd_tsukititle_01_r03;
             tbsSKShiroFd01_fd_tsukititle_01_r05.Text = data.strSKShiroFd01_fd_tsukititle_01_r05;
-            tbiSKShiroFd01_fd_tsukigaku_01_r10.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_01_r10);
-            tbiSKShiroFd01_fd_tsukigaku_01_r08.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_01_r08);
-            tbiSKShiroFd01_fd_tsukigaku_01_r04.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_01_r04);
-            tbiSKShiroFd01_fd_tsukigaku_01_r06.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_01_r06);
-            tbiSKShiroFd01_fd_tsukigaku_01_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_01_r02);
-            tbiSKShiroFd01_fd_tsukigaku_01_r09.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_01_r09);
-            tbiSKShiroFd01_fd_tsukigaku_01_r07.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_01_r07);
-            tbiSKShiroFd01_fd_tsukigaku_01_r03.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_01_r03);
-            tbiSKShiroFd01_fd_tsukigaku_01_r05.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_tsukigaku_01_r05);
+            tbiSKShiroFd01_fd_tsukigaku_01_r10.Text = data.iSKShiroFd01_fd_tsukigaku_01_r10.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_01_r08.Text = data.iSKShiroFd01_fd_tsukigaku_01_r08.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_01_r04.Text = data.iSKShiroFd01_fd_tsukigaku_01_r04.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_01_r06.Text = data.iSKShiroFd01_fd_tsukigaku_01_r06.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_01_r02.Text = data.iSKShiroFd01_fd_tsukigaku_01_r02.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_01_r09.Text = data.iSKShiroFd01_fd_tsukigaku_01_r09.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_01_r07.Text = data.iSKShiroFd01_fd_tsukigaku_01_r07.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_01_r03.Text = data.iSKShiroFd01_fd_tsukigaku_01_r03.getValuString();
+            tbiSKShiroFd01_fd_tsukigaku_01_r05.Text = data.iSKShiroFd01_fd_tsukigaku_01_r05.getValuString();
             tbsSKShiroFd01_fd_kari_name_r10.Text = data.strSKShiroFd01_fd_kari_name_r10;
             tbsSKShiroFd01_fd_kari_name_r08.Text = data.strSKShiroFd01_fd_kari_name_r08;
             tbsSKShiroFd01_fd_kari_name_r04.Text = data.strSKShiroFd01_fd_kari_name_r04;
@@ -163,69 +163,69 @@ namespace TeldeNix
             tbsSKShiroFd01_fd_kari_jusyo_r07.Text = data.strSKShiroFd01_fd_kari_jusyo_r07;
             tbsSKShiroFd01_fd_kari_jusyo_r03.Text = data.strSKShiroFd01_fd_kari_jusyo_r03;
             tbsSKShiroFd01_fd_kari_jusyo_r05.Text = data.strSKShiroFd01_fd_kari_jusyo_r05;
-            tbiSKShiroFd01_fd_meigiryo_r10.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_meigiryo_r10);
-            tbiSKShiroFd01_fd_meigiryo_r08.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_meigiryo_r08);
-            tbiSKShiroFd01_fd_meigiryo_r04.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_meigiryo_r04);
-            tbiSKShiroFd01_fd_meigiryo_r06.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_meigiryo_r06);
-            tbiSKShiroFd01_fd_meigiryo_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_meigiryo_r02);
-            tbiSKShiroFd01_fd_meigiryo_r09.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_meigiryo_r09);
-            tbiSKShiroFd01_fd_meigiryo_r07.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_meigiryo_r07);
-            tbiSKShiroFd01_fd_meigiryo_r03.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_meigiryo_r03);
-            tbiSKShiroFd01_fd_meigiryo_r05.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_meigiryo_r05);
-            tbiSKShiroFd01_fd_shikikin_r10.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_shikikin_r10);
-            tbiSKShiroFd01_fd_shikikin_r08.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_shikikin_r08);
-            tbiSKShiroFd01_fd_shikikin_r04.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_shikikin_r04);
-            tbiSKShiroFd01_fd_shikikin_r06.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_shikikin_r06);
-            tbiSKShiroFd01_fd_shikikin_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_shikikin_r02);
-            tbiSKShiroFd01_fd_shikikin_r09.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_shikikin_r09);
-            tbiSKShiroFd01_fd_shikikin_r07.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_shikikin_r07);
-            tbiSKShiroFd01_fd_shikikin_r03.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_shikikin_r03);
-            tbiSKShiroFd01_fd_shikikin_r05.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_shikikin_r05);
-            tbiSKShiroFd01_fd_nengaku_r10.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_nengaku_r10);
-            tbiSKShiroFd01_fd_nengaku_r08.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_nengaku_r08);
-            tbiSKShiroFd01_fd_nengaku_r04.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_nengaku_r04);
-            tbiSKShiroFd01_fd_nengaku_r06.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_nengaku_r06);
-            tbiSKShiroFd01_fd_nengaku_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_nengaku_r02);
-            tbiSKShiroFd01_fd_nengaku_r09.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_nengaku_r09);
-            tbiSKShiroFd01_fd_nengaku_r07.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_nengaku_r07);
-            tbiSKShiroFd01_fd_nengaku_r03.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_nengaku_r03);
-            tbiSKShiroFd01_fd_nengaku_r05.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_nengaku_r05);
-            tbiSKShiroFd01_fd_koshinryo_r10.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_koshinryo_r10);
-            tbiSKShiroFd01_fd_koshinryo_r08.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_koshinryo_r08);
-            tbiSKShiroFd01_fd_koshinryo_r04.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_koshinryo_r04);
-            tbiSKShiroFd01_fd_koshinryo_r06.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_koshinryo_r06);
-            tbiSKShiroFd01_fd_koshinryo_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_koshinryo_r02);
-            tbiSKShiroFd01_fd_koshinryo_r09.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_koshinryo_r09);
-            tbiSKShiroFd01_fd_koshinryo_r07.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_koshinryo_r07);
-            tbiSKShiroFd01_fd_koshinryo_r03.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_koshinryo_r03);
-            tbiSKShiroFd01_fd_koshinryo_r05.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_koshinryo_r05);
-            tbdSKShiroFd01_fd_menseki_r10.Text = CtrlFunc.getValuStringForF3(data.dSKShiroFd01_fd_menseki_r10);
-            tbdSKShiroFd01_fd_menseki_r08.Text = CtrlFunc.getValuStringForF3(data.dSKShiroFd01_fd_menseki_r08);
-            tbdSKShiroFd01_fd_menseki_r04.Text = CtrlFunc.getValuStringForF3(data.dSKShiroFd01_fd_menseki_r04);
-            tbdSKShiroFd01_fd_menseki_r06.Text = CtrlFunc.getValuStringForF3(data.dSKShiroFd01_fd_menseki_r06);
-            tbdSKShiroFd01_fd_menseki_r02.Text = CtrlFunc.getValuStringForF3(data.dSKShiroFd01_fd_menseki_r02);
-            tbdSKShiroFd01_fd_menseki_r09.Text = CtrlFunc.getValuStringForF3(data.dSKShiroFd01_fd_menseki_r09);
-            tbdSKShiroFd01_fd_menseki_r07.Text = CtrlFunc.getValuStringForF3(data.dSKShiroFd01_fd_menseki_r07);
-            tbdSKShiroFd01_fd_menseki_r03.Text = CtrlFunc.getValuStringForF3(data.dSKShiroFd01_fd_menseki_r03);
-            tbdSKShiroFd01_fd_menseki_r05.Text = CtrlFunc.getValuStringForF3(data.dSKShiroFd01_fd_menseki_r05);
-            tbiSKShiroFd01_fd_kikan_ed_m_r10.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_ed_m_r10);
-            tbiSKShiroFd01_fd_kikan_ed_m_r08.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_ed_m_r08);
-            tbiSKShiroFd01_fd_kikan_ed_m_r04.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_ed_m_r04);
-            tbiSKShiroFd01_fd_kikan_ed_m_r06.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_ed_m_r06);
-            tbiSKShiroFd01_fd_kikan_ed_m_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_ed_m_r02);
-            tbiSKShiroFd01_fd_kikan_ed_m_r09.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_ed_m_r09);
-            tbiSKShiroFd01_fd_kikan_ed_m_r07.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_ed_m_r07);
-            tbiSKShiroFd01_fd_kikan_ed_m_r03.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_ed_m_r03);
-            tbiSKShiroFd01_fd_kikan_ed_m_r05.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_ed_m_r05);
-            tbiSKShiroFd01_fd_kikan_st_m_r10.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_st_m_r10);
-            tbiSKShiroFd01_fd_kikan_st_m_r08.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_st_m_r08);
-            tbiSKShiroFd01_fd_kikan_st_m_r04.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_st_m_r04);
-            tbiSKShiroFd01_fd_kikan_st_m_r06.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_st_m_r06);
-            tbiSKShiroFd01_fd_kikan_st_m_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_st_m_r02);
-            tbiSKShiroFd01_fd_kikan_st_m_r09.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_st_m_r09);
-            tbiSKShiroFd01_fd_kikan_st_m_r07.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_st_m_r07);
-            tbiSKShiroFd01_fd_kikan_st_m_r03.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_st_m_r03);
-            tbiSKShiroFd01_fd_kikan_st_m_r05.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_kikan_st_m_r05);
+            tbiSKShiroFd01_fd_meigiryo_r10.Text = data.iSKShiroFd01_fd_meigiryo_r10.getValuString();
+            tbiSKShiroFd01_fd_meigiryo_r08.Text = data.iSKShiroFd01_fd_meigiryo_r08.getValuString();
+            tbiSKShiroFd01_fd_meigiryo_r04.Text = data.iSKShiroFd01_fd_meigiryo_r04.getValuString();
+            tbiSKShiroFd01_fd_meigiryo_r06.Text = data.iSKShiroFd01_fd_meigiryo_r06.getValuString();
+            tbiSKShiroFd01_fd_meigiryo_r02.Text = data.iSKShiroFd01_fd_meigiryo_r02.getValuString();
+            tbiSKShiroFd01_fd_meigiryo_r09.Text = data.iSKShiroFd01_fd_meigiryo_r09.getValuString();
+            tbiSKShiroFd01_fd_meigiryo_r07.Text = data.iSKShiroFd01_fd_meigiryo_r07.getValuString();
+            tbiSKShiroFd01_fd_meigiryo_r03.Text = data.iSKShiroFd01_fd_meigiryo_r03.getValuString();
+            tbiSKShiroFd01_fd_meigiryo_r05.Text = data.iSKShiroFd01_fd_meigiryo_r05.getValuString();
+            tbiSKShiroFd01_fd_shikikin_r10.Text = data.iSKShiroFd01_fd_shikikin_r10.getValuString();
+            tbiSKShiroFd01_fd_shikikin_r08.Text = data.iSKShiroFd01_fd_shikikin_r08.getValuString();
+            tbiSKShiroFd01_fd_shikikin_r04.Text = data.iSKShiroFd01_fd_shikikin_r04.getValuString();
+            tbiSKShiroFd01_fd_shikikin_r06.Text = data.iSKShiroFd01_fd_shikikin_r06.getValuString();
+            tbiSKShiroFd01_fd_shikikin_r02.Text = data.iSKShiroFd01_fd_shikikin_r02.getValuString();
+            tbiSKShiroFd01_fd_shikikin_r09.Text = data.iSKShiroFd01_fd_shikikin_r09.getValuString();
+            tbiSKShiroFd01_fd_shikikin_r07.Text = data.iSKShiroFd01_fd_shikikin_r07.getValuString();
+            tbiSKShiroFd01_fd_shikikin_r03.Text = data.iSKShiroFd01_fd_shikikin_r03.getValuString();
+            tbiSKShiroFd01_fd_shikikin_r05.Text = data.iSKShiroFd01_fd_shikikin_r05.getValuString();
+            tbiSKShiroFd01_fd_nengaku_r10.Text = data.iSKShiroFd01_fd_nengaku_r10.getValuString();
+            tbiSKShiroFd01_fd_nengaku_r08.Text = data.iSKShiroFd01_fd_nengaku_r08.getValuString();
+            tbiSKShiroFd01_fd_nengaku_r04.Text = data.iSKShiroFd01_fd_nengaku_r04.getValuString();
+            tbiSKShiroFd01_fd_nengaku_r06.Text = data.iSKShiroFd01_fd_nengaku_r06.getValuString();
+            tbiSKShiroFd01_fd_nengaku_r02.Text = data.iSKShiroFd01_fd_nengaku_r02.getValuString();
+            tbiSKShiroFd01_fd_nengaku_r09.Text = data.iSKShiroFd01_fd_nengaku_r09.getValuString();
+            tbiSKShiroFd01_fd_nengaku_r07.Text = data.iSKShiroFd01_fd_nengaku_r07.getValuString();
+            tbiSKShiroFd01_fd_nengaku_r03.Text = data.iSKShiroFd01_fd_nengaku_r03.getValuString();
+            tbiSKShiroFd01_fd_nengaku_r05.Text = data.iSKShiroFd01_fd_nengaku_r05.getValuString();
+            tbiSKShiroFd01_fd_koshinryo_r10.Text = data.iSKShiroFd01_fd_koshinryo_r10.getValuString();
+            tbiSKShiroFd01_fd_koshinryo_r08.Text = data.iSKShiroFd01_fd_koshinryo_r08.getValuString();
+            tbiSKShiroFd01_fd_koshinryo_r04.Text = data.iSKShiroFd01_fd_koshinryo_r04.getValuString();
+            tbiSKShiroFd01_fd_koshinryo_r06.Text = data.iSKShiroFd01_fd_koshinryo_r06.getValuString();
+            tbiSKShiroFd01_fd_koshinryo_r02.Text = data.iSKShiroFd01_fd_koshinryo_r02.getValuString();
+            tbiSKShiroFd01_fd_koshinryo_r09.Text = data.iSKShiroFd01_fd_koshinryo_r09.getValuString();
+            tbiSKShiroFd01_fd_koshinryo_r07.Text = data.iSKShiroFd01_fd_koshinryo_r07.getValuString();
+            tbiSKShiroFd01_fd_koshinryo_r03.Text = data.iSKShiroFd01_fd_koshinryo_r03.getValuString();
+            tbiSKShiroFd01_fd_koshinryo_r05.Text = data.iSKShiroFd01_fd_koshinryo_r05.getValuString();
+            tbdSKShiroFd01_fd_menseki_r10.Text = data.dSKShiroFd01_fd_menseki_r10.getValuStringForF3();
+            tbdSKShiroFd01_fd_menseki_r08.Text = data.dSKShiroFd01_fd_menseki_r08.getValuStringForF3();
+            tbdSKShiroFd01_fd_menseki_r04.Text = data.dSKShiroFd01_fd_menseki_r04.getValuStringForF3();
+            tbdSKShiroFd01_fd_menseki_r06.Text = data.dSKShiroFd01_fd_menseki_r06.getValuStringForF3();
+            tbdSKShiroFd01_fd_menseki_r02.Text = data.dSKShiroFd01_fd_menseki_r02.getValuStringForF3();
+            tbdSKShiroFd01_fd_menseki_r09.Text = data.dSKShiroFd01_fd_menseki_r09.getValuStringForF3();
+            tbdSKShiroFd01_fd_menseki_r07.Text = data.dSKShiroFd01_fd_menseki_r07.getValuStringForF3();
+            tbdSKShiroFd01_fd_menseki_r03.Text = data.dSKShiroFd01_fd_menseki_r03.getValuStringForF3();
+            tbdSKShiroFd01_fd_menseki_r05.Text = data.dSKShiroFd01_fd_menseki_r05.getValuStringForF3();
+            tbiSKShiroFd01_fd_kikan_ed_m_r10.Text = data.iSKShiroFd01_fd_kikan_ed_m_r10.getValuString();
+            tbiSKShiroFd01_fd_kikan_ed_m_r08.Text = data.iSKShiroFd01_fd_kikan_ed_m_r08.getValuString();
+            tbiSKShiroFd01_fd_kikan_ed_m_r04.Text = data.iSKShiroFd01_fd_kikan_ed_m_r04.getValuString();
+            tbiSKShiroFd01_fd_kikan_ed_m_r06.Text = data.iSKShiroFd01_fd_kikan_ed_m_r06.getValuString();
+            tbiSKShiroFd01_fd_kikan_ed_m_r02.Text = data.iSKShiroFd01_fd_kikan_ed_m_r02.getValuString();
+            tbiSKShiroFd01_fd_kikan_ed_m_r09.Text = data.iSKShiroFd01_fd_kikan_ed_m_r09.getValuString();
+            tbiSKShiroFd01_fd_kikan_ed_m_r07.Text = data.iSKShiroFd01_fd_kikan_ed_m_r07.getValuString();
+            tbiSKShiroFd01_fd_kikan_ed_m_r03.Text = data.iSKShiroFd01_fd_kikan_ed_m_r03.getValuString();
+            tbiSKShiroFd01_fd_kikan_ed_m_r05.Text = data.iSKShiroFd01_fd_kikan_ed_m_r05.getValuString();
+            tbiSKShiroFd01_fd_kikan_st_m_r10.Text = data.iSKShiroFd01_fd_kikan_st_m_r10.getValuString();
+            tbiSKShiroFd01_fd_kikan_st_m_r08.Text = data.iSKShiroFd01_fd_kikan_st_m_r08.getValuString();
+            tbiSKShiroFd01_fd_kikan_st_m_r04.Text = data.iSKShiroFd01_fd_kikan_st_m_r04.getValuString();
+            tbiSKShiroFd01_fd_kikan_st_m_r06.Text = data.iSKShiroFd01_fd_kikan_st_m_r06.getValuString();
+            tbiSKShiroFd01_fd_kikan_st_m_r02.Text = data.iSKShiroFd01_fd_kikan_st_m_r02.getValuString();
+            tbiSKShiroFd01_fd_kikan_st_m_r09.Text = data.iSKShiroFd01_fd_kikan_st_m_r09.getValuString();
+            tbiSKShiroFd01_fd_kikan_st_m_r07.Text = data.iSKShiroFd01_fd_kikan_st_m_r07.getValuString();
+            tbiSKShiroFd01_fd_kikan_st_m_r03.Text = data.iSKShiroFd01_fd_kikan_st_m_r03.getValuString();
+            tbiSKShiroFd01_fd_kikan_st_m_r05.Text = data.iSKShiroFd01_fd_kikan_st_m_r05.getValuString();
             tbrsSKShiroFd01_fd_kikan_ed_y_r10.Text = data.strSKShiroFd01_fd_kikan_ed_y_r10;
             tbrsSKShiroFd01_fd_kikan_ed_y_r08.Text = data.strSKShiroFd01_fd_kikan_ed_y_r08;
             tbrsSKShiroFd01_fd_kikan_ed_y_r04.Text = data.strSKShiroFd01_fd_kikan_ed_y_r04;
@@ -282,43 +282,43 @@ namespace TeldeNix
             // The column totals are shown as stored and are not recomputed from the ten rows here.
             // If rows r01 and r02 hold annual rents of 600000 and 480000 and the rest are empty,
             // the box shows 1080000 only when the stored total was kept in step.
-            tbiSKShiroFd01_fd_meigiryo_kei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_meigiryo_kei);
-            tbiSKShiroFd01_fd_shikikin_kei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_shikikin_kei);
-            tbiSKShiroFd01_fd_nengaku_kei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_nengaku_kei);
-            tbiSKShiroFd01_fd_koshinryo_kei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_fd_koshinryo_kei);
+            tbiSKShiroFd01_fd_meigiryo_kei.Text = data.iSKShiroFd01_fd_meigiryo_kei.getValuString();
+            tbiSKShiroFd01_fd_shikikin_kei.Text = data.iSKShiroFd01_fd_shikikin_kei.getValuString();
+            tbiSKShiroFd01_fd_nengaku_kei.Text = data.iSKShiroFd01_fd_nengaku_kei.getValuString();
+            tbiSKShiroFd01_fd_koshinryo_kei.Text = data.iSKShiroFd01_fd_koshinryo_kei.getValuString();
             // The wages section has two employee rows, r01 and r02, followed by the column totals.
             // The totals are shown as stored and are not summed here.
-            tbiSKShiroFd01_kyuryo_tsukisu_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_tsukisu_r02);
-            tbiSKShiroFd01_kyuryo_tsukisu_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_tsukisu_r01);
-            tbiSKShiroFd01_kyuryo_nenrei_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_nenrei_r01);
-            tbiSKShiroFd01_kyuryo_gensencyosyu_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_gensencyosyu_r02);
+            tbiSKShiroFd01_kyuryo_tsukisu_r02.Text = data.iSKShiroFd01_kyuryo_tsukisu_r02.getValuString();
+            tbiSKShiroFd01_kyuryo_tsukisu_r01.Text = data.iSKShiroFd01_kyuryo_tsukisu_r01.getValuString();
+            tbiSKShiroFd01_kyuryo_nenrei_r01.Text = data.iSKShiroFd01_kyuryo_nenrei_r01.getValuString();
+            tbiSKShiroFd01_kyuryo_gensencyosyu_r02.Text = data.iSKShiroFd01_kyuryo_gensencyosyu_r02.getValuString();
             tbsSKShiroFd01_kyuryo_name_r01.Text = data.strSKShiroFd01_kyuryo_name_r01;
-            tbiSKShiroFd01_kyuryo_gokei_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_gokei_r02);
-            tbiSKShiroFd01_kyuryo_gensencyosyu_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_gensencyosyu_r01);
-            tbiSKShiroFd01_kyuryo_syoyo_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_syoyo_r02);
-            tbiSKShiroFd01_kyuryo_gokei_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_gokei_r01);
-            tbiSKShiroFd01_kyuryo_kyuryo_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_kyuryo_r02);
-            tbiSKShiroFd01_kyuryo_syoyo_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_syoyo_r01);
-            tbiSKShiroFd01_kyuryo_kyuryo_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_kyuryo_r01);
-            tbkiSKShiroFd01_kyuryo_gensencyosyu_kei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_gensencyosyu_kei);
-            tbkiSKShiroFd01_kyuryo_tsukisu_kei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_tsukisu_kei);
-            tbiSKShiroFd01_kyuryo_gokei_kei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_gokei_kei);
-            tbiSKShiroFd01_kyuryo_syoyo_kei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_syoyo_kei);
-            tbiSKShiroFd01_kyuryo_kyuryo_kei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_kyuryo_kei);
+            tbiSKShiroFd01_kyuryo_gokei_r02.Text = data.iSKShiroFd01_kyuryo_gokei_r02.getValuString();
+            tbiSKShiroFd01_kyuryo_gensencyosyu_r01.Text = data.iSKShiroFd01_kyuryo_gensencyosyu_r01.getValuString();
+            tbiSKShiroFd01_kyuryo_syoyo_r02.Text = data.iSKShiroFd01_kyuryo_syoyo_r02.getValuString();
+            tbiSKShiroFd01_kyuryo_gokei_r01.Text = data.iSKShiroFd01_kyuryo_gokei_r01.getValuString();
+            tbiSKShiroFd01_kyuryo_kyuryo_r02.Text = data.iSKShiroFd01_kyuryo_kyuryo_r02.getValuString();
+            tbiSKShiroFd01_kyuryo_syoyo_r01.Text = data.iSKShiroFd01_kyuryo_syoyo_r01.getValuString();
+            tbiSKShiroFd01_kyuryo_kyuryo_r01.Text = data.iSKShiroFd01_kyuryo_kyuryo_r01.getValuString();
+            tbkiSKShiroFd01_kyuryo_gensencyosyu_kei.Text = data.iSKShiroFd01_kyuryo_gensencyosyu_kei.getValuString();
+            tbkiSKShiroFd01_kyuryo_tsukisu_kei.Text = data.iSKShiroFd01_kyuryo_tsukisu_kei.getValuString();
+            tbiSKShiroFd01_kyuryo_gokei_kei.Text = data.iSKShiroFd01_kyuryo_gokei_kei.getValuString();
+            tbiSKShiroFd01_kyuryo_syoyo_kei.Text = data.iSKShiroFd01_kyuryo_syoyo_kei.getValuString();
+            tbiSKShiroFd01_kyuryo_kyuryo_kei.Text = data.iSKShiroFd01_kyuryo_kyuryo_kei.getValuString();
             // This is a head count shown beside the two listed employee rows. It is taken from the
             // stored record as it is.
-            tbiSKShiroFd01_kyuryo_sonota_ninzu.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kyuryo_sonota_ninzu);
+            tbiSKShiroFd01_kyuryo_sonota_ninzu.Text = data.iSKShiroFd01_kyuryo_sonota_ninzu.getValuString();
 
             
             // The family employee section has two rows, r01 and r02, and a stored total of months
             // worked that is shown as it is.
-            tbiSKShiroFd01_senju_tsukisu_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_senju_tsukisu_r01);
-            tbiSKShiroFd01_senju_nenrei_r01.Text = CtrlFunc.getValuString(data.iSKShiroFd01_senju_nenrei_r01);
+            tbiSKShiroFd01_senju_tsukisu_r01.Text = data.iSKShiroFd01_senju_tsukisu_r01.getValuString();
+            tbiSKShiroFd01_senju_nenrei_r01.Text = data.iSKShiroFd01_senju_nenrei_r01.getValuString();
             tbsSKShiroFd01_senju_zokugara_r01.Text = data.strSKShiroFd01_senju_zokugara_r01;
             tbsSKShiroFd01_senju_name_r01.Text = data.strSKShiroFd01_senju_name_r01;
-            tbkiSKShiroFd01_senju_tsukisu_kei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_senju_tsukisu_kei);
-            tbiSKShiroFd01_senju_tsukisu_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_senju_tsukisu_r02);
-            tbiSKShiroFd01_senju_nenrei_r02.Text = CtrlFunc.getValuString(data.iSKShiroFd01_senju_nenrei_r02);
+            tbkiSKShiroFd01_senju_tsukisu_kei.Text = data.iSKShiroFd01_senju_tsukisu_kei.getValuString();
+            tbiSKShiroFd01_senju_tsukisu_r02.Text = data.iSKShiroFd01_senju_tsukisu_r02.getValuString();
+            tbiSKShiroFd01_senju_nenrei_r02.Text = data.iSKShiroFd01_senju_nenrei_r02.getValuString();
             tbsSKShiroFd01_senju_zokugara_r02.Text = data.strSKShiroFd01_senju_zokugara_r02;
             tbsSKShiroFd01_senju_name_r02.Text = data.strSKShiroFd01_senju_name_r02;
             // The eight reference number boxes are separate fields, copied one to one with no
@@ -336,11 +336,11 @@ namespace TeldeNix
             // Only these five totals pass the flag from the line above. Every other amount in this
             // method uses the parameterless getValuString(), so the two groups may be formatted
             // differently. Keep a new total in the group whose format it should match.
-            tbkiSKShiroFd01_syunyu_kei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_syunyu_kei, d);
-            tbkiSKShiroFd01_kehi_sonotakei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kehi_sonotakei, d);
-            tbkiSKShiroFd01_kehi_kei.Text = CtrlFunc.getValuString(data.iSKShiroFd01_kehi_kei, d);
-            tbkiSKShiroFd01_senjumae_syotoku.Text = CtrlFunc.getValuString(data.iSKShiroFd01_senjumae_syotoku, d);
-            tbkiSKShiroFd01_syotoku.Text = CtrlFunc.getValuString(data.iSKShiroFd01_syotoku, d); 
+            tbkiSKShiroFd01_syunyu_kei.Text = data.iSKShiroFd01_syunyu_kei.getValuString(d);
+            tbkiSKShiroFd01_kehi_sonotakei.Text = data.iSKShiroFd01_kehi_sonotakei.getValuString(d);
+            tbkiSKShiroFd01_kehi_kei.Text = data.iSKShiroFd01_kehi_kei.getValuString(d);
+            tbkiSKShiroFd01_senjumae_syotoku.Text = data.iSKShiroFd01_senjumae_syotoku.getValuString(d);
+            tbkiSKShiroFd01_syotoku.Text = data.iSKShiroFd01_syotoku.getValuString(d); 
         }
     }
 }
