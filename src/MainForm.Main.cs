@@ -196,7 +196,14 @@ namespace TeldeNix
 				else if(frm is InFormPrintOut iPO) iPO.setData(shdts.datIFD_PrintOut);
 			}
 
-			// 戻る・次へは画面の並び（FormIndexArray）の中で動ける方向だけ有効
+			setBackNextButtons();
+		}
+
+		/// <summary>
+		/// 戻る・次へは画面の並び（FormIndexArray）の中で動ける方向だけ有効
+		/// </summary>
+		private void setBackNextButtons()
+		{
 			int pos = FormIndexArray.IndexOf(cur_form_idx);
 			btnBackForm.Enabled = (pos > 0);
 			btnNextForm.Enabled = (pos >= 0 && pos < FormIndexArray.Count - 1);
@@ -375,9 +382,7 @@ namespace TeldeNix
 
 			if(pnlMainWindow.Controls.Count > 0)
 			{
-				int pos = FormIndexArray.IndexOf(cur_form_idx);
-				btnBackForm.Enabled = (pos > 0);
-				btnNextForm.Enabled = (pos >= 0 && pos < FormIndexArray.Count - 1);
+				setBackNextButtons();
 			}
 		}
 
