@@ -279,12 +279,7 @@ namespace TeldeNix
 			else if(btn == btnMM_printoutsheet) pnl = new OppnlPrintoutsheet(this);
 			if(pnl == null) return;
 
-			while(pnlViewButtons.Controls.Count > 0)
-			{
-				Control old = pnlViewButtons.Controls[0];
-				pnlViewButtons.Controls.RemoveAt(0);
-				old.Dispose();
-			}
+			disposeControls(pnlViewButtons);
 			setCurButtonbar(null);
 
 			pnl.TopLevel = false;
@@ -638,17 +633,24 @@ namespace TeldeNix
 		}
 
 		/// <summary>
-		/// メインウインドウの画面を保存せずに閉じる
+		/// メインウインドウの画面を保存せずに閉じる。操作パネルも前のファイルのものなので外し、次に開く画面で作り直す
 		/// </summary>
 		private void clearMainWindow()
 		{
-			while(pnlMainWindow.Controls.Count > 0)
+			disposeControls(pnlMainWindow);
+			disposeControls(pnlViewButtons);
+			setCurButtonbar(null);
+			cur_form_idx = -1;
+		}
+
+		private static void disposeControls(Panel pnl)
+		{
+			while(pnl.Controls.Count > 0)
 			{
-				Control old = pnlMainWindow.Controls[0];
-				pnlMainWindow.Controls.RemoveAt(0);
+				Control old = pnl.Controls[0];
+				pnl.Controls.RemoveAt(0);
 				old.Dispose();
 			}
-			cur_form_idx = -1;
 		}
 
 		/// <summary>

@@ -178,6 +178,49 @@ namespace TeldeNix.Tests
             mf.Dispose();
         }
 
+        // The last file reopens at start on a white statement; another file opened from the start
+        // menu then has the 申告書確認 panel offer its own sheets, not the previous file's.
+        [Fact]
+        public void OpeningAnotherFileRebuildsTheCheckSheetPanel()
+        {
+            string white = TempFile(), blue = TempFile();
+            var w = new SheetDataFiler();
+            w.shdts.datIFD_EnableSheet.bSKShiroIppan01 = true;
+            w.shdts.etcdata.last_form_index = 25;
+            w.saveFile(white);
+            var b = new SheetDataFiler();
+            b.shdts.datIFD_EnableSheet.bSKAoIppan01 = true;
+            b.shdts.etcdata.last_form_index = 17;
+            b.saveFile(blue);
+            var setting = new SettingDataFiler();
+            setting.setdata.InitSheetDataFilepath = white;
+            setting.saveFile(Path.Combine(CtrlFunc.GetSettingFileDir(), "AppSetting.xml"));
+            var labels = new List<string>();
+            RunSta(() =>
+            {
+                MainForm.shdts = new SheetDataGroup();
+                var mf = new MainForm();
+                var t = new System.Windows.Forms.Timer { Interval = 200 };
+                t.Tick += (s, e) =>
+                {
+                    labels.Add(Shown(Hosted(mf, "pnlViewButtons"), "btnTab3_01"));
+                    foreach (Form f in ToList())
+                    {
+                        if (!(f is StartMenuDlg)) continue;
+                        Assert.True(mf.loadSheetDataFile(blue));
+                        f.Close();
+                        return;
+                    }
+                    t.Stop();
+                    mf.Close();
+                };
+                t.Start();
+                Application.Run(mf);
+                t.Stop();
+            });
+            Assert.Equal(new[] { "白一般1", "青一般1" }, labels);
+        }
+
         // A file in use elsewhere is refused with a message and the current file stays.
         [Fact]
         public void LockedFileIsNotOpened()
