@@ -1399,7 +1399,7 @@ namespace TeldeNix {
        /// </summary>
        public static long getNendo(string src_str_nendo, ref int nengo_idx) {
             /* 昔の表記「元年」を置き換える */
-            src_str_nendo = src_str_nendo.Replace("元年", "1年");
+            src_str_nendo = src_str_nendo.Replace("元年", "1");
 
             long ret_nendo = 0;
             // The caller's value in nengo_idx is always overwritten, so the initial value passed
