@@ -741,7 +741,7 @@ namespace TeldeNix
 			}
 
 			// 生命保険料控除　同上のうち年末調整等以外
-			iv = d.iSB02_Seiho_shinhokenryo_u;
+			iv = d.iSB02_Seiho_kyuhokenryo_u;
 			if ((iv != 0))
 			{
 				XmlFunc.setXmlNode(iv.ToString(), "ABH00000 ABH00210 ABH00222");
