@@ -182,7 +182,7 @@ namespace TeldeNix
             iZei = shdts.datIFD_Syunyu_bunri.iBunri_taisyoku_zei_r02;
             if (iSyunyugaku > 0)
             {
-                shdts.datSD03.iSD03_Taisyoku_syunyu = iSyunyugaku;
+                shdts.datSD03.iSD03_Taisyoku_syunyu += iSyunyugaku;
                 if (shdts.datSB02.iSB02_Syotoku_syunyugaku_r01 <= 0)
                 {
                     shdts.datSB02.strSB02_Syotoku_syurui_r01 = strSyurui;
