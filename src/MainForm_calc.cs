@@ -431,14 +431,14 @@ namespace TeldeNix
 
             long new_kojogaku = 0;
 
-            // When both values are positive, jishin_hoken feeds only the first candidate and
-            // jishin_cyokisonpo only the second, so the result is the larger of the two, not their
-            // sum. For example, 30000 and 20000 give max(30000, 15000) = 30000. When neither value
-            // is positive, the method returns 0.
+            // When both values are positive, the second candidate is jishin_hoken plus the tiered
+            // jishin_cyokisonpo, capped at 50000, and it is never below the first. For example,
+            // 30000 and 20000 give 30000 + 15000 = 45000. When neither value is positive, the
+            // method returns 0.
             if (jishin_hoken > 0 && jishin_cyokisonpo > 0)
             {
-                today_hoken = 0;
-                tsumitate_hoken = jishin_hoken;
+                today_hoken = jishin_hoken;
+                tsumitate_hoken = 0;
                 hoken_calc = 0;
                 tsumitate_calc = jishin_cyokisonpo;
             }
