@@ -165,7 +165,7 @@ namespace TeldeNix
 			// Each listed revenue is tested on its own rather than summed, so any single positive
 			// amount shows the total, whatever the others hold. Changing which revenues are listed
 			// here changes when the total appears, independently of the boxes above.
-			d = data.iSA01_Syunyu_kyuyo > 0L || data.iSA01_Syunyu_nenkin > 0L || data.iSA01_Syunyu_zatsusonota > 0L || data.iSA01_Syunyu_haito > 0L || data.iSA01_Syunyu_ichiji > 0L;
+			d = data.iSA01_Syunyu_kyuyo > 0L || data.iSA01_Syunyu_nenkin > 0L || data.iSA01_Syunyu_zatsugyomu > 0L || data.iSA01_Syunyu_zatsusonota > 0L || data.iSA01_Syunyu_haito > 0L || data.iSA01_Syunyu_ichiji > 0L;
 			tbkiSA01_Syotoku_gokei.Text = CtrlFunc.getValuString(data.iSA01_Syotoku_gokei, d);
 			// The subtotal, total and tax figures are always passed true, so they are shown
 			// whether or not any revenue exists.
