@@ -210,10 +210,10 @@ namespace TeldeNix
             tbkiSB01_Syotoku_haito.Text = CtrlFunc.getValuString(data.iSB01_Syotoku_haito, isViewSum);
             isViewSum = data.iSB01_Syunyu_kyuyo > 0;
             tbkiSB01_Syotoku_kyuyo.Text = CtrlFunc.getValuString(data.iSB01_Syotoku_kyuyo, isViewSum);
-            // The two revenues are summed before the test rather than checked one by one. A
+            // The three revenues are summed before the test rather than checked one by one. A
             // negative amount can offset a positive one: 300 and -300 give 0, and the flag is
             // false.
-            isViewSum = ((data.iSB01_Syunyu_nenkin + data.iSB01_Syunyu_zatsusonota) > 0);
+            isViewSum = ((data.iSB01_Syunyu_nenkin + data.iSB01_Syunyu_zatsugyomu + data.iSB01_Syunyu_zatsusonota) > 0);
             tbkiSB01_Syotoku_zatsu_gokei.Text = CtrlFunc.getValuString(data.iSB01_Syotoku_zatsu_gokei, isViewSum);
             // This follows the same summing rule over the three transfer and occasional revenues.
             // For example, 0, 500 and 0 give 500, so the flag is true.
@@ -223,7 +223,7 @@ namespace TeldeNix
             // on its own. For example, salary revenue 1 with all others 0 is enough to set the
             // flag.
             isViewSum = (data.iSB01_Syunyu_eigyo > 0 || data.iSB01_Syunyu_nogyo > 0 || data.iSB01_Syunyu_fudosan > 0 || data.iSB01_Syunyu_haito > 0 || data.iSB01_Syunyu_kyuyo > 0 ||
-                data.iSB01_Syunyu_nenkin > 0 || data.iSB01_Syunyu_zatsusonota > 0 || data.iSB01_Syunyu_jototanki > 0 || data.iSB01_Syunyu_jotocyoki > 0 || data.iSB01_Syunyu_ichiji > 0);
+                data.iSB01_Syunyu_nenkin > 0 || data.iSB01_Syunyu_zatsugyomu > 0 || data.iSB01_Syunyu_zatsusonota > 0 || data.iSB01_Syunyu_jototanki > 0 || data.iSB01_Syunyu_jotocyoki > 0 || data.iSB01_Syunyu_ichiji > 0);
             tbkiSB01_Syotoku_gokei.Text = CtrlFunc.getValuString(data.iSB01_Syotoku_gokei, isViewSum);
             // Deduction and tax totals pass true whatever the revenue, so they are shown even when
             // every income figure is zero. Each of these boxes was filled earlier in the method

@@ -220,7 +220,7 @@ namespace TeldeNix
             // The test is on the sum, not on each amount. One positive and one negative amount can
             // cancel: 500 and -500 give false here. The grand-total test further down checks each
             // amount on its own and would give true for the same data.
-            flag = (data.iSB01_Syunyu_nenkin + data.iSB01_Syunyu_zatsusonota > 0);
+            flag = (data.iSB01_Syunyu_nenkin + data.iSB01_Syunyu_zatsugyomu + data.iSB01_Syunyu_zatsusonota > 0);
             tbkiSB01_Syotoku_zatsu_gokei.Text = CtrlFunc.getValuString(data.iSB01_Syotoku_zatsu_gokei, flag);
             // Same sum rule as above, over three revenue amounts. For example, 300, 0 and -300
             // give false, while 300, 0 and 0 give true.
@@ -237,6 +237,7 @@ namespace TeldeNix
                 data.iSB01_Syunyu_haito > 0 ||
                 data.iSB01_Syunyu_kyuyo > 0 ||
                 data.iSB01_Syunyu_nenkin > 0 ||
+                data.iSB01_Syunyu_zatsugyomu > 0 ||
                 data.iSB01_Syunyu_zatsusonota > 0 ||
                 data.iSB01_Syunyu_jototanki > 0 ||
                 data.iSB01_Syunyu_jotocyoki > 0 ||
