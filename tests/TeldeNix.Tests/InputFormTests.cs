@@ -126,6 +126,27 @@ namespace TeldeNix.Tests
             Assert.Equal(200000, MainForm.shdts.datSB01.iSB01_Kojo_iryohi);
         }
 
+        // Both retirement sources from InFormSyunyu_bunri and both earthquake amounts from
+        // InFormKojogaku1 are added together when the return is recalculated.
+        [Fact]
+        public void RetirementSourcesAndEarthquakePremiumsAddUpWhenRecalculated()
+        {
+            MainForm.shdts = new SheetDataGroup();
+            var mf = new MainForm();
+            mf.setMainWindowForm(1006);
+            Put(Ctl(Hosted(mf), "tbiBunri_taisyoku_syunyu"), "3,000,000");
+            Put(Ctl(Hosted(mf), "tbiBunri_taisyoku_syunyu_r02"), "1,000,000");
+            mf.setMainWindowForm(1007);
+            Put(Ctl(Hosted(mf), "tbiKojo_Jishin_hoken"), "30,000");
+            Put(Ctl(Hosted(mf), "tbiKojo_Jishin_cyokisonpo"), "20,000");
+
+            mf.doInputDataCalcSheets();
+
+            Assert.Equal(4000000, MainForm.shdts.datSD03.iSD03_Taisyoku_syunyu);
+            // 30,000 in full plus 15,000 for the old long-term premium (half of 20,000 plus 5,000)
+            Assert.Equal(45000, MainForm.shdts.datSB01.iSB01_Kojo_jishin);
+        }
+
         // The blue-return statement chosen for business income enables the four blue general
         // statements in the check-sheet panel, and the first button opens the first of them.
         [Fact]
