@@ -155,9 +155,9 @@ namespace TeldeNix
             try
             {
                 kubunCode = Convert.ToInt32(refID);
-                // Only 1 to 255 (0xff) is written. An empty or non-numeric code throws
+                // Only 1 to 255 is written. An empty or non-numeric code throws
                 // FormatException, which is caught, and the node is skipped.
-                if (1 <= kubunCode && kubunCode <= 0xff)
+                if (1 <= kubunCode && kubunCode <= 255)
                 {
                     XmlFunc.setXmlNode(refID, "AAB00000 AAB00080 AAB00085");
                 }
@@ -260,11 +260,11 @@ namespace TeldeNix
             {
                 XmlFunc.setXmlNode((datSA.iSA01_Kojo_fuyo * 10000L).ToString(), "AAB00000 AAB00150 AAB00240");
             }
-            // 0x2710 is 10000. A zero or negative entry fails the check and is not written. An
+            // A zero or negative entry fails the check and is not written. An
             // entry of 48 is written as 480000.
-            if ((datSA.iSA01_Kojo_kisokojo * 0x2710) > 0L)
+            if ((datSA.iSA01_Kojo_kisokojo * 10000L) > 0L)
             {
-                XmlFunc.setXmlNode((datSA.iSA01_Kojo_kisokojo * 0x2710).ToString(), "AAB00000 AAB00150 AAB00250");
+                XmlFunc.setXmlNode((datSA.iSA01_Kojo_kisokojo * 10000L).ToString(), "AAB00000 AAB00150 AAB00250");
             }
             if (datSA.iSA01_Kojo_syokei > 0L)
             {
@@ -299,7 +299,7 @@ namespace TeldeNix
             {
                 if (datSA.iSA01_Zeikin_kazeisyotoku > 0L)
                 {
-                    XmlFunc.setXmlNode((datSA.iSA01_Zeikin_kazeisyotoku * 0x3e8).ToString(), "AAB00000 AAB00310 AAB00320");
+                    XmlFunc.setXmlNode((datSA.iSA01_Zeikin_kazeisyotoku * 1000L).ToString(), "AAB00000 AAB00310 AAB00320");
                 }
                 else
                 {
@@ -450,7 +450,7 @@ namespace TeldeNix
             // after scaling by 1000 (-3 becomes -3000).
             if (datSA.iSA01_Enno_todokedegaku != 0L)
             {
-                XmlFunc.setXmlNode((datSA.iSA01_Enno_todokedegaku * 0x3e8).ToString(), "AAB00000 AAB00490 AAB00510");
+                XmlFunc.setXmlNode((datSA.iSA01_Enno_todokedegaku * 1000L).ToString(), "AAB00000 AAB00490 AAB00510");
             }
             // The refund account and the agent name and phone are written only by reference ID.
             // They are all skipped for free licences.
