@@ -20,18 +20,18 @@ namespace TeldeNix
             {
                 Image img = CtrlFunc.getPrintImage( SheetIndex.SA01 );
 
-                // Every print call below gets the panel's width and height together with the
-                // offset, so all fields and marks are positioned against the same panel size.
+                // Every print call below gets the panel's width and height together with the drawn
+                // image size, so all fields and marks are positioned against the same panel size.
                 int  w = this.pnlSA01.Width;
                 int  h = this.pnlSA01.Height;
-                int baseX = 0;
-                int baseY = 0;
-                // baseX and baseY start at zero and come back through ref from the image draw.
-                // Every later call takes them as its offset, so the form image has to be drawn
+                int imgWidth = 0;
+                int imgHeight = 0;
+                // imgWidth and imgHeight start at zero and come back through ref from the image draw.
+                // Every later call takes them as the drawn image size, so the form image has to be drawn
                 // before any field or mark; a call moved above this line would still see the
                 // starting zero.
-                CtrlFunc.drawImageForPrint160309( g, img, w, h, ref baseX, ref baseY );
-                CtrlFunc.drawFreeVersionImage( g, baseX, baseY );
+                CtrlFunc.drawImageForPrint160309( g, img, w, h, ref imgWidth, ref imgHeight );
+                CtrlFunc.drawFreeVersionImage( g, imgWidth, imgHeight );
 
                 // One list is shared by every digit-by-digit amount on this page. It has 13
                 // entries, the first 0 and the other twelve 14. Editing it changes all amounts at
@@ -59,229 +59,229 @@ namespace TeldeNix
 
                 // Only the three tax office date parts pass true as the last argument; every other
                 // text field on this page passes false.
-                CtrlFunc.drawStringForTbPrint( g, this.tbrsSA01_ZeimusyoDateY , w, h, baseX, baseY, true );
-                CtrlFunc.drawStringForTbPrint( g, this.tbrsSA01_ZeimusyoDateM , w, h, baseX, baseY, true );
-                CtrlFunc.drawStringForTbPrint( g, this.tbrsSA01_ZeimusyoDateD , w, h, baseX, baseY, true );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syunyu_kyuyo, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_DateS_Y_01, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_DateS_Y_02, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Tel03, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Tel02, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Tel01, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Address, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Zeimusyomei, w, h, baseX, baseY, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbrsSA01_ZeimusyoDateY , w, h, imgWidth, imgHeight, true );
+                CtrlFunc.drawStringForTbPrint( g, this.tbrsSA01_ZeimusyoDateM , w, h, imgWidth, imgHeight, true );
+                CtrlFunc.drawStringForTbPrint( g, this.tbrsSA01_ZeimusyoDateD , w, h, imgWidth, imgHeight, true );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syunyu_kyuyo, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_DateS_Y_01, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_DateS_Y_02, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Tel03, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Tel02, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Tel01, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Address, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Zeimusyomei, w, h, imgWidth, imgHeight, false );
 
                 // Each circle is drawn only when its flag is set, and a cleared flag leaves that
                 // printed area blank. A new mark area must be added here, in pnlSA01_Paint and in
                 // mpnl_Click, or screen and print will disagree about it.
                 if (d.bSA01_TEL_Jitaku)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_TEL_Jitaku, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_TEL_Jitaku, w, h, imgWidth, imgHeight );
                 }
                 if (d.bSA01_Kanpu_Honsyo)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Honsyo, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Honsyo, w, h, imgWidth, imgHeight );
                 }
                 if (d.bSA01_Kanpu_Nokyo)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Nokyo, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Nokyo, w, h, imgWidth, imgHeight );
                 }
                 if (d.bSA01_Kanpu_Syuchojo)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Syuchojo, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Syuchojo, w, h, imgWidth, imgHeight );
                 }
                 if (d.bSA01_Kanpu_Kinko)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Kinko, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Kinko, w, h, imgWidth, imgHeight );
                 }
                 if (d.bSA01_Kanpu_Honten)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Honten, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Honten, w, h, imgWidth, imgHeight );
                 }
                 if (d.bSA01_Kanpu_Ginko)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Ginko, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Ginko, w, h, imgWidth, imgHeight );
                 }
 
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango02, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango03, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango01, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango05, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango04, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango06, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango07, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_yubinkyokumei, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_ginko_tenmei, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_ginkomei, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango09, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango05, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango12, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango08, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango04, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango10, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango11, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango06, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango07, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango02, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango03, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango01, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby09, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby05, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby13, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby12, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby08, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby04, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby10, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby11, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby06, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby07, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby02, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby03, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby01, w, h, baseX, baseY, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango02, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango03, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango01, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango05, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango04, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango06, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango07, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_yubinkyokumei, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_ginko_tenmei, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_ginkomei, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango09, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango05, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango12, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango08, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango04, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango10, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango11, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango06, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango07, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango02, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango03, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_KojinBango01, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby09, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby05, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby13, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby12, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby08, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby04, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby10, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby11, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby06, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby07, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby02, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby03, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Name_ruby01, w, h, imgWidth, imgHeight, false );
 
                 if (d.bSA01_TEL_Keitai)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_TEL_Keitai, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_TEL_Keitai, w, h, imgWidth, imgHeight );
                 }
                 if (d.bSA01_TEL_Kinmusaki)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_TEL_Kinmusaki, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_TEL_Kinmusaki, w, h, imgWidth, imgHeight );
                 }
 
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Address_1gatsu, w, h, baseX, baseY, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Address_1gatsu, w, h, imgWidth, imgHeight, false );
 
                 if (d.bSA01_Kanpu_Shisyo)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Shisyo, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Shisyo, w, h, imgWidth, imgHeight );
                 }
                 if (d.bSA01_Kanpu_Gyokyo)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Gyokyo, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Gyokyo, w, h, imgWidth, imgHeight );
                 }
                 if (d.bSA01_Kanpu_Kumiai)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Kumiai, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Kumiai, w, h, imgWidth, imgHeight );
                 }
                 if (d.bSA01_Kanpu_Shiten)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Shiten, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Shiten, w, h, imgWidth, imgHeight );
                 }
 
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango12, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango09, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango08, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango13, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango10, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango14, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango11, w, h, baseX, baseY, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango12, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango09, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango08, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango13, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango10, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango14, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_kanpu_bango11, w, h, imgWidth, imgHeight, false );
                 if (d.bSA01_Kanpu_Syurui_cyochiku)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Syurui_cyochiku, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Syurui_cyochiku, w, h, imgWidth, imgHeight );
                 }
                 if (d.bSA01_Kanpu_Syurui_nozeijunbi)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Syurui_nozeijunbi, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Syurui_nozeijunbi, w, h, imgWidth, imgHeight );
                 }
                 if (d.bSA01_Kanpu_Syurui_Toza)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Syurui_Toza, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Syurui_Toza, w, h, imgWidth, imgHeight );
                 }
                 if (d.bSA01_Kanpu_Syurui_Futsu)
                 {
-                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Syurui_Futsu, w, h, baseX, baseY );
+                    CtrlFunc.drawEllipseForPrint( g, this.mpnlSA01_Kanpu_Syurui_Futsu, w, h, imgWidth, imgHeight );
                 }
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Zokugara, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SetainushiName, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_D02, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_M01, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_D01, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_Y02, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_M02, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_Y01, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_Gengo, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin05, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin02, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin07, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin06, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin03, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin04, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin01, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango05, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango08, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango04, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango06, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango07, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango02, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango03, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango01, w, h, baseX, baseY, false );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syunyu_nenkin, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syunyu_ichiji, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syunyu_haito, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syunyu_zatsusonota, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_gokei, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_kifu, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_kisokojo, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_fuyo, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_gakusei_syogaisya, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_haigusya, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_kafu, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_jishinhoken, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_iryohi, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_seimeihoken, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_gokei, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_ichiji, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_zasson, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_syokibokyosai, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_haito, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_syokei, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_syakaihoken, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_zatsu_gokei, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_kyuyo, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_kazeisyotoku, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Sonota_haigusyasyotoku, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_syotoku_fukko_kei, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_jutakukaisyu, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_kanpuzeigaku, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_fukkozei, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_seitokifu, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_syokei02, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_jutakusyakunyu, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Sonota_minofu_gensengaku, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Sonota_zatsu_gensengaku, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_gensengaku, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_gaikoku, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_syokei01, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_saigai, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_haito, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_syotokuzeigaku, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Enno_todokedegaku, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Enno_nofugaku, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_nozeigaku, w, h, baseX, baseY, zeroClr );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Zokugara, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SetainushiName, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_D02, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_M01, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_D01, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_Y02, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_M02, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_Y01, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Birthday_Gengo, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin05, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin02, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin07, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin06, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin03, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin04, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Yubin01, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango05, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango08, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango04, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango06, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango07, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango02, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango03, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_SeiriBango01, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syunyu_nenkin, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syunyu_ichiji, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syunyu_haito, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syunyu_zatsusonota, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_gokei, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_kifu, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_kisokojo, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_fuyo, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_gakusei_syogaisya, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_haigusya, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_kafu, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_jishinhoken, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_iryohi, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_seimeihoken, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_gokei, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_ichiji, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_zasson, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_syokibokyosai, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_haito, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_syokei, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Kojo_syakaihoken, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_zatsu_gokei, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_kyuyo, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_kazeisyotoku, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Sonota_haigusyasyotoku, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_syotoku_fukko_kei, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_jutakukaisyu, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_kanpuzeigaku, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_fukkozei, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_seitokifu, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_syokei02, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_jutakusyakunyu, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Sonota_minofu_gensengaku, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Sonota_zatsu_gensengaku, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_gensengaku, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_gaikoku, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_syokei01, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_saigai, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_haito, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_syotokuzeigaku, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Enno_todokedegaku, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Enno_nofugaku, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Zeikin_nozeigaku, w, h, imgWidth, imgHeight, zeroClr );
 
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Syotoku_kyuyo_kubun02, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Syotoku_kyuyo_kubun03, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Syotoku_kyuyo_kubun01, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Kojo_haigusya_kubun, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Kojo_iryohi_kubun, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Zeikin_jutakusyakunyu_kubun, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Zeikin_jutakukaisyu_kubun, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Zeikin_gaikoku_kubun, w, h, baseX, baseY, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Syotoku_kyuyo_kubun02, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Syotoku_kyuyo_kubun03, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Syotoku_kyuyo_kubun01, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Kojo_haigusya_kubun, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Kojo_iryohi_kubun, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Zeikin_jutakusyakunyu_kubun, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Zeikin_jutakukaisyu_kubun, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Zeikin_gaikoku_kubun, w, h, imgWidth, imgHeight, false );
                 // This is the only text field drawn with the overload that leaves out the last
                 // argument.
-                CtrlFunc.drawStringForTbPrint( g, this.tbrsSA01_NextY, w, h, baseX, baseY );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Kojo_fuyo_kubun, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Kojo_haigusya_kubun2, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Kojo_kafu_kubun, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Zeikin_jutakusyakunyu_kubun2, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Syunyu_zatsugyomu_kubun, w, h, baseX, baseY, false );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Syunyu_kyuyo_kubun, w, h, baseX, baseY, false );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Sonota_gokeisyotoku, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_zatsu_nenkin, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_zatsu_sonota, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_zatsu_gyomu, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syunyu_zatsugyomu, w, h, baseX, baseY, zeroClr );
-                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Syunyu_zatsusonota_kubun, w, h, baseX, baseY, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbrsSA01_NextY, w, h, imgWidth, imgHeight );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Kojo_fuyo_kubun, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Kojo_haigusya_kubun2, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Kojo_kafu_kubun, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Zeikin_jutakusyakunyu_kubun2, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Syunyu_zatsugyomu_kubun, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Syunyu_kyuyo_kubun, w, h, imgWidth, imgHeight, false );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Sonota_gokeisyotoku, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_zatsu_nenkin, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_zatsu_sonota, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syotoku_zatsu_gyomu, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawKetagotoStringForTbPrint( g, this.tbkiSA01_Syunyu_zatsugyomu, w, h, imgWidth, imgHeight, zeroClr );
+                CtrlFunc.drawStringForTbPrint( g, this.tbsSA01_Syunyu_zatsusonota_kubun, w, h, imgWidth, imgHeight, false );
 
                 img.Dispose();
 
