@@ -12,7 +12,7 @@ namespace TeldeNix
 		/// dots end up on top wherever the two overlap. The corner dots do not depend on the data:
 		/// every panel gets its outline, selected or not.
 		/// </summary>
-		private void pnlSA01_Paint(object sender, PaintEventArgs e)
+		private void pnlSA02_Paint(object sender, PaintEventArgs e)
 		{
 			// This Graphics belongs to the paint event and is only borrowed here; it is not
 			// disposed, since the framework releases it after the handler returns.

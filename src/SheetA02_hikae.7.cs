@@ -446,7 +446,7 @@ namespace TeldeNix
             this.pnlSA02_hikae.Name = "pnlSA02_hikae";
             this.pnlSA02_hikae.Size = new System.Drawing.Size(600, 849);
             this.pnlSA02_hikae.TabIndex = 0;
-            this.pnlSA02_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSA02_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA02_Paint);
             // 
             // tbmsSA02_Syotoku_address_r04
             // 

@@ -41,7 +41,7 @@ namespace TeldeNix
             this.pnlSA_Daishi01.Name = "pnlSA_Daishi01";
             this.pnlSA_Daishi01.Size = new System.Drawing.Size(600, 849);
             this.pnlSA_Daishi01.TabIndex = 0;
-            this.pnlSA_Daishi01.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSA_Daishi01.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA_Daishi01_Paint);
             // 
             // mpnlSA_D01_Address_kyosyo
             // 

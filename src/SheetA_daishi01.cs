@@ -79,7 +79,7 @@ namespace TeldeNix
             }
         }
 
-        private void pnlSA01_Paint(object sender, PaintEventArgs e)
+        private void pnlSA_Daishi01_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             SD_SA_Daishi01 data = MainForm.shdts.datSA_Daishi01;

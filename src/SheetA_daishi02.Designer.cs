@@ -28,7 +28,7 @@ namespace TeldeNix
             this.pnlSA_Daishi02.Name = "pnlSA_Daishi02";
             this.pnlSA_Daishi02.Size = new System.Drawing.Size(600, 849);
             this.pnlSA_Daishi02.TabIndex = 0;
-            this.pnlSA_Daishi02.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSA_Daishi02.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA_Daishi02_Paint);
             // 
             // SheetA_daishi02
             // 

@@ -63,7 +63,7 @@ namespace TeldeNix
             }
         }
 
-        private void pnlSA01_Paint(object sender, PaintEventArgs e)
+        private void pnlSA_Daishi02_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             SD_SA_Daishi02 data = MainForm.shdts.datSA_Daishi02;

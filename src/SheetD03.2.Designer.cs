@@ -252,7 +252,7 @@ namespace TeldeNix
             this.pnlSD03.Name = "pnlSD03";
             this.pnlSD03.Size = new System.Drawing.Size(600, 849);
             this.pnlSD03.TabIndex = 0;
-            this.pnlSD03.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSB02_Paint);
+            this.pnlSD03.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSD03_Paint);
             // 
             // tbmsSD03_BunriJoto_kubun_r02
             // 

@@ -6,7 +6,7 @@ namespace TeldeNix
 {
     public partial class SheetD03 : Form
     {
-        private void pnlSB02_Paint(object sender, PaintEventArgs e)
+        private void pnlSD03_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             SD_SD03 info = MainForm.shdts.datSD03;

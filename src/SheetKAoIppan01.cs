@@ -468,7 +468,7 @@ namespace TeldeNix
             catch (Exception) { }
         }
 
-        private void pnlSA01_Paint(object sender, PaintEventArgs e)
+        private void pnlSheet_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             SD_SKAoIppan01 data = MainForm.shdts.datSKAoIppan01;
@@ -948,7 +948,7 @@ namespace TeldeNix
             this.pnlSKAoIppan01.Name = "pnlSKAoIppan01";
             this.pnlSKAoIppan01.Size = new System.Drawing.Size(849, 600);
             this.pnlSKAoIppan01.TabIndex = 0;
-            this.pnlSKAoIppan01.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSKAoIppan01.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSheet_Paint);
             // 
             // tbsSKAoIp01_SeiriBango01
             // 

@@ -209,7 +209,7 @@ namespace TeldeNix
             this.pnlSKAoIppan01_hikae.Name = "pnlSKAoIppan01_hikae";
             this.pnlSKAoIppan01_hikae.Size = new System.Drawing.Size(849, 600);
             this.pnlSKAoIppan01_hikae.TabIndex = 0;
-            this.pnlSKAoIppan01_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSKAoIppan01_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSheet_Paint);
             // 
             // tbsSKAoIp01_SeiriBango01
             // 

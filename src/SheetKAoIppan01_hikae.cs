@@ -407,7 +407,7 @@ namespace TeldeNix
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void pnlSA01_Paint(object sender, PaintEventArgs e)
+        private void pnlSheet_Paint(object sender, PaintEventArgs e)
         {
             // The panel's background image already shows the form, so this handler adds nothing to
             // the screen drawing.

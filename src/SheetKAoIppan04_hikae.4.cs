@@ -206,7 +206,7 @@ namespace TeldeNix
 			/* ファイルがない場合等は何もしない */
 			}
 		}
-		void pnlSA01_Paint(object sender, PaintEventArgs e)
+		void pnlSheet_Paint(object sender, PaintEventArgs e)
 		{
 			var g = e.Graphics;
 			var datSKAoIppan04 = MainForm.shdts.datSKAoIppan04;

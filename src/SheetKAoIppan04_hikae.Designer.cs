@@ -305,7 +305,7 @@ namespace TeldeNix
             this.pnlSKAoIppan04_hikae.Name = "pnlSKAoIppan04_hikae";
             this.pnlSKAoIppan04_hikae.Size = new System.Drawing.Size(849, 600);
             this.pnlSKAoIppan04_hikae.TabIndex = 0;
-            this.pnlSKAoIppan04_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSKAoIppan04_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSheet_Paint);
             // 
             // tbsSKAoIp04_SeiriBango01
             // 

@@ -606,7 +606,7 @@ namespace TeldeNix
             }
         }
 
-		private void pnlSA01_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+		private void pnlSheet_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 			Graphics gr = e.Graphics;
 			SD_SKAoNogyo01 dat = MainForm.shdts.datSKAoNogyo01;
@@ -1078,7 +1078,7 @@ namespace TeldeNix
 			this.pnlSKAoNogyo01.Name = "pnlSKAoNogyo01";
 			this.pnlSKAoNogyo01.Size = new System.Drawing.Size(849, 600);
 			this.pnlSKAoNogyo01.TabIndex = 0;
-			this.pnlSKAoNogyo01.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+			this.pnlSKAoNogyo01.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSheet_Paint);
 			// 
 			// tbsSKAoNg01_SeiriBango01
 			// 

@@ -480,7 +480,7 @@ namespace TeldeNix {
         /// Paint handler for the sheet panel, wired in InitializeComponent. It draws nothing
         /// itself; the background image and child text boxes paint on their own.
         /// </summary>
-        private void pnlSA01_Paint(object sender, PaintEventArgs e) {
+        private void pnlSheet_Paint(object sender, PaintEventArgs e) {
             Graphics g = e.Graphics;
             SD_SKAoNogyo01 data = MainForm.shdts.datSKAoNogyo01;
             // スプレッドシート書式：青色申告決算書（農業所得用）
@@ -742,7 +742,7 @@ namespace TeldeNix {
             this.pnlSKAoNogyo01_hikae.Name = "pnlSKAoNogyo01_hikae";
             this.pnlSKAoNogyo01_hikae.Size = new System.Drawing.Size(849, 600);
             this.pnlSKAoNogyo01_hikae.TabIndex = 0;
-            this.pnlSKAoNogyo01_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSKAoNogyo01_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSheet_Paint);
             // 
             // tbsSKAoNg01_SeiriBango01
             // 

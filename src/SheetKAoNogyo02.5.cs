@@ -8,7 +8,7 @@ namespace TeldeNix
 {
 	public partial class SheetKAoNogyo02 : Form
 	{
-		private void pnlSA01_Paint(object sender, PaintEventArgs e)
+		private void pnlSheet_Paint(object sender, PaintEventArgs e)
 		{
 			var grS = e.Graphics;
 			var d = MainForm.shdts.datSKAoNogyo02;

@@ -59,7 +59,7 @@ namespace TeldeNix
             this.pnlSKAoNogyo02.Name = "pnlSKAoNogyo02";
             this.pnlSKAoNogyo02.Size = new Size(849, 600);
             this.pnlSKAoNogyo02.TabIndex = 0;
-            this.pnlSKAoNogyo02.Paint += new PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSKAoNogyo02.Paint += new PaintEventHandler(this.pnlSheet_Paint);
 
             this.tbsSKAoNg02_SeiriBango01.BackColor = Color.LightGray;
             this.tbsSKAoNg02_SeiriBango01.BorderStyle = BorderStyle.None;

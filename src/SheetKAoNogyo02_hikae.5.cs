@@ -7,7 +7,7 @@ namespace TeldeNix
     public partial class SheetKAoNogyo02_hikae : Form
     {
         #region 描画メソッド
-        private void pnlSA01_Paint(object sender, PaintEventArgs e)
+        private void pnlSheet_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
 

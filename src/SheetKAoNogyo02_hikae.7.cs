@@ -6,7 +6,7 @@ namespace TeldeNix
     public partial class SheetKAoNogyo02_hikae : Form
     {
         /// <summary>
-        /// Continues the layout; panel painting is wired to pnlSA01_Paint.
+        /// Continues the layout; panel painting is wired to pnlSheet_Paint.
         /// </summary>
         private void InitializeComponentPart2()
         {
@@ -77,7 +77,7 @@ namespace TeldeNix
             this.pnlSKAoNogyo02_hikae.Name = "pnlSKAoNogyo02_hikae";
             this.pnlSKAoNogyo02_hikae.Size = new System.Drawing.Size(849, 600);
             this.pnlSKAoNogyo02_hikae.TabIndex = 0;
-            this.pnlSKAoNogyo02_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSKAoNogyo02_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSheet_Paint);
             // 
             // tbsSKAoNg02_SeiriBango01
             // 

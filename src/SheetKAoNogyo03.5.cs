@@ -7,7 +7,7 @@ namespace TeldeNix
 {
     public partial class SheetKAoNogyo03 : Form
     {
-        private void pnlSA01_Paint(object sender, PaintEventArgs e)
+        private void pnlSheet_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             SD_SKAoNogyo03 tbl = MainForm.shdts.datSKAoNogyo03;

@@ -15,7 +15,7 @@ namespace TeldeNix
             pnlSKAoNogyo03.Name = "pnlSKAoNogyo03";
             pnlSKAoNogyo03.Size = new System.Drawing.Size(849, 600);
             pnlSKAoNogyo03.TabIndex = 0;
-            pnlSKAoNogyo03.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            pnlSKAoNogyo03.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSheet_Paint);
 
             //連番(1/8)_T:r0_y:701
             tbsSKAoNg03_SeiriBango01.BackColor = System.Drawing.Color.LightGray;

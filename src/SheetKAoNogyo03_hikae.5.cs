@@ -6,7 +6,7 @@ namespace TeldeNix
 {
     public partial class SheetKAoNogyo03_hikae : Form
     {
-        private void pnlSA01_Paint(object sender, PaintEventArgs e) {
+        private void pnlSheet_Paint(object sender, PaintEventArgs e) {
             Graphics g = e.Graphics;
             SD_SKAoNogyo03 dtKAoNogyo03 = MainForm.shdts.datSKAoNogyo03;
         }

@@ -34,7 +34,7 @@ namespace TeldeNix
             this.pnlSKAoNogyo03_hikae.Name = "pnlSKAoNogyo03_hikae";
             this.pnlSKAoNogyo03_hikae.Size = new System.Drawing.Size(849, 600);
             this.pnlSKAoNogyo03_hikae.TabIndex = 0;
-            this.pnlSKAoNogyo03_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSKAoNogyo03_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSheet_Paint);
             // 
             // tbsSKAoNg03_SeiriBango01
             // 

@@ -244,7 +244,7 @@ namespace TeldeNix
 		//==============================
 		// イベント処理
 		//==============================
-		private void pnlSA01_Paint(object sender, System.Windows.Forms.PaintEventArgs e) {
+		private void pnlSheet_Paint(object sender, System.Windows.Forms.PaintEventArgs e) {
 			
 			Graphics g = e.Graphics;
 

@@ -325,7 +325,7 @@ namespace TeldeNix
             this.pnlSKAoNogyo04.Name = "pnlSKAoNogyo04";
             this.pnlSKAoNogyo04.Size = new System.Drawing.Size(849, 600);
             this.pnlSKAoNogyo04.TabIndex = 0;
-            this.pnlSKAoNogyo04.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSKAoNogyo04.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSheet_Paint);
             // 
             // tbsSKAoNg04_SeiriBango01
             // 

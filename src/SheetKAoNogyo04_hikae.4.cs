@@ -224,7 +224,7 @@ namespace TeldeNix
                 // 今はエラーは出力しない
             }
         }
-        private void pnlSA01_Paint(object sender, PaintEventArgs e)
+        private void pnlSheet_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             var sh = MainForm.shdts.datSKAoNogyo04;

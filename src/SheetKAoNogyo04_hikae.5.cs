@@ -326,7 +326,7 @@ namespace TeldeNix
             this.pnlSKAoNogyo04_hikae.Name = "pnlSKAoNogyo04_hikae";
             this.pnlSKAoNogyo04_hikae.Size = new System.Drawing.Size(849, 600);
             this.pnlSKAoNogyo04_hikae.TabIndex = 0;
-            this.pnlSKAoNogyo04_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSKAoNogyo04_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSheet_Paint);
             //
             // btnCalculate
             //

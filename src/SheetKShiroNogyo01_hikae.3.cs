@@ -190,7 +190,7 @@ namespace TeldeNix
         /// </summary>
         /// <param name="sender">イベントソース</param>
         /// <param name="e">イベントデータ</param>
-        private void pnlSA01_Paint( object sender, PaintEventArgs e )
+        private void pnlSheet_Paint( object sender, PaintEventArgs e )
         {
             Graphics g = e.Graphics;
 

@@ -278,7 +278,7 @@ namespace TeldeNix
             this.pnlSKShiroNogyo01_hikae.Name = "pnlSKShiroNogyo01_hikae";
             this.pnlSKShiroNogyo01_hikae.Size = new System.Drawing.Size(849, 600);
             this.pnlSKShiroNogyo01_hikae.TabIndex = 0;
-            this.pnlSKShiroNogyo01_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSKShiroNogyo01_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSheet_Paint);
             // 
             // tbsSKShiroNg01_SeiriBango01
             // 

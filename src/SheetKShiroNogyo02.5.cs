@@ -6,7 +6,7 @@ namespace TeldeNix
 {
     public partial class SheetKShiroNogyo02 : Form
     {
-        private void pnlSA01_Paint(object sender, PaintEventArgs e)
+        private void pnlSheet_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             dynamic data = MainForm.shdts.datSKShiroNogyo02;

@@ -43,7 +43,7 @@ namespace TeldeNix
             this.pnlSKShiroNogyo02.Name = "pnlSKShiroNogyo02";
             this.pnlSKShiroNogyo02.Size = new System.Drawing.Size(849, 600);
             this.pnlSKShiroNogyo02.TabIndex = 0;
-            this.pnlSKShiroNogyo02.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSKShiroNogyo02.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSheet_Paint);
             // 
             // tbsSKShiroNg02_SeiriBango01
             // 

@@ -7,7 +7,7 @@ namespace TeldeNix
 {
     public partial class SheetKShiroNogyo02_hikae : Form
     {
-        private void pnlSA01_Paint(object sender, PaintEventArgs e)
+        private void pnlSheet_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
             SD_SKShiroNogyo02 datSKShiroNogyo02 = MainForm.shdts.datSKShiroNogyo02;

@@ -54,7 +54,7 @@ namespace TeldeNix
             pnlSKShiroNogyo02_hikae.Name = "pnlSKShiroNogyo02_hikae";
             pnlSKShiroNogyo02_hikae.Size = new System.Drawing.Size(849, 600);
             pnlSKShiroNogyo02_hikae.TabIndex = 0;
-            pnlSKShiroNogyo02_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            pnlSKShiroNogyo02_hikae.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSheet_Paint);
 
             tbsSKShiroNg02_SeiriBango01.BackColor = System.Drawing.Color.LightGray;
             tbsSKShiroNg02_SeiriBango01.BorderStyle = System.Windows.Forms.BorderStyle.None;

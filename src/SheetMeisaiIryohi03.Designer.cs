@@ -28,7 +28,7 @@ namespace TeldeNix
             this.pnlSMeisaiIryohi03.Name = "pnlSMeisaiIryohi03";
             this.pnlSMeisaiIryohi03.Size = new System.Drawing.Size(600, 849);
             this.pnlSMeisaiIryohi03.TabIndex = 0;
-            this.pnlSMeisaiIryohi03.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSA01_Paint);
+            this.pnlSMeisaiIryohi03.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlSMeisaiIryohi03_Paint);
             // 
             // SheetMeisaiIryohi03
             // 

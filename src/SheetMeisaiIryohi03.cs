@@ -82,7 +82,7 @@ namespace TeldeNix
         /// <summary>
         /// Panelの再描画
         /// </summary>
-        private void pnlSA01_Paint(object sender, PaintEventArgs e)
+        private void pnlSMeisaiIryohi03_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
 
@@ -98,7 +98,7 @@ namespace TeldeNix
 
             SD_SMeisaiIryohi03 dataP3 = MainForm.shdts.datSMeisaiIryohi03;
 
-            // Refresh repaints the panel at once, so pnlSA01_Paint runs before the click returns.
+            // Refresh repaints the panel at once, so pnlSMeisaiIryohi03_Paint runs before the click returns.
             this.pnlSMeisaiIryohi03.Refresh();
         }
     }
