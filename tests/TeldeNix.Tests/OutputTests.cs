@@ -143,14 +143,16 @@ namespace TeldeNix.Tests
 
             Assert.Single(messages);
             Assert.StartsWith("ライセンス未登録です。", messages[0]);
+            // cups-pdf writes the file while Ghostscript runs, so it is read until it ends with %%EOF.
             string[] added = new string[0];
-            for (int i = 0; i < 60 && added.Length == 0; i++)
+            string pdf = "";
+            for (int i = 0; i < 60 && !pdf.Contains("%%EOF"); i++)
             {
                 System.Threading.Thread.Sleep(500);
                 if (Directory.Exists(outDir)) added = Directory.GetFiles(outDir, "*.pdf").Except(before).ToArray();
+                if (added.Length == 1) pdf = File.ReadAllText(added[0]);
             }
             Assert.Single(added);
-            string pdf = File.ReadAllText(added[0]);
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(pdf, @"/Type\s*/Page[^s]").Cast<object>());
             File.Delete(added[0]);
         }
