@@ -26,10 +26,10 @@ namespace TeldeNix
                 int  h = this.pnlSA01.Height;
                 int imgWidth = 0;
                 int imgHeight = 0;
-                // imgWidth and imgHeight start at zero and come back through ref from the image draw.
-                // Every later call takes them as the drawn image size, so the form image has to be drawn
-                // before any field or mark; a call moved above this line would still see the
-                // starting zero.
+                // imgWidth and imgHeight start at zero and come back through ref from the image
+                // draw. Every later call takes them as the drawn image size, so the form image has
+                // to be drawn before any field or mark; a call moved above this line would still
+                // see the starting zero.
                 CtrlFunc.drawImageForPrint160309( g, img, w, h, ref imgWidth, ref imgHeight );
                 CtrlFunc.drawFreeVersionImage( g, imgWidth, imgHeight );
 
