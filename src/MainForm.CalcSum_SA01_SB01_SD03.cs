@@ -617,10 +617,10 @@ namespace TeldeNix
             //「寄附金控除」
             long kifu = shdts.datSA02.iSA02_Kojo_kifu_kifukin;
 
-            // Donation deduction is the lesser of the donations and 40% of form A income plus
-            // retirement income, minus 2,000. Form A income feeds form B as well. Example: income
-            // 5,000,000 caps it at 2,000,000, so donations of 30,000 give 28,000.
-            long kifu_jogen = shdts.datSA01.iSA01_Syotoku_gokei + shdts.datSD03.iSD03_Syotoku_taisyoku;
+            // Donation deduction is the lesser of the donations and 40% of form B income plus
+            // retirement income, minus 2,000. Example: income 5,000,000 caps it at 2,000,000, so
+            // donations of 30,000 give 28,000.
+            long kifu_jogen = shdts.datSB01.iSB01_Syotoku_gokei + shdts.datSD03.iSD03_Syotoku_taisyoku;
             kifu_jogen = kifu_jogen * 4 / 10;
             kifu_jogen = kifu_jogen < kifu ? kifu_jogen : kifu;
             kifu_jogen = kifu_jogen - 2000;

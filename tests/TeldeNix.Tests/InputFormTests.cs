@@ -147,6 +147,25 @@ namespace TeldeNix.Tests
             Assert.Equal(45000, MainForm.shdts.datSB01.iSB01_Kojo_jishin);
         }
 
+        // Business income from InFormSyunyu_jigyo counts toward the donation cap on form B when
+        // the return is recalculated.
+        [Fact]
+        public void BusinessIncomeRaisesTheDonationCapWhenRecalculated()
+        {
+            MainForm.shdts = new SheetDataGroup();
+            var mf = new MainForm();
+            mf.setMainWindowForm(1005);
+            Put(Ctl(Hosted(mf), "tbiSyunyu_eigyo"), "5,000,000");
+            Put(Ctl(Hosted(mf), "tbiSyunyu_eigyo_syotoku"), "5,000,000");
+            mf.setMainWindowForm(1010);
+            Put(Ctl(Hosted(mf), "tbiKojo_Kifukin_kingaku"), "100,000");
+
+            mf.doInputDataCalcSheets();
+
+            // 100,000 is under 40% of 5,000,000; less 2,000
+            Assert.Equal(98000, MainForm.shdts.datSB01.iSB01_Kojo_kifu);
+        }
+
         // The blue-return statement chosen for business income enables the four blue general
         // statements in the check-sheet panel, and the first button opens the first of them.
         [Fact]
