@@ -7,22 +7,23 @@ namespace TeldeNix
 
         #region "連動計算 青色０１"
         /// <summary>
-        /// Reads totals that calcSum_SKAoIppan02 writes: sales, wages, family-employee salaries and
-        /// the bad-debt transfer. Run that method first, or these lines copy stale values. Amounts
-        /// from datSKAoIppan03, datSKAoIppan04 and the real-estate sheets must also be current.
+        /// Reads totals that calcSum_SKAoIppan02 writes: sales, purchases, wages, family-employee
+        /// salaries and the bad-debt transfer. Run that method first, or these lines copy stale
+        /// values. Amounts from datSKAoIppan03, datSKAoIppan04 and the real-estate sheets must also
+        /// be current.
         /// </summary>
         public void calcSum_SKAoIppan01()
         {
             //―――――――――――――――――――――――――――――――――――――――
             // 売上原価
             //―――――――――――――――――――――――――――――――――――――――
-            shdts.datSKAoIppan01.iSKAoIp01_Urigen_shiire = shdts.datSKAoIppan04.iSKAoIp04_sezogenka;
+            shdts.datSKAoIppan01.iSKAoIp01_Urigen_shiire = shdts.datSKAoIppan02.iSKAoIp02_shiire_kei + shdts.datSKAoIppan04.iSKAoIp04_sezogenka;
             // This is the sales total from datSKAoIppan02, including personal-use goods and
             // miscellaneous income.
             shdts.datSKAoIppan01.iSKAoIp01_Uriage = shdts.datSKAoIppan02.iSKAoIp02_uriage_kei;
-            // Cost of goods is opening stock plus purchases, minus closing stock. Purchases come
-            // from datSKAoIppan04.iSKAoIp04_sezogenka, so that value must be current. Example:
-            // 100,000 + 800,000 − 150,000 = 750,000.
+            // Cost of goods is opening stock plus purchases, minus closing stock. Purchases are the
+            // page 2 purchases total plus datSKAoIppan04.iSKAoIp04_sezogenka, so both must be
+            // current. Example: 100,000 + 800,000 − 150,000 = 750,000.
             shdts.datSKAoIppan01.iSKAoIp01_Urigen_syokei = shdts.datSKAoIppan01.iSKAoIp01_Urigen_st_tana + shdts.datSKAoIppan01.iSKAoIp01_Urigen_shiire;
             shdts.datSKAoIppan01.iSKAoIp01_Urigen_sabiki = shdts.datSKAoIppan01.iSKAoIp01_Urigen_syokei - shdts.datSKAoIppan01.iSKAoIp01_Urigen_ed_tana;
             // Sales minus cost of goods. Nothing stops this from going negative.

@@ -13,8 +13,9 @@ namespace TeldeNix.Tests
     [Collection("MainForm.shdts")]
     public class IppanTests
     {
-        // Blue return: a depreciation row on page 3, monthly sales on page 2, an expense on page 1;
-        // page 1 then shows the depreciation, the 650,000 deduction and the income.
+        // Blue return: a depreciation row on page 3, monthly sales and a purchase on page 2, an
+        // expense on page 1; page 1 then shows the purchases, the depreciation, the 650,000
+        // deduction and the income.
         [Fact]
         public void BlueReturnIncomeFromSalesExpensesAndDepreciation()
         {
@@ -36,6 +37,7 @@ namespace TeldeNix.Tests
             var p2 = new SheetKAoIppan02(mf);
             Type(p2, "tbiSKAoIp02_uriage_m01", "3,000,000");
             Type(p2, "tbiSKAoIp02_uriage_m12", "1,000,000");
+            Type(p2, "tbiSKAoIp02_shiire_m01", "500,000");
             p2.getData(ref MainForm.shdts.datSKAoIppan02);
             mf.calcSum_SKAoIppan02();
             p2.setData(MainForm.shdts.datSKAoIppan02);
@@ -47,11 +49,12 @@ namespace TeldeNix.Tests
             mf.calcSum_SKAoIppan01();
             p1.setData(MainForm.shdts.datSKAoIppan01);
 
-            // 4,000,000 − (100,000 + 90,000) = 3,810,000; − 650,000
+            // 4,000,000 − 500,000 − (100,000 + 90,000) = 3,310,000; − 650,000
+            Assert.Equal("500,000", Shown(p1, "tbkiSKAoIp01_Urigen_shiire"));
             Assert.Equal("90,000", Shown(p1, "tbkiSKAoIp01_kehi_gensyo"));
-            Assert.Equal("3,810,000", Shown(p1, "tbkiSKAoIp01_aokojomae_syotoku"));
+            Assert.Equal("3,310,000", Shown(p1, "tbkiSKAoIp01_aokojomae_syotoku"));
             Assert.Equal("650,000", Shown(p1, "tbkiSKAoIp01_aokojogaku"));
-            Assert.Equal("3,160,000", Shown(p1, "tbkiSKAoIp01_syotoku"));
+            Assert.Equal("2,660,000", Shown(p1, "tbkiSKAoIp01_syotoku"));
         }
 
         // White return from the main window: page 2 (the sheet whose layout was written) opened,
