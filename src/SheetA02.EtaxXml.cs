@@ -310,7 +310,7 @@ namespace TeldeNix
             string kubunCD = "";
 
             // 徴収方法詳細
-            kubunCD = (dat.bSA02_Juminzei_Sabiki ? "2" : "1");
+            kubunCD = (dat.bSA02_Juminzei_Sabiki ? "1" : "2");
             // The ternary always produces a one-character code, so this node is always written.
             // The same holds for every kubunCD block in this method except the kafu reason block.
             if (kubunCD.Length > 0)
@@ -508,21 +508,21 @@ namespace TeldeNix
             }
             if (dat.iSA02_Seiho_kyukojinnenkin != 0)
             {
-                XmlFunc.setXmlNode(dat.iSA02_Seiho_kyukojinnenkin.ToString(), "AAH00000 AAH00110 AAH00125");
+                XmlFunc.setXmlNode(dat.iSA02_Seiho_kyukojinnenkin.ToString(), "AAH00000 AAH00110 AAH00130");
             }
             val = dat.iSA02_Seiho_kyukojinnenkin_u;
             if (val != 0)
             {
-                XmlFunc.setXmlNode(val.ToString(), "AAH00000 AAH00110 AAH00127");
+                XmlFunc.setXmlNode(val.ToString(), "AAH00000 AAH00110 AAH00132");
             }
             if (dat.iSA02_Seiho_shinkojinnenkin != 0)
             {
-                XmlFunc.setXmlNode(dat.iSA02_Seiho_shinkojinnenkin.ToString(), "AAH00000 AAH00110 AAH00130");
+                XmlFunc.setXmlNode(dat.iSA02_Seiho_shinkojinnenkin.ToString(), "AAH00000 AAH00110 AAH00125");
             }
             val = dat.iSA02_Seiho_shinkojinnenkin_u;
             if (val != 0)
             {
-                XmlFunc.setXmlNode(val.ToString(), "AAH00000 AAH00110 AAH00132");
+                XmlFunc.setXmlNode(val.ToString(), "AAH00000 AAH00110 AAH00127");
             }
             if (dat.iSA02_Seiho_kaigohoken != 0)
             {
