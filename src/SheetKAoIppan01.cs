@@ -660,8 +660,8 @@ namespace TeldeNix
             lon = Ippan01.iSKAoIp01_kehi_gensyo; if (lon != 0) XmlFunc.setXmlNode(lon.ToString(), "AMF00000 AMF00010 AMF00090 AMF00180 AMF00290");//減価償却費
             lon = Ippan01.iSKAoIp01_kehi_hukuri; if (lon != 0) XmlFunc.setXmlNode(lon.ToString(), "AMF00000 AMF00010 AMF00090 AMF00180 AMF00300");//福利厚生費
             lon = Ippan01.iSKAoIp01_kehi_kyuryo; if (lon != 0) XmlFunc.setXmlNode(lon.ToString(), "AMF00000 AMF00010 AMF00090 AMF00180 AMF00310");//給料賃金
-            lon = Ippan01.iSKAoIp01_kehi_rishiwari; if (lon != 0) XmlFunc.setXmlNode(lon.ToString(), "AMF00000 AMF00010 AMF00090 AMF00180 AMF00320");//利子割引料
-            lon = Ippan01.iSKAoIp01_kehi_gaicyu; if (lon != 0) XmlFunc.setXmlNode(lon.ToString(), "AMF00000 AMF00010 AMF00090 AMF00180 AMF00330");//外注工賃
+            lon = Ippan01.iSKAoIp01_kehi_rishiwari; if (lon != 0) XmlFunc.setXmlNode(lon.ToString(), "AMF00000 AMF00010 AMF00090 AMF00180 AMF00330");//利子割引料
+            lon = Ippan01.iSKAoIp01_kehi_gaicyu; if (lon != 0) XmlFunc.setXmlNode(lon.ToString(), "AMF00000 AMF00010 AMF00090 AMF00180 AMF00320");//外注工賃
             lon = Ippan01.iSKAoIp01_kehi_yachin; if (lon != 0) XmlFunc.setXmlNode(lon.ToString(), "AMF00000 AMF00010 AMF00090 AMF00180 AMF00340");//地代家賃
             lon = Ippan01.iSKAoIp01_kehi_kashidaore; if (lon != 0) XmlFunc.setXmlNode(lon.ToString(), "AMF00000 AMF00010 AMF00090 AMF00180 AMF00350");//貸倒金
             //↓その他
