@@ -127,7 +127,8 @@ namespace TeldeNix.Tests
         }
 
         // Both retirement sources from InFormSyunyu_bunri and both earthquake amounts from
-        // InFormKojogaku1 are added together when the return is recalculated.
+        // InFormKojogaku1 are added together when the return is recalculated; listed-stock income
+        // alone puts the stock statement on the list of documents to attach.
         [Fact]
         public void RetirementSourcesAndEarthquakePremiumsAddUpWhenRecalculated()
         {
@@ -136,6 +137,8 @@ namespace TeldeNix.Tests
             mf.setMainWindowForm(1006);
             Put(Ctl(Hosted(mf), "tbiBunri_taisyoku_syunyu"), "3,000,000");
             Put(Ctl(Hosted(mf), "tbiBunri_taisyoku_syunyu_r02"), "1,000,000");
+            Put(Ctl(Hosted(mf), "tbiBunri_syunyu_jotokabu_jojo"), "1,000,000");
+            Put(Ctl(Hosted(mf), "tbiBunri_syotoku_jotokabu_jojo"), "1,000,000");
             mf.setMainWindowForm(1007);
             Put(Ctl(Hosted(mf), "tbiKojo_Jishin_hoken"), "30,000");
             Put(Ctl(Hosted(mf), "tbiKojo_Jishin_cyokisonpo"), "20,000");
@@ -145,6 +148,7 @@ namespace TeldeNix.Tests
             Assert.Equal(4000000, MainForm.shdts.datSD03.iSD03_Taisyoku_syunyu);
             // 30,000 in full plus 15,000 for the old long-term premium (half of 20,000 plus 5,000)
             Assert.Equal(45000, MainForm.shdts.datSB01.iSB01_Kojo_jishin);
+            Assert.Contains("株式などに係る計算明細書", MainForm.shdts.datIFD_PostWorkInfo.strPostWork_OtherDocumentList);
         }
 
         // Business income from InFormSyunyu_jigyo counts toward the donation cap on form B when
